@@ -56,10 +56,10 @@ namespace TelbeTia
             // because lookups fall back to English key by key.
             iniLng = INIHandler.INIStructure.ReadIni(iniFilePath);
 
-            // Reads section "version", key "version" from the English file. The result is compared
+            // Reads section "info", key "version" from the English file, where RecoverEnglish stamps it. The result is compared
             // as a plain string, so any difference, including null or an empty value, counts as
             // out of date.
-            string s = iniLngEng.GetValue("version", "version");
+            string s = iniLngEng.GetValue("info", "version");
 
             // On mismatch the English file is regenerated from the built-in table, overwriting any
             // edits made to EN.ini by hand.

@@ -26,10 +26,11 @@ namespace App
         public static void InitPath()
         {
 
-            string path = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
-            // Stripping the scheme and adding a separator gives C:\Tools\, so callers can append a
-            // file name directly.
-            spath = path.Replace("file:\\", "") + "\\";
+            // CodeBase is a file:/// URI on Windows and Mono alike; its LocalPath is the file's own
+            // path. Adding a separator gives C:\Tools\ (or /opt/tools/ under Mono), so callers can
+            // append a file name directly.
+            string path = System.IO.Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
+            spath = path + System.IO.Path.DirectorySeparatorChar;
         }
 
         
