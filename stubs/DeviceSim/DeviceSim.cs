@@ -140,6 +140,12 @@ namespace DeviceSim
                         var r = new List<byte> { (byte)fc, (byte)(n * 2) };
                         for (int i = 0; i < n; i++) { r.Add((byte)(src[a + i] >> 8)); r.Add((byte)src[a + i]); }
                         return r.ToArray();
+                    case 1:
+                        if (n < 1 || n > 2000 || a + n > 65536) return new byte[] { 0x81, 3 };
+                        var bits = new byte[2 + (n + 7) / 8];
+                        bits[0] = 1; bits[1] = (byte)(bits.Length - 2);
+                        for (int i = 0; i < n; i++) if (Coils[a + i]) bits[2 + i / 8] |= (byte)(1 << (i % 8));
+                        return bits;
                     case 5:
                         if (n != 0xFF00 && n != 0) return new byte[] { 0x85, 3 };
                         Coils[a] = n == 0xFF00;

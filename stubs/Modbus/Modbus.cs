@@ -1,6 +1,6 @@
 // Modbus client replacement for the program's Modbus.Device calls, written from those calls and the public
 // Modbus specification: MBAP frames over a TcpClient's stream, RTU frames with CRC-16 over a SerialPort,
-// function codes 03/04/05/06/16, exception responses raised as SlaveException, Transport.ReadTimeout and
+// function codes 01/03/04/05/06/16, exception responses raised as SlaveException, Transport.ReadTimeout and
 // Transport.Retries honoured.
 using System;
 using System.IO;
@@ -57,6 +57,15 @@ namespace Modbus.Device
 
         public ushort[] ReadInputRegisters(byte slaveAddress, ushort startAddress, ushort numberOfPoints) => Read(slaveAddress, 4, startAddress, numberOfPoints);
 
+        public bool[] ReadCoils(byte slaveAddress, ushort startAddress, ushort numberOfPoints)
+        {
+            byte[] r = Request(slaveAddress, 1, (byte)(startAddress >> 8), (byte)startAddress, (byte)(numberOfPoints >> 8), (byte)numberOfPoints);
+            if (r.Length < 2 + (numberOfPoints + 7) / 8) throw new IOException("Modbus response has a wrong byte count");
+            bool[] v = new bool[numberOfPoints];
+            for (int i = 0; i < numberOfPoints; i++) v[i] = (r[2 + i / 8] >> (i % 8) & 1) != 0;
+            return v;
+        }
+
         public void WriteSingleCoil(byte slaveAddress, ushort coilAddress, bool value) =>
             Request(slaveAddress, 5, (byte)(coilAddress >> 8), (byte)coilAddress, (byte)(value ? 0xFF : 0), 0);
 
@@ -97,6 +106,10 @@ namespace Modbus.Device
         public ushort[] ReadHoldingRegisters(ushort startAddress, ushort numberOfPoints) => ReadHoldingRegisters(DefaultUnit, startAddress, numberOfPoints);
 
         public void WriteSingleRegister(ushort registerAddress, ushort value) => WriteSingleRegister(DefaultUnit, registerAddress, value);
+
+        public bool[] ReadCoils(ushort startAddress, ushort numberOfPoints) => ReadCoils(DefaultUnit, startAddress, numberOfPoints);
+
+        public void WriteSingleCoil(ushort coilAddress, bool value) => WriteSingleCoil(DefaultUnit, coilAddress, value);
 
         protected override byte[] Exchange(byte slave, byte[] pdu)
         {
