@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Xml.XPath;
 using System.Data.SQLite;
-using Solvonex.Instrumentation.Standard;
 using System.Runtime.CompilerServices;
 
 

@@ -183,6 +183,14 @@ namespace TelbeTia
         }
 
         /// <summary>
+        /// Only for ConnectTest: the link settings, with nothing opened.
+        /// </summary>
+        public DatabaseMySQL(string Server, string User, string Pass, string DB, string Port)
+        {
+            connStr = "server=" + Server + ";port=" + Port + ";user=" + User + ";password=" + Pass + ";database=" + DB + ";";
+        }
+
+        /// <summary>
         /// Returns false unless the try block sets result. On a MySqlException, it reports the
         /// error with the same message keys as the constructor, but with an Asterisk icon.
         /// </summary>
@@ -191,6 +199,8 @@ namespace TelbeTia
             bool result = false;
             try
             {
+                using (MySqlConnection test = new MySqlConnection(connStr)) test.Open();
+                result = true;
             }
             catch (MySqlException ex)
             {

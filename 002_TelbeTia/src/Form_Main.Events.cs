@@ -1,5 +1,4 @@
 using Solvonex.Classes;
-using Solvonex.Instrumentation.Plotting;
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;

@@ -166,7 +166,7 @@ namespace TelbeTia
             // so the finish_device check below still runs.
             if (ModuleLimits >= 4)
             {
-                ErrorLog_Add(Language.GetValue(RM_SystemErrMsg, "Error_43"), DateTime.Now.ToString());
+                ErrorLog_Add(RM_SystemErrMsg.GetString("Error_43"), DateTime.Now.ToString());
                 MessageBox.Show("iAir can only record 8 devices. To unlock database, please contact sales@vendor.example", "Error");
             }
             else
@@ -218,9 +218,9 @@ namespace TelbeTia
                                 // These are the accepted ranges: parity up to 4, stop bit up to 2,
                                 // and slave ID up to 16. Values above them are reported and the
                                 // device is not stored.
-                                if (d.theParity <= 4)
+                                if ((int)d.theParity <= 4)
                                 {
-                                    if (d.StopBit <= 2)
+                                    if ((int)d.StopBit <= 2)
                                     {
                                         if (d.SlaveID <= 16)
                                         {
@@ -247,7 +247,7 @@ namespace TelbeTia
                                                     // polling is stopped, so the screens do not show a
                                                     // device list that differs from the file.
                                                     lbGroup.Enabled = false;
-                                                    dgvGroup.Enabled = false;
+                                                    dgvDeviceInGroup.Enabled = false;
                                                     dgvDeviceInGroup.Enabled = false;
                                                     string[] msg =
                                                     {
@@ -280,7 +280,7 @@ namespace TelbeTia
                                                 // applies as when saving fails: the group views are
                                                 // disabled and polling stops.
                                                 lbGroup.Enabled = false;
-                                                dgvGroup.Enabled = false;
+                                                dgvDeviceInGroup.Enabled = false;
                                                 dgvDeviceInGroup.Enabled = false;
                                                 string[] msg =
                                                 {
@@ -377,7 +377,7 @@ namespace TelbeTia
                                         // If saving the modified device fails, the views are
                                         // disabled and polling stops, the same as on the add path.
                                         lbGroup.Enabled = false;
-                                        dgvGroup.Enabled = false;
+                                        dgvDeviceInGroup.Enabled = false;
                                         dgvDeviceInGroup.Enabled = false;
                                         string[] msg =
                                         {
@@ -409,7 +409,7 @@ namespace TelbeTia
                                     // If modifying the device fails, the views are disabled and
                                     // polling stops, the same as when saving fails.
                                     lbGroup.Enabled = false;
-                                    dgvGroup.Enabled = false;
+                                    dgvDeviceInGroup.Enabled = false;
                                     dgvDeviceInGroup.Enabled = false;
                                     string[] msg =
                                     {

@@ -593,11 +593,43 @@ namespace TelbeTia
         /// <summary>
         /// 儲存專案設定
         /// </summary>
-        public void Save()
+        public bool Save()
         {
             // Writes every pending change to the file; without this call all setters, adds and
             // deletes are lost.
             xcfgProject.Commit();
+            return true;
+        }
+
+        // tsb_AddDevice_Click (FrmMain.7.cs) adds and changes devices by IP, under the keys
+        // ReadAllDevice (frmMain.4.cs) reads.
+        public bool ExistDevice(string ip)
+        {
+            return GetDeviceMAC().Exists(k => GetDevice(k, "IP") == ip);
+        }
+        public bool AddDevice(string ip, string name, int baud, System.IO.Ports.Parity parity, int databit, System.IO.Ports.StopBits stopbit, string gateway, byte slaveID, bool tGW)
+        {
+            return !ExistDevice(ip) && SetDevice("IP" + ip.Replace(".", ""), ip, name, baud, parity, databit, stopbit, gateway, slaveID, tGW);
+        }
+        public bool Modify_Device(string ip, string name, int baud, System.IO.Ports.Parity parity, int databit, System.IO.Ports.StopBits stopbit, string gateway, byte slaveID, bool tGW)
+        {
+            string key = GetDeviceMAC().Find(k => GetDevice(k, "IP") == ip);
+            return key != null && SetDevice(key, ip, name, baud, parity, databit, stopbit, gateway, slaveID, tGW);
+        }
+        bool SetDevice(string key, string ip, string name, int baud, System.IO.Ports.Parity parity, int databit, System.IO.Ports.StopBits stopbit, string gateway, byte slaveID, bool tGW)
+        {
+            var d = xcfgProject.Settings["Project"]["DAQ"][key];
+            d["IP"].Value = ip;
+            d["Name"].Value = name;
+            d["Baudrate"].Value = baud.ToString();
+            d["Parity"].Value = parity.ToString().ToLower();
+            d["Databit"].Value = databit.ToString();
+            d["Stopbit"].Value = stopbit == System.IO.Ports.StopBits.One ? "one" : "two";
+            d["Gateway"].Value = gateway;
+            d["Slave ID"].Value = slaveID.ToString();
+            d["Is gateway"].Value = tGW ? "Yes" : "No";
+            d["Gateway No."].Value = "-1";
+            return true;
         }
     }
 }

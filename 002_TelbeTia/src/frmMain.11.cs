@@ -9,7 +9,6 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using Solvonex.Instrumentation;
 using Microsoft.Win32;
 using Modbus.Device;
 using System.Data.SQLite;
@@ -29,11 +28,11 @@ namespace TelbeTia
             {
                 // Every cell is read with Value.ToString(), so an empty cell in the selected row
                 // throws here.
-                string name = dgvDeviceInProject.SelectedRows[0].Cells[clmnDeviceProject_Mac.Index].Value.ToString();
-                string type = dgvDeviceInProject.SelectedRows[0].Cells[clmnDeviceProject_Type.Index].Value.ToString();
-                string set3 = dgvDeviceInProject.SelectedRows[0].Cells[clmnDeviceProject_Setting2.Index].Value.ToString();
-                string alias = dgvDeviceInProject.SelectedRows[0].Cells[clmnDeviceProject_Alias.Index].Value.ToString();
-                string group = dgvDeviceInProject.SelectedRows[0].Cells[clmnDeviceProject_Setting3.Index].Value.ToString();
+                string name = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditMAC.Index].Value.ToString();
+                string type = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditName.Index].Value.ToString();
+                string set3 = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEdittGW.Index].Value.ToString();
+                string alias = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditNickname.Index].Value.ToString();
+                string group = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEdittGWNo.Index].Value.ToString();
 
                 #region FX2N,FX3U
                 // fx2n - 取代 (FX2N,FX3U)
@@ -121,16 +120,16 @@ namespace TelbeTia
             if (dgvDeviceInProject.SelectedRows.Count > 0)
             {
                 // 取得選取的資料
-                string name = dgvDeviceInProject.SelectedRows[0].Cells[clmnDeviceProject_Mac.Index].Value.ToString();
-                string type = dgvDeviceInProject.SelectedRows[0].Cells[clmnDeviceProject_Type.Index].Value.ToString();
-                string alias = dgvDeviceInProject.SelectedRows[0].Cells[clmnDeviceProject_Alias.Index].Value.ToString();
+                string name = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditMAC.Index].Value.ToString();
+                string type = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditName.Index].Value.ToString();
+                string alias = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditNickname.Index].Value.ToString();
                 string set3 = "";
                 string group = "";
                 // iAIR
                 if (!(type.IndexOf("40BR+") > -1))
                 {
-                    set3 = dgvDeviceInProject.SelectedRows[0].Cells[clmnDeviceProject_Setting2.Index].Value.ToString();
-                    group = dgvDeviceInProject.SelectedRows[0].Cells[clmnDeviceProject_Setting3.Index].Value.ToString();
+                    set3 = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEdittGW.Index].Value.ToString();
+                    group = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEdittGWNo.Index].Value.ToString();
                 }
 
                 #region FX2N,FX3U
@@ -172,18 +171,18 @@ namespace TelbeTia
                 btDeviceSettingWeb.Enabled = false;
                 dgvproject_bringtofront = false;
                 // 取得選取的資料
-                string name = dgvDeviceInProject.SelectedRows[0].Cells[clmnDeviceProject_Mac.Index].Value.ToString();
-                string type = dgvDeviceInProject.SelectedRows[0].Cells[clmnDeviceProject_Type.Index].Value.ToString();
+                string name = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditMAC.Index].Value.ToString();
+                string type = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditName.Index].Value.ToString();
                 string set3="";
                 string group="";
                 // iAIR
                 if (!(type.IndexOf("40BR+") > -1))
                 {
-                    set3 = dgvDeviceInProject.SelectedRows[0].Cells[clmnDeviceProject_Setting2.Index].Value.ToString();
-                    group = dgvDeviceInProject.SelectedRows[0].Cells[clmnDeviceProject_Setting3.Index].Value.ToString();
+                    set3 = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEdittGW.Index].Value.ToString();
+                    group = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEdittGWNo.Index].Value.ToString();
                 }
                 // 刪除裝置達到重新整理畫面的效果
-                string alias = dgvDeviceInProject.SelectedRows[0].Cells[clmnDeviceProject_Alias.Index].Value.ToString();
+                string alias = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditNickname.Index].Value.ToString();
 
                 // EA11B and AC020A devices are deleted with their Setting3 group parsed as an int.
                 // A non-numeric group makes Convert.ToInt32 throw before Save runs.

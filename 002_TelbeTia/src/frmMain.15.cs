@@ -14,7 +14,7 @@ namespace TelbeTia
         #region Query
         /// <summary>
         /// Runs one query for the device selected in lbSelectDevice over the chosen date and time
-        /// range and shows the rows in dgvQueryResult. If any alarm check boxes are ticked, only
+        /// range and shows the rows in lab. If any alarm check boxes are ticked, only
         /// rows that break at least one ticked limit are returned. Column headers are then set from
         /// the device type found in the device name, and widths are set from the header text.
         /// </summary>
@@ -361,22 +361,22 @@ namespace TelbeTia
                             // The data source is cleared and the old columns removed before
                             // binding, so columns from a different device's table are not carried
                             // over.
-                            dgvQueryResult.DataSource = null;
-                            dgvQueryResult.Columns.Clear();
+                            lab.DataSource = null;
+                            lab.Columns.Clear();
                             // The grid's Name and AccessibleName are set to the device name and
                             // alias, so other code that reads them sees the current query's
                             // device.
-                            dgvQueryResult.Name = listDevice[QuerySelectedIndex].Name;
-                            dgvQueryResult.AccessibleName = listDevice[QuerySelectedIndex].Alias;
-                            dgvQueryResult.ReadOnly = true;
-                            dgvQueryResult.DataSource = ds.Tables[0];
+                            lab.Name = listDevice[QuerySelectedIndex].Name;
+                            lab.AccessibleName = listDevice[QuerySelectedIndex].Alias;
+                            lab.ReadOnly = true;
+                            lab.DataSource = ds.Tables[0];
 
                             // The first column of the table is hidden. Column 1 is treated as the
                             // timestamp and given a full date-time format and a wider width.
-                            dgvQueryResult.Columns[0].Visible = false;
-                            dgvQueryResult.Columns[1].DefaultCellStyle.Format = "yyyy-MM-dd HH:mm:ss";
-                            dgvQueryResult.Columns[1].Width = 200;
-                            dgvQueryResult.ClearSelection();
+                            lab.Columns[0].Visible = false;
+                            lab.Columns[1].DefaultCellStyle.Format = "yyyy-MM-dd HH:mm:ss";
+                            lab.Columns[1].Width = 200;
+                            lab.ClearSelection();
                             // Disposing the DataSet here does not remove its tables. The grid
                             // still holds ds.Tables[0] as its data source.
                             ds.Dispose();
@@ -392,7 +392,7 @@ namespace TelbeTia
                     t1 = GetTickCount();
                     // Colouring and the clear and export buttons are only enabled when rows were
                     // returned. An empty result leaves the buttons as they were.
-                    if (dgvQueryResult.Rows.Count > 0)
+                    if (lab.Rows.Count > 0)
                     {
                         QueryColor(listDevice[QuerySelectedIndex].Name);
                         t2 = GetTickCount();
@@ -400,7 +400,7 @@ namespace TelbeTia
                         #region
                         // The row count and timings go to the console only and do not affect the
                         // UI.
-                        Console.WriteLine("查询行数： " + dgvQueryResult.Rows.Count.ToString());
+                        Console.WriteLine("查询行数： " + lab.Rows.Count.ToString());
                         Console.WriteLine("查询时间： " + (t1 - t0).ToString());
                         Console.WriteLine("渲染时间： " + (t2 - t1).ToString());
                         #endregion
@@ -421,361 +421,361 @@ namespace TelbeTia
                             // Translated headers are looked up by their Chinese key in the "Query"
                             // section. The untranslated branch below writes units into the header
                             // text.
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "温度");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "湿度");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[6].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "温度");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "湿度");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[6].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("2_SM") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "湿度");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "湿度");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("3_DA") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "温度");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "温度");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("4_HQ") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "温度");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "二氧化碳");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "湿度");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[6].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[7].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "温度");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "二氧化碳");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "湿度");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[6].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[7].HeaderText = Language.GetValue("Query", "开机间隔");
                             // The flag columns keep fixed English headers in both branches and are
                             // never looked up in the language file.
-                            dgvQueryResult.Columns[8].HeaderText = "isL";
-                            dgvQueryResult.Columns[9].HeaderText = "isH";
-                            dgvQueryResult.Columns[10].HeaderText = "isDS";
-                            dgvQueryResult.Columns[11].HeaderText = "isD";
-                            dgvQueryResult.Columns[12].HeaderText = "isA";
-                            dgvQueryResult.Columns[13].HeaderText = "STUV";
-                            dgvQueryResult.Columns[14].HeaderText = "isB";
-                            dgvQueryResult.Columns[15].HeaderText = "isC";
+                            lab.Columns[8].HeaderText = "isL";
+                            lab.Columns[9].HeaderText = "isH";
+                            lab.Columns[10].HeaderText = "isDS";
+                            lab.Columns[11].HeaderText = "isD";
+                            lab.Columns[12].HeaderText = "isA";
+                            lab.Columns[13].HeaderText = "STUV";
+                            lab.Columns[14].HeaderText = "isB";
+                            lab.Columns[15].HeaderText = "isC";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("5_WS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "二氧化碳");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
-                            dgvQueryResult.Columns[6].HeaderText = "isL";
-                            dgvQueryResult.Columns[7].HeaderText = "isH";
-                            dgvQueryResult.Columns[8].HeaderText = "isDS";
-                            dgvQueryResult.Columns[9].HeaderText = "isD";
-                            dgvQueryResult.Columns[10].HeaderText = "isA";
-                            dgvQueryResult.Columns[11].HeaderText = "STUV";
-                            dgvQueryResult.Columns[12].HeaderText = "isB";
-                            dgvQueryResult.Columns[13].HeaderText = "isC";
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "二氧化碳");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[6].HeaderText = "isL";
+                            lab.Columns[7].HeaderText = "isH";
+                            lab.Columns[8].HeaderText = "isDS";
+                            lab.Columns[9].HeaderText = "isD";
+                            lab.Columns[10].HeaderText = "isA";
+                            lab.Columns[11].HeaderText = "STUV";
+                            lab.Columns[12].HeaderText = "isB";
+                            lab.Columns[13].HeaderText = "isC";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("6_MW") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "温度");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "二氧化碳");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[6].HeaderText = Language.GetValue("Query", "开机间隔");
-                            dgvQueryResult.Columns[7].HeaderText = "isL";
-                            dgvQueryResult.Columns[8].HeaderText = "isH";
-                            dgvQueryResult.Columns[9].HeaderText = "isDS";
-                            dgvQueryResult.Columns[10].HeaderText = "isD";
-                            dgvQueryResult.Columns[11].HeaderText = "isA";
-                            dgvQueryResult.Columns[12].HeaderText = "STUV";
-                            dgvQueryResult.Columns[13].HeaderText = "isB";
-                            dgvQueryResult.Columns[14].HeaderText = "isC";
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "温度");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "二氧化碳");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[6].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[7].HeaderText = "isL";
+                            lab.Columns[8].HeaderText = "isH";
+                            lab.Columns[9].HeaderText = "isDS";
+                            lab.Columns[10].HeaderText = "isD";
+                            lab.Columns[11].HeaderText = "isA";
+                            lab.Columns[12].HeaderText = "STUV";
+                            lab.Columns[13].HeaderText = "isB";
+                            lab.Columns[14].HeaderText = "isC";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("9_Lmc") > -1 || listDevice[QuerySelectedIndex].Name.IndexOf("12_Lmc") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "温度");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "二氧化碳");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "湿度");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "一氧化碳");
-                            dgvQueryResult.Columns[6].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[7].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[8].HeaderText = Language.GetValue("Query", "开机间隔");
-                            dgvQueryResult.Columns[9].HeaderText = "isL";
-                            dgvQueryResult.Columns[10].HeaderText = "isH";
-                            dgvQueryResult.Columns[11].HeaderText = "isDS";
-                            dgvQueryResult.Columns[12].HeaderText = "isD";
-                            dgvQueryResult.Columns[13].HeaderText = "isA";
-                            dgvQueryResult.Columns[14].HeaderText = "STUV";
-                            dgvQueryResult.Columns[15].HeaderText = "isB";
-                            dgvQueryResult.Columns[16].HeaderText = "isC";
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "温度");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "二氧化碳");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "湿度");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "一氧化碳");
+                            lab.Columns[6].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[7].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[8].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[9].HeaderText = "isL";
+                            lab.Columns[10].HeaderText = "isH";
+                            lab.Columns[11].HeaderText = "isDS";
+                            lab.Columns[12].HeaderText = "isD";
+                            lab.Columns[13].HeaderText = "isA";
+                            lab.Columns[14].HeaderText = "STUV";
+                            lab.Columns[15].HeaderText = "isB";
+                            lab.Columns[16].HeaderText = "isC";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("28_CO2") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "二氧化碳");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "二氧化碳");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("7_Chi") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "温度");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "二氧化碳");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[6].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "温度");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "二氧化碳");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[6].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("29_HCO2") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "湿度");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "二氧化碳");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[6].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "湿度");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "二氧化碳");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[6].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("19_SIAQ") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "温度");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "二氧化碳");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "湿度");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[6].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[7].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "温度");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "二氧化碳");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "湿度");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[6].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[7].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("22_HS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "湿度");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "湿度");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("23_TS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "温度");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "温度");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("24_THS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "温度");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "湿度");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[6].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "温度");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "湿度");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[6].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("8_Mic") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "一氧化碳");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "硫化氢");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[6].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "一氧化碳");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "硫化氢");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[6].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("25_NS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "噪声");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "噪声");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("26_HCHO") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "甲醛");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "甲醛");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("20_H2S") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "硫化氢");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "硫化氢");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("27_CO") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "一氧化碳");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "一氧化碳");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("0049") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "温度");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "二氧化碳");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "湿度");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "温度");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "二氧化碳");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "湿度");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "电池电量");
                             // In the translated branch the columns after humidity for "0049"
                             // devices are labelled differently from the untranslated branch. Both
                             // assume the same table width, with the isC column at index 17.
-                            dgvQueryResult.Columns[6].HeaderText = Language.GetValue("Query", "烟感浓度");
-                            dgvQueryResult.Columns[7].HeaderText = Language.GetValue("Query", "烟感报警");
-                            dgvQueryResult.Columns[8].HeaderText = Language.GetValue("Query", "烟感动作");
-                            dgvQueryResult.Columns[9].HeaderText = Language.GetValue("Query", "预烟感浓度");
-                            dgvQueryResult.Columns[10].HeaderText = "isL";
-                            dgvQueryResult.Columns[11].HeaderText = "isH";
-                            dgvQueryResult.Columns[12].HeaderText = "isDS";
-                            dgvQueryResult.Columns[13].HeaderText = "isD";
-                            dgvQueryResult.Columns[14].HeaderText = "isA";
-                            dgvQueryResult.Columns[15].HeaderText = "STUV";
-                            dgvQueryResult.Columns[16].HeaderText = "isB";
-                            dgvQueryResult.Columns[17].HeaderText = "isC";
+                            lab.Columns[6].HeaderText = Language.GetValue("Query", "烟感浓度");
+                            lab.Columns[7].HeaderText = Language.GetValue("Query", "烟感报警");
+                            lab.Columns[8].HeaderText = Language.GetValue("Query", "烟感动作");
+                            lab.Columns[9].HeaderText = Language.GetValue("Query", "预烟感浓度");
+                            lab.Columns[10].HeaderText = "isL";
+                            lab.Columns[11].HeaderText = "isH";
+                            lab.Columns[12].HeaderText = "isDS";
+                            lab.Columns[13].HeaderText = "isD";
+                            lab.Columns[14].HeaderText = "isA";
+                            lab.Columns[15].HeaderText = "STUV";
+                            lab.Columns[16].HeaderText = "isB";
+                            lab.Columns[17].HeaderText = "isC";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("21_GW") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "电池电量");
                             // Gateway and relay tables are given only time, battery and signal
                             // headers. Any columns past index 3 keep their database column names
                             // as headers.
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "信号");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("33_RLY") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
                             // For "33_RLY" signal comes before battery, while "32_RL" and "21_GW"
                             // have battery before signal. The header order follows each table's
                             // columns.
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("32_RL") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "信号");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("13_OS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "氧气");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "氧气");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("10_IAQ") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "温度");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "湿度");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "二氧化碳");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "风速");
-                            dgvQueryResult.Columns[6].HeaderText = Language.GetValue("Query", "风向");
-                            dgvQueryResult.Columns[7].HeaderText = Language.GetValue("Query", "照度");
-                            dgvQueryResult.Columns[8].HeaderText = Language.GetValue("Query", "降水强度");
-                            dgvQueryResult.Columns[9].HeaderText = Language.GetValue("Query", "大气压力");
-                            dgvQueryResult.Columns[10].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[11].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[12].HeaderText = Language.GetValue("Query", "开机间隔");
-                            dgvQueryResult.Columns[13].HeaderText = "isL";
-                            dgvQueryResult.Columns[14].HeaderText = "isH";
-                            dgvQueryResult.Columns[15].HeaderText = "isDS";
-                            dgvQueryResult.Columns[16].HeaderText = "isD";
-                            dgvQueryResult.Columns[17].HeaderText = "isA";
-                            dgvQueryResult.Columns[18].HeaderText = "STUV";
-                            dgvQueryResult.Columns[19].HeaderText = "isB";
-                            dgvQueryResult.Columns[20].HeaderText = "isC";
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "温度");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "湿度");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "二氧化碳");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "风速");
+                            lab.Columns[6].HeaderText = Language.GetValue("Query", "风向");
+                            lab.Columns[7].HeaderText = Language.GetValue("Query", "照度");
+                            lab.Columns[8].HeaderText = Language.GetValue("Query", "降水强度");
+                            lab.Columns[9].HeaderText = Language.GetValue("Query", "大气压力");
+                            lab.Columns[10].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[11].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[12].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[13].HeaderText = "isL";
+                            lab.Columns[14].HeaderText = "isH";
+                            lab.Columns[15].HeaderText = "isDS";
+                            lab.Columns[16].HeaderText = "isD";
+                            lab.Columns[17].HeaderText = "isA";
+                            lab.Columns[18].HeaderText = "STUV";
+                            lab.Columns[19].HeaderText = "isB";
+                            lab.Columns[20].HeaderText = "isC";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("14_IAGS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "风速");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "风向");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "照度");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "降水强度");
-                            dgvQueryResult.Columns[6].HeaderText = Language.GetValue("Query", "大气压力");
-                            dgvQueryResult.Columns[7].HeaderText = Language.GetValue("Query", "海平面气压");
-                            dgvQueryResult.Columns[8].HeaderText = Language.GetValue("Query", "雨量");
-                            dgvQueryResult.Columns[9].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[10].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[11].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "风速");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "风向");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "照度");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "降水强度");
+                            lab.Columns[6].HeaderText = Language.GetValue("Query", "大气压力");
+                            lab.Columns[7].HeaderText = Language.GetValue("Query", "海平面气压");
+                            lab.Columns[8].HeaderText = Language.GetValue("Query", "雨量");
+                            lab.Columns[9].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[10].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[11].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("34_AWS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "二氧化碳");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "风速");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "风向");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "照度");
-                            dgvQueryResult.Columns[6].HeaderText = Language.GetValue("Query", "降水强度");
-                            dgvQueryResult.Columns[7].HeaderText = Language.GetValue("Query", "大气压力");
-                            dgvQueryResult.Columns[8].HeaderText = Language.GetValue("Query", "海平面气压");
-                            dgvQueryResult.Columns[9].HeaderText = Language.GetValue("Query", "雨量");
-                            dgvQueryResult.Columns[10].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[11].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[12].HeaderText = Language.GetValue("Query", "开机间隔");
-                            dgvQueryResult.Columns[13].HeaderText = "isL";
-                            dgvQueryResult.Columns[14].HeaderText = "isH";
-                            dgvQueryResult.Columns[15].HeaderText = "isDS";
-                            dgvQueryResult.Columns[16].HeaderText = "isD";
-                            dgvQueryResult.Columns[17].HeaderText = "isA";
-                            dgvQueryResult.Columns[18].HeaderText = "STUV";
-                            dgvQueryResult.Columns[19].HeaderText = "isB";
-                            dgvQueryResult.Columns[20].HeaderText = "isC";
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "二氧化碳");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "风速");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "风向");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "照度");
+                            lab.Columns[6].HeaderText = Language.GetValue("Query", "降水强度");
+                            lab.Columns[7].HeaderText = Language.GetValue("Query", "大气压力");
+                            lab.Columns[8].HeaderText = Language.GetValue("Query", "海平面气压");
+                            lab.Columns[9].HeaderText = Language.GetValue("Query", "雨量");
+                            lab.Columns[10].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[11].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[12].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[13].HeaderText = "isL";
+                            lab.Columns[14].HeaderText = "isH";
+                            lab.Columns[15].HeaderText = "isDS";
+                            lab.Columns[16].HeaderText = "isD";
+                            lab.Columns[17].HeaderText = "isA";
+                            lab.Columns[18].HeaderText = "STUV";
+                            lab.Columns[19].HeaderText = "isB";
+                            lab.Columns[20].HeaderText = "isC";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("16_RS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "风速");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "风向");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[6].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "风速");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "风向");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[6].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("15_PIR") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "风速");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "风向");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "湿度");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "温度");
-                            dgvQueryResult.Columns[6].HeaderText = Language.GetValue("Query", "噪声");
-                            dgvQueryResult.Columns[7].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[8].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[9].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "风速");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "风向");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "湿度");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "温度");
+                            lab.Columns[6].HeaderText = Language.GetValue("Query", "噪声");
+                            lab.Columns[7].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[8].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[9].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("18_WQS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "大气压力");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "大气压力");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("17_GMS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
                             // "17_GMS" sets only the time and pressure headers, and the remaining
                             // columns keep their database names.
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "大气压力");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "大气压力");
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("30_O2") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = Language.GetValue("Query", "时间");
-                            dgvQueryResult.Columns[2].HeaderText = Language.GetValue("Query", "氧气");
-                            dgvQueryResult.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
-                            dgvQueryResult.Columns[4].HeaderText = Language.GetValue("Query", "信号");
-                            dgvQueryResult.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[1].HeaderText = Language.GetValue("Query", "时间");
+                            lab.Columns[2].HeaderText = Language.GetValue("Query", "氧气");
+                            lab.Columns[3].HeaderText = Language.GetValue("Query", "电池电量");
+                            lab.Columns[4].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[5].HeaderText = Language.GetValue("Query", "开机间隔");
                         }
                     }
                     else
@@ -785,366 +785,366 @@ namespace TelbeTia
                         // "2_SM" patterns come first here too.
                         if (listDevice[QuerySelectedIndex].Name.IndexOf("1_FS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "温度(℃)";
-                            dgvQueryResult.Columns[3].HeaderText = "湿度(%)";
-                            dgvQueryResult.Columns[4].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[5].HeaderText = "信号";
-                            dgvQueryResult.Columns[6].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "温度(℃)";
+                            lab.Columns[3].HeaderText = "湿度(%)";
+                            lab.Columns[4].HeaderText = "电池电量";
+                            lab.Columns[5].HeaderText = "信号";
+                            lab.Columns[6].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("2_SM") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "湿度(%)";
-                            dgvQueryResult.Columns[3].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[4].HeaderText = "信号";
-                            dgvQueryResult.Columns[5].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "湿度(%)";
+                            lab.Columns[3].HeaderText = "电池电量";
+                            lab.Columns[4].HeaderText = "信号";
+                            lab.Columns[5].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("3_DA") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "温度(℃)";
-                            dgvQueryResult.Columns[3].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[4].HeaderText = "信号";
-                            dgvQueryResult.Columns[5].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "温度(℃)";
+                            lab.Columns[3].HeaderText = "电池电量";
+                            lab.Columns[4].HeaderText = "信号";
+                            lab.Columns[5].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("28_CO2") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "二氧化碳(ppm)";
-                            dgvQueryResult.Columns[3].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[4].HeaderText = "信号";
-                            dgvQueryResult.Columns[5].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "二氧化碳(ppm)";
+                            lab.Columns[3].HeaderText = "电池电量";
+                            lab.Columns[4].HeaderText = "信号";
+                            lab.Columns[5].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("7_Chi") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "温度(℃)";
-                            dgvQueryResult.Columns[3].HeaderText = "二氧化碳(ppm)";
-                            dgvQueryResult.Columns[4].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[5].HeaderText = "信号";
-                            dgvQueryResult.Columns[6].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "温度(℃)";
+                            lab.Columns[3].HeaderText = "二氧化碳(ppm)";
+                            lab.Columns[4].HeaderText = "电池电量";
+                            lab.Columns[5].HeaderText = "信号";
+                            lab.Columns[6].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("29_HCO2") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "湿度(%)";
-                            dgvQueryResult.Columns[3].HeaderText = "二氧化碳(ppm)";
-                            dgvQueryResult.Columns[4].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[5].HeaderText = "信号";
-                            dgvQueryResult.Columns[6].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "湿度(%)";
+                            lab.Columns[3].HeaderText = "二氧化碳(ppm)";
+                            lab.Columns[4].HeaderText = "电池电量";
+                            lab.Columns[5].HeaderText = "信号";
+                            lab.Columns[6].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("19_SIAQ") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "温度(℃)";
-                            dgvQueryResult.Columns[3].HeaderText = "二氧化碳(ppm)";
-                            dgvQueryResult.Columns[4].HeaderText = "湿度(%)";
-                            dgvQueryResult.Columns[5].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[6].HeaderText = "信号";
-                            dgvQueryResult.Columns[7].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "温度(℃)";
+                            lab.Columns[3].HeaderText = "二氧化碳(ppm)";
+                            lab.Columns[4].HeaderText = "湿度(%)";
+                            lab.Columns[5].HeaderText = "电池电量";
+                            lab.Columns[6].HeaderText = "信号";
+                            lab.Columns[7].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("0049") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "温度(℃)";
-                            dgvQueryResult.Columns[3].HeaderText = "二氧化碳(ppm)";
-                            dgvQueryResult.Columns[4].HeaderText = "湿度(%)";
-                            dgvQueryResult.Columns[5].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[6].HeaderText = "信号";
-                            dgvQueryResult.Columns[7].HeaderText = "烟感浓度";
-                            dgvQueryResult.Columns[8].HeaderText = "开机间隔";
-                            dgvQueryResult.Columns[9].HeaderText = "烟感状态";
-                            dgvQueryResult.Columns[10].HeaderText = "isL";
-                            dgvQueryResult.Columns[11].HeaderText = "isH";
-                            dgvQueryResult.Columns[12].HeaderText = "isDS";
-                            dgvQueryResult.Columns[13].HeaderText = "isD";
-                            dgvQueryResult.Columns[14].HeaderText = "isA";
-                            dgvQueryResult.Columns[15].HeaderText = "STUV";
-                            dgvQueryResult.Columns[16].HeaderText = "isB";
-                            dgvQueryResult.Columns[17].HeaderText = "isC";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "温度(℃)";
+                            lab.Columns[3].HeaderText = "二氧化碳(ppm)";
+                            lab.Columns[4].HeaderText = "湿度(%)";
+                            lab.Columns[5].HeaderText = "电池电量";
+                            lab.Columns[6].HeaderText = "信号";
+                            lab.Columns[7].HeaderText = "烟感浓度";
+                            lab.Columns[8].HeaderText = "开机间隔";
+                            lab.Columns[9].HeaderText = "烟感状态";
+                            lab.Columns[10].HeaderText = "isL";
+                            lab.Columns[11].HeaderText = "isH";
+                            lab.Columns[12].HeaderText = "isDS";
+                            lab.Columns[13].HeaderText = "isD";
+                            lab.Columns[14].HeaderText = "isA";
+                            lab.Columns[15].HeaderText = "STUV";
+                            lab.Columns[16].HeaderText = "isB";
+                            lab.Columns[17].HeaderText = "isC";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("22_HS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "湿度(%)";
-                            dgvQueryResult.Columns[3].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[4].HeaderText = "信号";
-                            dgvQueryResult.Columns[5].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "湿度(%)";
+                            lab.Columns[3].HeaderText = "电池电量";
+                            lab.Columns[4].HeaderText = "信号";
+                            lab.Columns[5].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("23_TS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "温度(℃)";
-                            dgvQueryResult.Columns[3].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[4].HeaderText = "信号";
-                            dgvQueryResult.Columns[5].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "温度(℃)";
+                            lab.Columns[3].HeaderText = "电池电量";
+                            lab.Columns[4].HeaderText = "信号";
+                            lab.Columns[5].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("24_THS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "温度(℃)";
-                            dgvQueryResult.Columns[3].HeaderText = "湿度(%)";
-                            dgvQueryResult.Columns[4].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[5].HeaderText = "信号";
-                            dgvQueryResult.Columns[6].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "温度(℃)";
+                            lab.Columns[3].HeaderText = "湿度(%)";
+                            lab.Columns[4].HeaderText = "电池电量";
+                            lab.Columns[5].HeaderText = "信号";
+                            lab.Columns[6].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("8_Mic") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "一氧化碳(ppm)";
-                            dgvQueryResult.Columns[3].HeaderText = "硫化氢(ppm)";
-                            dgvQueryResult.Columns[4].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[5].HeaderText = "信号";
-                            dgvQueryResult.Columns[6].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "一氧化碳(ppm)";
+                            lab.Columns[3].HeaderText = "硫化氢(ppm)";
+                            lab.Columns[4].HeaderText = "电池电量";
+                            lab.Columns[5].HeaderText = "信号";
+                            lab.Columns[6].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("25_NS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "噪声(dB)";
-                            dgvQueryResult.Columns[3].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[4].HeaderText = "信号";
-                            dgvQueryResult.Columns[5].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "噪声(dB)";
+                            lab.Columns[3].HeaderText = "电池电量";
+                            lab.Columns[4].HeaderText = "信号";
+                            lab.Columns[5].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("26_HCHO") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "甲醛(ug/m3)";
-                            dgvQueryResult.Columns[3].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[4].HeaderText = "信号";
-                            dgvQueryResult.Columns[5].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "甲醛(ug/m3)";
+                            lab.Columns[3].HeaderText = "电池电量";
+                            lab.Columns[4].HeaderText = "信号";
+                            lab.Columns[5].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("20_H2S") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "硫化氢(ppm)";
-                            dgvQueryResult.Columns[3].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[4].HeaderText = "信号";
-                            dgvQueryResult.Columns[5].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "硫化氢(ppm)";
+                            lab.Columns[3].HeaderText = "电池电量";
+                            lab.Columns[4].HeaderText = "信号";
+                            lab.Columns[5].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("27_CO") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "一氧化碳(ppm)";
-                            dgvQueryResult.Columns[3].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[4].HeaderText = "信号";
-                            dgvQueryResult.Columns[5].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "一氧化碳(ppm)";
+                            lab.Columns[3].HeaderText = "电池电量";
+                            lab.Columns[4].HeaderText = "信号";
+                            lab.Columns[5].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("21_GW") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[3].HeaderText = "信号";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "电池电量";
+                            lab.Columns[3].HeaderText = "信号";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("33_RLY") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "信号";
-                            dgvQueryResult.Columns[3].HeaderText = "电池电量";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "信号";
+                            lab.Columns[3].HeaderText = "电池电量";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("32_RL") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[3].HeaderText = "信号";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "电池电量";
+                            lab.Columns[3].HeaderText = "信号";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("13_OS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "氧气(%)";
-                            dgvQueryResult.Columns[3].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[4].HeaderText = "信号";
-                            dgvQueryResult.Columns[5].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "氧气(%)";
+                            lab.Columns[3].HeaderText = "电池电量";
+                            lab.Columns[4].HeaderText = "信号";
+                            lab.Columns[5].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("30_O2") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "氧气(%)";
-                            dgvQueryResult.Columns[3].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[4].HeaderText = "信号";
-                            dgvQueryResult.Columns[5].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "氧气(%)";
+                            lab.Columns[3].HeaderText = "电池电量";
+                            lab.Columns[4].HeaderText = "信号";
+                            lab.Columns[5].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("5_WS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "二氧化碳(ppm)";
-                            dgvQueryResult.Columns[3].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[4].HeaderText = "信号";
-                            dgvQueryResult.Columns[5].HeaderText = "开机间隔";
-                            dgvQueryResult.Columns[6].HeaderText = "isL";
-                            dgvQueryResult.Columns[7].HeaderText = "isH";
-                            dgvQueryResult.Columns[8].HeaderText = "isDS";
-                            dgvQueryResult.Columns[9].HeaderText = "isD";
-                            dgvQueryResult.Columns[10].HeaderText = "isA";
-                            dgvQueryResult.Columns[11].HeaderText = "STUV";
-                            dgvQueryResult.Columns[12].HeaderText = "isB";
-                            dgvQueryResult.Columns[13].HeaderText = "isC";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "二氧化碳(ppm)";
+                            lab.Columns[3].HeaderText = "电池电量";
+                            lab.Columns[4].HeaderText = "信号";
+                            lab.Columns[5].HeaderText = "开机间隔";
+                            lab.Columns[6].HeaderText = "isL";
+                            lab.Columns[7].HeaderText = "isH";
+                            lab.Columns[8].HeaderText = "isDS";
+                            lab.Columns[9].HeaderText = "isD";
+                            lab.Columns[10].HeaderText = "isA";
+                            lab.Columns[11].HeaderText = "STUV";
+                            lab.Columns[12].HeaderText = "isB";
+                            lab.Columns[13].HeaderText = "isC";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("6_MW") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "温度(℃)";
-                            dgvQueryResult.Columns[3].HeaderText = "二氧化碳(ppm)";
-                            dgvQueryResult.Columns[4].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[5].HeaderText = "信号";
-                            dgvQueryResult.Columns[6].HeaderText = "开机间隔";
-                            dgvQueryResult.Columns[7].HeaderText = "isL";
-                            dgvQueryResult.Columns[8].HeaderText = "isH";
-                            dgvQueryResult.Columns[9].HeaderText = "isDS";
-                            dgvQueryResult.Columns[10].HeaderText = "isD";
-                            dgvQueryResult.Columns[11].HeaderText = "isA";
-                            dgvQueryResult.Columns[12].HeaderText = "STUV";
-                            dgvQueryResult.Columns[13].HeaderText = "isB";
-                            dgvQueryResult.Columns[14].HeaderText = "isC";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "温度(℃)";
+                            lab.Columns[3].HeaderText = "二氧化碳(ppm)";
+                            lab.Columns[4].HeaderText = "电池电量";
+                            lab.Columns[5].HeaderText = "信号";
+                            lab.Columns[6].HeaderText = "开机间隔";
+                            lab.Columns[7].HeaderText = "isL";
+                            lab.Columns[8].HeaderText = "isH";
+                            lab.Columns[9].HeaderText = "isDS";
+                            lab.Columns[10].HeaderText = "isD";
+                            lab.Columns[11].HeaderText = "isA";
+                            lab.Columns[12].HeaderText = "STUV";
+                            lab.Columns[13].HeaderText = "isB";
+                            lab.Columns[14].HeaderText = "isC";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("4_HQ") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "温度(℃)";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "温度(℃)";
                             // This header uses "CO2(ppm)" rather than the Chinese name, so it
                             // matches none of the width cases below and keeps the default width.
-                            dgvQueryResult.Columns[3].HeaderText = "CO2(ppm)";
-                            dgvQueryResult.Columns[4].HeaderText = "湿度(%)";
-                            dgvQueryResult.Columns[5].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[6].HeaderText = "信号";
-                            dgvQueryResult.Columns[7].HeaderText = "开机间隔";
-                            dgvQueryResult.Columns[8].HeaderText = "isL";
-                            dgvQueryResult.Columns[9].HeaderText = "isH";
-                            dgvQueryResult.Columns[10].HeaderText = "isDS";
-                            dgvQueryResult.Columns[11].HeaderText = "isD";
-                            dgvQueryResult.Columns[12].HeaderText = "isA";
-                            dgvQueryResult.Columns[13].HeaderText = "STUV";
-                            dgvQueryResult.Columns[14].HeaderText = "isB";
-                            dgvQueryResult.Columns[15].HeaderText = "isC";
+                            lab.Columns[3].HeaderText = "CO2(ppm)";
+                            lab.Columns[4].HeaderText = "湿度(%)";
+                            lab.Columns[5].HeaderText = "电池电量";
+                            lab.Columns[6].HeaderText = "信号";
+                            lab.Columns[7].HeaderText = "开机间隔";
+                            lab.Columns[8].HeaderText = "isL";
+                            lab.Columns[9].HeaderText = "isH";
+                            lab.Columns[10].HeaderText = "isDS";
+                            lab.Columns[11].HeaderText = "isD";
+                            lab.Columns[12].HeaderText = "isA";
+                            lab.Columns[13].HeaderText = "STUV";
+                            lab.Columns[14].HeaderText = "isB";
+                            lab.Columns[15].HeaderText = "isC";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("9_Lmc") > -1 || listDevice[QuerySelectedIndex].Name.IndexOf("12_Lmc") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "温度(℃)";
-                            dgvQueryResult.Columns[3].HeaderText = "二氧化碳(ppm)";
-                            dgvQueryResult.Columns[4].HeaderText = "湿度(%)";
-                            dgvQueryResult.Columns[5].HeaderText = "一氧化碳(ppm)";
-                            dgvQueryResult.Columns[6].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[7].HeaderText = "信号";
-                            dgvQueryResult.Columns[8].HeaderText = "开机间隔";
-                            dgvQueryResult.Columns[9].HeaderText = "isL";
-                            dgvQueryResult.Columns[10].HeaderText = "isH";
-                            dgvQueryResult.Columns[11].HeaderText = "isDS";
-                            dgvQueryResult.Columns[12].HeaderText = "isD";
-                            dgvQueryResult.Columns[13].HeaderText = "isA";
-                            dgvQueryResult.Columns[14].HeaderText = "STUV";
-                            dgvQueryResult.Columns[15].HeaderText = "isB";
-                            dgvQueryResult.Columns[16].HeaderText = "isC";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "温度(℃)";
+                            lab.Columns[3].HeaderText = "二氧化碳(ppm)";
+                            lab.Columns[4].HeaderText = "湿度(%)";
+                            lab.Columns[5].HeaderText = "一氧化碳(ppm)";
+                            lab.Columns[6].HeaderText = "电池电量";
+                            lab.Columns[7].HeaderText = "信号";
+                            lab.Columns[8].HeaderText = "开机间隔";
+                            lab.Columns[9].HeaderText = "isL";
+                            lab.Columns[10].HeaderText = "isH";
+                            lab.Columns[11].HeaderText = "isDS";
+                            lab.Columns[12].HeaderText = "isD";
+                            lab.Columns[13].HeaderText = "isA";
+                            lab.Columns[14].HeaderText = "STUV";
+                            lab.Columns[15].HeaderText = "isB";
+                            lab.Columns[16].HeaderText = "isC";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("10_IAQ") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "温度(℃)";
-                            dgvQueryResult.Columns[3].HeaderText = "湿度(%)";
-                            dgvQueryResult.Columns[4].HeaderText = "二氧化碳(ppm)";
-                            dgvQueryResult.Columns[5].HeaderText = "风速(m/s)";
-                            dgvQueryResult.Columns[6].HeaderText = "风向(°)";
-                            dgvQueryResult.Columns[7].HeaderText = "照度(Lux)";
-                            dgvQueryResult.Columns[8].HeaderText = "降水强度(mm/h)";
-                            dgvQueryResult.Columns[9].HeaderText = "大气压力(kPa)";
-                            dgvQueryResult.Columns[10].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[11].HeaderText = "信号";
-                            dgvQueryResult.Columns[12].HeaderText = "开机间隔";
-                            dgvQueryResult.Columns[13].HeaderText = "isL";
-                            dgvQueryResult.Columns[14].HeaderText = "isH";
-                            dgvQueryResult.Columns[15].HeaderText = "isDS";
-                            dgvQueryResult.Columns[16].HeaderText = "isD";
-                            dgvQueryResult.Columns[17].HeaderText = "isA";
-                            dgvQueryResult.Columns[18].HeaderText = "STUV";
-                            dgvQueryResult.Columns[19].HeaderText = "isB";
-                            dgvQueryResult.Columns[20].HeaderText = "isC";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "温度(℃)";
+                            lab.Columns[3].HeaderText = "湿度(%)";
+                            lab.Columns[4].HeaderText = "二氧化碳(ppm)";
+                            lab.Columns[5].HeaderText = "风速(m/s)";
+                            lab.Columns[6].HeaderText = "风向(°)";
+                            lab.Columns[7].HeaderText = "照度(Lux)";
+                            lab.Columns[8].HeaderText = "降水强度(mm/h)";
+                            lab.Columns[9].HeaderText = "大气压力(kPa)";
+                            lab.Columns[10].HeaderText = "电池电量";
+                            lab.Columns[11].HeaderText = "信号";
+                            lab.Columns[12].HeaderText = "开机间隔";
+                            lab.Columns[13].HeaderText = "isL";
+                            lab.Columns[14].HeaderText = "isH";
+                            lab.Columns[15].HeaderText = "isDS";
+                            lab.Columns[16].HeaderText = "isD";
+                            lab.Columns[17].HeaderText = "isA";
+                            lab.Columns[18].HeaderText = "STUV";
+                            lab.Columns[19].HeaderText = "isB";
+                            lab.Columns[20].HeaderText = "isC";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("14_IAGS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "风速(m/s)";
-                            dgvQueryResult.Columns[3].HeaderText = "风向(°)";
-                            dgvQueryResult.Columns[4].HeaderText = "照度(Lux)";
-                            dgvQueryResult.Columns[5].HeaderText = "降水强度(mm/h)";
-                            dgvQueryResult.Columns[6].HeaderText = "大气压力(kPa)";
-                            dgvQueryResult.Columns[7].HeaderText = "海平面气压(kPa)";
-                            dgvQueryResult.Columns[8].HeaderText = "雨量(mm)";
-                            dgvQueryResult.Columns[9].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[10].HeaderText = "信号";
-                            dgvQueryResult.Columns[11].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "风速(m/s)";
+                            lab.Columns[3].HeaderText = "风向(°)";
+                            lab.Columns[4].HeaderText = "照度(Lux)";
+                            lab.Columns[5].HeaderText = "降水强度(mm/h)";
+                            lab.Columns[6].HeaderText = "大气压力(kPa)";
+                            lab.Columns[7].HeaderText = "海平面气压(kPa)";
+                            lab.Columns[8].HeaderText = "雨量(mm)";
+                            lab.Columns[9].HeaderText = "电池电量";
+                            lab.Columns[10].HeaderText = "信号";
+                            lab.Columns[11].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("34_AWS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "二氧化碳(ppm)";
-                            dgvQueryResult.Columns[3].HeaderText = "风速(m/s)";
-                            dgvQueryResult.Columns[4].HeaderText = "风向(°)";
-                            dgvQueryResult.Columns[5].HeaderText = "照度(Lux)";
-                            dgvQueryResult.Columns[6].HeaderText = "降水强度(mm/h)";
-                            dgvQueryResult.Columns[7].HeaderText = "大气压力(kPa)";
-                            dgvQueryResult.Columns[8].HeaderText = "海平面气压(kPa)";
-                            dgvQueryResult.Columns[9].HeaderText = "雨量(mm)";
-                            dgvQueryResult.Columns[10].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[11].HeaderText = "信号";
-                            dgvQueryResult.Columns[12].HeaderText = "开机间隔";
-                            dgvQueryResult.Columns[13].HeaderText = "isL";
-                            dgvQueryResult.Columns[14].HeaderText = "isH";
-                            dgvQueryResult.Columns[15].HeaderText = "isDS";
-                            dgvQueryResult.Columns[16].HeaderText = "isD";
-                            dgvQueryResult.Columns[17].HeaderText = "isA";
-                            dgvQueryResult.Columns[18].HeaderText = "STUV";
-                            dgvQueryResult.Columns[19].HeaderText = "isB";
-                            dgvQueryResult.Columns[20].HeaderText = "isC";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "二氧化碳(ppm)";
+                            lab.Columns[3].HeaderText = "风速(m/s)";
+                            lab.Columns[4].HeaderText = "风向(°)";
+                            lab.Columns[5].HeaderText = "照度(Lux)";
+                            lab.Columns[6].HeaderText = "降水强度(mm/h)";
+                            lab.Columns[7].HeaderText = "大气压力(kPa)";
+                            lab.Columns[8].HeaderText = "海平面气压(kPa)";
+                            lab.Columns[9].HeaderText = "雨量(mm)";
+                            lab.Columns[10].HeaderText = "电池电量";
+                            lab.Columns[11].HeaderText = "信号";
+                            lab.Columns[12].HeaderText = "开机间隔";
+                            lab.Columns[13].HeaderText = "isL";
+                            lab.Columns[14].HeaderText = "isH";
+                            lab.Columns[15].HeaderText = "isDS";
+                            lab.Columns[16].HeaderText = "isD";
+                            lab.Columns[17].HeaderText = "isA";
+                            lab.Columns[18].HeaderText = "STUV";
+                            lab.Columns[19].HeaderText = "isB";
+                            lab.Columns[20].HeaderText = "isC";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("16_RS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "风速(m/s)";
-                            dgvQueryResult.Columns[3].HeaderText = "风向(°)";
-                            dgvQueryResult.Columns[4].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[5].HeaderText = "信号";
-                            dgvQueryResult.Columns[6].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "风速(m/s)";
+                            lab.Columns[3].HeaderText = "风向(°)";
+                            lab.Columns[4].HeaderText = "电池电量";
+                            lab.Columns[5].HeaderText = "信号";
+                            lab.Columns[6].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("15_PIR") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "风速(m/s)";
-                            dgvQueryResult.Columns[3].HeaderText = "风向(°)";
-                            dgvQueryResult.Columns[4].HeaderText = "湿度(%)";
-                            dgvQueryResult.Columns[5].HeaderText = "温度(℃)";
-                            dgvQueryResult.Columns[6].HeaderText = "噪声(dB)";
-                            dgvQueryResult.Columns[7].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[8].HeaderText = "信号";
-                            dgvQueryResult.Columns[9].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "风速(m/s)";
+                            lab.Columns[3].HeaderText = "风向(°)";
+                            lab.Columns[4].HeaderText = "湿度(%)";
+                            lab.Columns[5].HeaderText = "温度(℃)";
+                            lab.Columns[6].HeaderText = "噪声(dB)";
+                            lab.Columns[7].HeaderText = "电池电量";
+                            lab.Columns[8].HeaderText = "信号";
+                            lab.Columns[9].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("18_WQS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "大气压力(kPa)";
-                            dgvQueryResult.Columns[3].HeaderText = "电池电量";
-                            dgvQueryResult.Columns[4].HeaderText = "信号";
-                            dgvQueryResult.Columns[5].HeaderText = "开机间隔";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "大气压力(kPa)";
+                            lab.Columns[3].HeaderText = "电池电量";
+                            lab.Columns[4].HeaderText = "信号";
+                            lab.Columns[5].HeaderText = "开机间隔";
                         }
                         else if (listDevice[QuerySelectedIndex].Name.IndexOf("17_GMS") > -1)
                         {
-                            dgvQueryResult.Columns[1].HeaderText = "时间";
-                            dgvQueryResult.Columns[2].HeaderText = "大气压力(kPa)";
+                            lab.Columns[1].HeaderText = "时间";
+                            lab.Columns[2].HeaderText = "大气压力(kPa)";
                         }
                     }
                     // Widths are chosen by the final header text. The cases include the Chinese,
                     // English and traditional-Chinese spellings that the language file may return.
                     // A header that matches no case keeps the grid's default width.
-                    for (int n = 0; n < dgvQueryResult.ColumnCount; n++)
+                    for (int n = 0; n < lab.ColumnCount; n++)
                     {
-                        switch (dgvQueryResult.Columns[n].HeaderText)
+                        switch (lab.Columns[n].HeaderText)
                         {
                             case "信号":
                             case "Signal":
-                                dgvQueryResult.Columns[n].Width = 140;
+                                lab.Columns[n].Width = 140;
                                 break;
                             case "开机间隔":
                             case "Power On Interval":
-                                dgvQueryResult.Columns[n].Width = 210;
+                                lab.Columns[n].Width = 210;
                                 break;
                             case "风速(m/s)":
                             case "风向(°)":
@@ -1154,11 +1154,11 @@ namespace TelbeTia
                             case "Illuminance(Lux)":
                             case "風速(m/s)":
                             case "風向(°)":
-                                dgvQueryResult.Columns[n].Width = 145;
+                                lab.Columns[n].Width = 145;
                                 break;
                             case "海平面气压(kPa)":
                             case "Sea Level Pressure(kPa)":
-                                dgvQueryResult.Columns[n].Width = 230;
+                                lab.Columns[n].Width = 230;
                                 break;
                             case "isDS":
                             case "isD":
@@ -1166,7 +1166,7 @@ namespace TelbeTia
                             case "STUV":
                             case "isB":
                             case "isC":
-                                dgvQueryResult.Columns[n].Width = 170;
+                                lab.Columns[n].Width = 170;
                                 break;
                         }
                     }

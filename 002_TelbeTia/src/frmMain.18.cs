@@ -17,7 +17,6 @@ using System.Speech.Synthesis;
 using System.Windows.Forms;
 using System.Media;
 using System.Web;
-using Solvonex;
 using MySql.Data;
 using MySql.Data.MySqlClient;
 using System.Data.SQLite;

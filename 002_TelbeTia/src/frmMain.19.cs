@@ -15,9 +15,6 @@ using MySql.Data.MySqlClient;
 using System.Data.OleDb;
 using System.Text;
 using System.Speech.Synthesis;
-using System.Speech.AudioFormat;
-using Solvonex.Classes;
-using Plot = Solvonex.Instrumentation.Plotting.Plot;
 
 namespace TelbeTia
 {
@@ -454,7 +451,7 @@ namespace TelbeTia
                     if (sLngPath != "")
                     {
                         System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-                        frm = Change_iKANFloat(sLngPath, frm);
+                        frm = Change_lormeRaFloat(sLngPath, frm);
                         System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                     }
                     frm.ShowDialog();
@@ -467,7 +464,7 @@ namespace TelbeTia
                     if (sLngPath != "")
                     {
                         System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-                        frm = Change_iKANInt(sLngPath, frm);
+                        frm = Change_lormeRaInt(sLngPath, frm);
                         System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                     }
                     frm.ShowDialog();

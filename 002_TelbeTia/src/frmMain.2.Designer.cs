@@ -182,7 +182,7 @@ namespace TelbeTia    {
             this.Controls.Add(panel_Warning);
             this.Controls.Add(panel_DeviceStatus);
             this.Controls.Add(panel_Error_Log);
-            this.Controls.Add(panelSideMenu);
+            this.Controls.Add(x);
             this.Font = new System.Drawing.Font(Decode(1970), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
             this.Icon = (System.Drawing.Icon)(resources.GetObject(Decode(86974)));
             this.KeyPreview = true;
@@ -196,8 +196,8 @@ namespace TelbeTia    {
             this.Shown += new System.EventHandler(this.frmMain_Shown);
             this.Resize += new System.EventHandler(this.frmMain_Resize);
             this.contextMenuStrip1.ResumeLayout(false);
-            this.panelSideMenu.ResumeLayout(false);
-            this.panelSideMenu.PerformLayout();
+            this.x.ResumeLayout(false);
+            this.x.PerformLayout();
             this.panel_DeviceStatus.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvDeviceStatus)).EndInit();
             this.panel_DeviceEdit.ResumeLayout(false);

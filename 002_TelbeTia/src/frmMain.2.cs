@@ -3,8 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using Solvonex.Instrumentation;
-using Solvonex.Instrumentation.Plotting;
 using System.IO.Ports;
 using MySql.Data.MySqlClient;
 using System.Timers;

@@ -1,27 +1,12 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Solvonex.Connectivity;
-using Solvonex.Instrumentation.Speedometers;
-using Solvonex.Instrumentation.Indicators;
-using Solvonex.Instrumentation.Displays;
-using Solvonex.Instrumentation.Controls;
-using Solvonex.Instrumentation.Switches;
-using Solvonex.Instrumentation.Drawing.BarCode;
-using Solvonex.Panels;
-using Solvonex.Internal.Editors;
-using Solvonex.Instrumentation.Maps;
-using Solvonex.Messaging;
-using Solvonex.System;
-using Solvonex.Grid;
-using Solvonex.Instrumentation.Plotting;
 
 using System.Timers;
 using System.Threading;
 using System.Speech.Synthesis;
 using Timer = System.Timers.Timer;
 using System.Windows;
-using Solvonex.Internal.GlobalCode;
 
 
 namespace TelbeTia

@@ -7,10 +7,8 @@ using MySql.Data.MySqlClient;
 
 
 using Solvonex.Classes;
-using Solvonex.Instruments;
 
 
-using Solvonex.Interfaces;
 
 
 using System.Windows.Forms;
@@ -28,7 +26,6 @@ using System.CodeDom.Compiler;
 
 
 using System.Speech.Synthesis;
-using System.Speech.Synthesis.TtsEngine;
 
 
 

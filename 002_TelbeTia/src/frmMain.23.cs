@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 using Solvonex.Classes;
-using Solvonex.Instrumentation.Plotting;
 
 namespace TelbeTia
 {

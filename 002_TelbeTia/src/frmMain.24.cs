@@ -15,7 +15,6 @@ using System.Speech.Synthesis;
 using System.Data.SQLite;
 
 using Solvonex.Classes;
-using Solvonex.Instrumentation.Plotting;
 
 
 namespace TelbeTia

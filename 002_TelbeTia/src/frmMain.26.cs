@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 
-using Solvonex.Instrumentation;
-using Solvonex.Instrumentation.Plotting;
 using MySql.Data.MySqlClient;
 using System.Data.SQLite;
 
@@ -11,11 +9,9 @@ using System.Windows.Forms;
 using System.Speech;
 using System.Speech.Synthesis;
 using System.Threading;
-using Solvonex;
 using System.Drawing;
 using System.Data;
 using System.Runtime.InteropServices;
-using Solvonex.Classes;
 using Microsoft.Win32;
 using System.Text;
 using System.Linq;
@@ -396,6 +392,7 @@ namespace TelbeTia
 
 		private void chane_btplotcontrols(int bt, int height)
 		{
+			if (this.bt_up == null) return; // a Resize from autoscaling in InitializeComponent comes before frmMain_Load fills bt_up
 			// The buttons sit in a column 35 px from the panel's right edge. Within a band they
 			// run top to bottom as up (2), zoom in (32), zoom out (62) and down (92), and each
 			// band is shifted down by height * bt.

@@ -3,10 +3,7 @@
  * and a logger timer that is enabled at once and ticks every 10 seconds.
  */
 using TelbeTia.Properties;
-using iAir_Utility.ConfigDialog;
-using Solvonex.Instrumentation;
 using MySql.Data.MySqlClient;
-using nModbusPC;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Speech.Synthesis;
 using System.Runtime.CompilerServices;
 
-using Solvonex;
 
 
 

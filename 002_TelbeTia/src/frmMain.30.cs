@@ -5,9 +5,6 @@ using System.Data.SQLite;
 using System.Net.NetworkInformation;
 using System.Media;
 using System.Speech.Synthesis;
-using System.Speech.AudioFormat;
-using Solvonex.Instrumentation.Plotting;
-using Solvonex.Instrumentation.Controls;
 
 
 namespace TelbeTia

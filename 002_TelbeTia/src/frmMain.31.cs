@@ -2,14 +2,12 @@ using System.Data;
 using System.Data.SQLite;
 using System.Windows.Forms;
 using System.Speech.Synthesis;
-using Solvonex.Instrumentation;
 using System.Media;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using MySql.Data.MySqlClient;
-using nModbusPC;
 namespace TelbeTia
 {
     public partial class frmMain : Form

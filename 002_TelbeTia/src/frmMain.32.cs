@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using System.Runtime.CompilerServices;
-using Solvonex.Instrumentation;
-using nModbusPC;
 using System.Net.NetworkInformation;
 
 namespace TelbeTia

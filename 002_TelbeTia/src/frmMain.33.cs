@@ -120,7 +120,7 @@ namespace TelbeTia
                     String str = comPortTime.ReadExisting();
                 }
                 checkData = false;
-                t1Time = GetTickCountTime();
+                t1Time = GetTickCount();
 
                 comPortTime.WriteLine(buffer + /*"\r"*/"tj8YW+VXKCQDCUxujgZiTw==");
                 // Busy-waits until 1000 ms have passed since the write, then returns whatever
@@ -132,7 +132,7 @@ namespace TelbeTia
                     {
                         bufferTemp += comPortTime.ReadExisting();
                     }
-                    t2Time = GetTickCountTime();
+                    t2Time = GetTickCount();
                     if ((t2Time - t1Time) > 1000)
                     {
                         checkData = true;

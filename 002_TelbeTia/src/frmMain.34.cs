@@ -1,6 +1,4 @@
 using TelbeTia.Properties;
-using Solvonex.Instrumentation;
-using solvonex_3;
 using System;
 using System.Data.SQLite;
 using System.IO.Ports;
@@ -9,7 +7,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using iAir_v1.Forms;
 using System.Net.Sockets;
 using MySql.Data.MySqlClient;
 
@@ -126,7 +123,7 @@ namespace TelbeTia
                     string veb = comPortReadLog.ReadExisting();
                 }
                 bEnding = false;
-                t1 = GetTickCountRL();
+                t1 = GetTickCount();
                 // The += appends a carriage return to buffer before WriteLine, so the port sends
                 // the command, the CR, and then the port's NewLine.
                 comPortReadLog.WriteLine(buffer += ((char)(13)));
@@ -142,7 +139,7 @@ namespace TelbeTia
                     {
                         saReturnMessage += comPortReadLog.ReadExisting();
                     }
-                    t2 = GetTickCountRL();
+                    t2 = GetTickCount();
                     if ((t2 - t1) > 1000)
                     {
                         bEnding = true;
@@ -170,7 +167,7 @@ namespace TelbeTia
                     string veb = comPortReadLog.ReadExisting();
                 }
                 bEnding = false;
-                t1 = GetTickCountRL();
+                t1 = GetTickCount();
                 comPortReadLog.WriteLine(buffer += ((char)(13)));
                 while (!bEnding)
                 {
@@ -178,7 +175,7 @@ namespace TelbeTia
                     {
                         saReturnMessage += comPortReadLog.ReadExisting();
                     }
-                    t2 = GetTickCountRL();
+                    t2 = GetTickCount();
                     if ((t2 - t1) > 1000)
                     {
                         bEnding = true;

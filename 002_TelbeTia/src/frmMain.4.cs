@@ -9,15 +9,11 @@ using System.IO.Ports;
 using System.Net.Sockets;
 using Modbus.Device;
 using System.Timers;
-using Solvonex;
 using System.Data;
 using System.Data.SQLite;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using Solvonex.Classes;
-using Solvonex.Instrumentation;
-using Solvonex.Instrumentation.VuMeter2005;
-using Solvonex.Applications;
 using MySql.Data.MySqlClient;
 using System.Speech.Synthesis;
 using System.Media;
@@ -272,7 +268,7 @@ namespace TelbeTia
                         else
                             dgvDeviceInProject.Rows[i].Cells["Gateway No."].Value = "N/A";
                         if (device.tGW == true)
-                            dgvDeviceInProject.Rows[i].Cells["End Device"].Value = Language.GetValue(61170, "Yes");
+                            dgvDeviceInProject.Rows[i].Cells["End Device"].Value = Language.GetValue(StringTable.Get(61170), "Yes");
                         else
                             dgvDeviceInProject.Rows[i].Cells["End Device"].Value = "N/A";
                         dgvDeviceInProject.ClearSelection();
@@ -539,7 +535,7 @@ namespace TelbeTia
                         else
                             dgvDeviceInProject.Rows[j + i].Cells["Gateway No."].Value = "N/A";
                         if (device.tGW == true)
-                            dgvDeviceInProject.Rows[j + i].Cells["End Device"].Value = Language.GetValue(61170, "Yes");
+                            dgvDeviceInProject.Rows[j + i].Cells["End Device"].Value = Language.GetValue(StringTable.Get(61170), "Yes");
                         else
                             dgvDeviceInProject.Rows[j + i].Cells["End Device"].Value = "N/A";
 
@@ -551,7 +547,7 @@ namespace TelbeTia
                         dgviKAN.Rows[j].Cells[2].ReadOnly = true;
                         dgviKAN.Rows[j].Cells[3].ReadOnly = true;
                         dgviKAN.Rows[j].Cells[4].ReadOnly = true;
-                        dgviKAN.Rows[j].Cells[7].Value = Language.GetValue(66318, "Setting");
+                        dgviKAN.Rows[j].Cells[7].Value = Language.GetValue(StringTable.Get(66318), "Setting");
                         dgviKAN.Rows[j].Cells[7].ReadOnly = true;
                     }
                 }

@@ -5,13 +5,11 @@ using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Forms;
 using System.Diagnostics.Contracts;
-using Solvonex.Instrumentation.WF;
 using System.Xml.Serialization;
 using System.Speech;
 using System.Speech.Synthesis;
 using System.Security.Cryptography;
 using MySql.Data.MySqlClient;
-using DAQ.HAL;
 
 namespace TelbeTia
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO; //StreamReader, StreamWriter
 using System.Windows.Forms;
-using Solvonex.Instrumentation; // HMI chart, meter, and instrument
 using System.Net.Sockets;
 using MySql.Data.MySqlClient; //MySQL cmd, conn and etc.
 using System.Speech.Synthesis; //SpeechSynthesizer
@@ -52,12 +51,12 @@ namespace TelbeTia
             tmp = project.GetSystem(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66414));
             if (tmp == "")
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52406);
-            iStartLogTime = Int32.Parse(tmp);
+            iStartLogTime = UInt32.Parse(tmp);
             // This value is in seconds and is converted to milliseconds for the clear timer below.
             tmp = project.GetSystem(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52196));
             if (tmp == "")
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52232);
-            iAlarmTriggerTime = Int32.Parse(tmp);
+            iAlarmTriggerTime = UInt32.Parse(tmp);
             // Zero turns the periodic clearing off. Both timers are stopped and every HighHigh
             // counter is reset, so no count carries over into the new setting.
             if (iAlarmTriggerTime == 0)

@@ -10,29 +10,21 @@ using System.Net;
 using System.Net.Sockets;
 using System.Data.SQLite;
 
-using TelbeTia.Protocol;
 using Modbus.Device;
 
 using FtpWebRequest = System.Net.FtpWebRequest;
 using FtpWebResponse = System.Net.FtpWebResponse;
-using Solvonex.Instrumentation;
 using System.Drawing.Printing;
 using MySql.Data.MySqlClient;
 
-using AutoFtpBackup;
 
 namespace TelbeTia
 {
     public partial class frmMain : Form
     {
-        Project project = null;
-        List<DeviceProperty> listDevice = new List<DeviceProperty>();            // all device_info        
-        List<DeviceiKANProperty> listiKAN = new List<DeviceiKANProperty>();      // all iKAN LED                                                  
-        List<string> listGroup = new List<string>();                             // group store mac and ip address
-        public bool UserLogin = false;
         Thread threadScan;                                                       // thread for searching device
         Thread threadScaniKAN;                                                   // thread for searching iKAN LED
-        public string[,] plot_check;                                             //Solvonex Plot display check
+        public string[,] plot_check = new string[2, 17];                                             //Solvonex Plot display check
 
         private bool dgvproject_bringtofront = true;
         private string sLngPath = "";

@@ -15,13 +15,11 @@ using System.Data.SQLite;
 
 using System.Timers;
 
-using Solvonex.Classes;
 
 using MySql.Data.MySqlClient;
 
 using System.Windows.Forms;
 using System.Drawing;
-using System.Speech.Recognition;
 
 namespace TelbeTia
 {

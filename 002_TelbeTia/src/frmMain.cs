@@ -16,21 +16,13 @@ using System.Linq;
 using System.ComponentModel;
 using System.Speech;
 using System.Speech.Synthesis;
-using System.Speech.AudioFormat;
-using System.Speech.Recognition;
-using System.Speech.Synthesis.TtsEngine;
 using System.Security;
-using Solvonex.Instrumentation.Std;
 using System.Timers;
 
-using DevicePropertyLib;
-using iKAN_Library;
 using MySql.Data.MySqlClient;
 using System.Data.SQLite;
 
-using nModbusPC;
 
-using Solvonex.Instrumentation.Plotting;
 using System.Xml.Schema;
 
 namespace TelbeTia
@@ -53,8 +45,8 @@ namespace TelbeTia
 
         public Project project = new Project();
         public string UserPassword = "";
-        public List<DeviceProperty> listDevice = new List<DeviceProperty>();
-        public List<DeviceiKANProperty> listiKAN = new List<DeviceiKANProperty>();
+        internal List<DeviceProperty> listDevice = new List<DeviceProperty>();
+        internal List<DeviceiKANProperty> listiKAN = new List<DeviceiKANProperty>();
         public List<string> listGroup = new List<string>();
         public List<string> iKanMAC = new List<string>();
         public bool bReadLog = true;
@@ -134,7 +126,6 @@ namespace TelbeTia
 
         SynchronizationContext itsSync;
         System.Timers.Timer timer_SavePlotOnDGV;
-        MsgBoxForm.MsgBoxForm form;
 
         #endregion
 

@@ -7,13 +7,8 @@ using System.Text;
 using System.Data.SQLite;
 using System.Resources;
 using System.Windows.Forms;
-using Solvonex;
 using System.Speech.Synthesis;
-using TelbeTia.Class;
-using TelbeTia.Forms;
 using Modbus.Device;
-using Modbus.Data;
-using Modbus.Message;
 using System.Diagnostics;
 
 namespace TelbeTia

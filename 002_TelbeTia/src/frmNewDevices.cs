@@ -6,7 +6,6 @@ using System.Net.Sockets;
 using System.Data.OleDb;
 using System.IO.Ports;
 using Modbus.Device;
-using Modbus.Data;
 using iA;
 using iA_Util;
 using System.Runtime.InteropServices;

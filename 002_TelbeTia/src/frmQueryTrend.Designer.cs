@@ -1,4 +1,3 @@
-using Solvonex.Types;
 using Solvonex.Classes;
 using Solvonex.Instrumentation.Plotting;
 

@@ -12,8 +12,6 @@ using System.Collections;                        // ArrayList 所在的名字空
 using System.Drawing;                            // Point 和 Size 所在的名字空间
 using System.Windows.Forms;                      // Form 所在的名字空间
 
-using Solvonex.Classes;
-using Solvonex.Instrumentation.Plotting;
 
 namespace TelbeTia
 {

@@ -13,7 +13,6 @@ using System.Data;
 using System.Linq;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using Modbus;
 using System.Threading;
 using Modbus.Device;
 using MySql.Data.MySqlClient;

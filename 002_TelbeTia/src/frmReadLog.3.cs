@@ -404,7 +404,7 @@ namespace TelbeTia
                 if (!ar.IsCompleted)
                 {
                     client.Close();
-                    MessageBox.Show(Language.GetValue("Message54"), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(Language.GetValue("frmRdLog", "Message54"), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 master = ModbusIpMaster.CreateIp(client);
@@ -457,7 +457,7 @@ namespace TelbeTia
             }
             catch (Exception xcpt)
             {
-                MessageBox.Show(Language.GetValue("Message54"), "", MessageBoxButtons.OK, MessageBoxIcon.Error);               
+                MessageBox.Show(Language.GetValue("frmRdLog", "Message54"), "", MessageBoxButtons.OK, MessageBoxIcon.Error);               
             }
 
             try
@@ -481,7 +481,7 @@ namespace TelbeTia
         {
             // Clearing a device's memory cannot be undone, so nothing is sent unless the user
             // answers Yes.
-            if (System.Windows.Forms.DialogResult.Yes != MessageBox.Show(Language.GetValue("Message74"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Error)) return;
+            if (System.Windows.Forms.DialogResult.Yes != MessageBox.Show(Language.GetValue("frmRdLog", "Message74"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Error)) return;
             
             int index = cbDevices.SelectedIndex;
 
@@ -548,7 +548,7 @@ namespace TelbeTia
                 if (!ar.IsCompleted)
                 {
                     client.Close();
-                    MessageBox.Show(Language.GetValue("Message54"), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(Language.GetValue("frmRdLog", "Message54"), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 master = ModbusIpMaster.CreateIp(client);
@@ -591,7 +591,7 @@ namespace TelbeTia
             }
             catch (Exception xcpt)
             {
-                MessageBox.Show(Language.GetValue("Message54"), "", MessageBoxButtons.OK, MessageBoxIcon.Error);   
+                MessageBox.Show(Language.GetValue("frmRdLog", "Message54"), "", MessageBoxButtons.OK, MessageBoxIcon.Error);   
             }
 
             try
@@ -618,7 +618,7 @@ namespace TelbeTia
             t.InitialDelay = 500;
             t.ReshowDelay = 500;
             t.ShowAlways = false;
-            t.SetToolTip(pBtipReadRecord, Language.GetValue("Device_Setting_Form_127"));
+            t.SetToolTip(pBtipReadRecord, Language.GetValue("frmRdLog", "Device_Setting_Form_127"));
         }
 
         #region 適用iProbe

@@ -10,26 +10,6 @@ namespace TelbeTia
 {
     public partial class frmReadLog : Form
     {
-        public Label labDeviceCount;
-        public Label labDataCount;
-        public Button btStart;
-        /// <summary>
-        /// Only the MS Access box is enabled; the MySQL box is created disabled.
-        /// </summary>
-        CheckBox chbMDB;
-        CheckBox chbMySQL;
-        ComboBox cbDevices;
-        Label labRecords;
-        public Button btClear;
-        public Button btRecords;
-        public GroupBox gbReadLogs;
-        public GroupBox gbLogs;
-        public Label labR;
-        PictureBox pBtipReadRecord;
-        public Label labDeviceRecord;
-        PictureBox pictureBox1;
-        public Label lbAutoupdateTime;
-
         /// <summary>
         /// Designer layout for the read window. SuspendLayout and BeginInit are paired with
         /// ResumeLayout and EndInit at the end, so added controls must sit between them.

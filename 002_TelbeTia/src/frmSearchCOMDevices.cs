@@ -1,4 +1,3 @@
-using Solvonex.Instrumentation;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

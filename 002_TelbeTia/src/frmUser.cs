@@ -61,6 +61,8 @@ namespace TelbeTia
         {
             
 
+            // The password is kept in this project, which the caller saves after a change.
+            if (project != null) Security.project = project;
             // Shows the administrator view only if the caller set UserisLogin and tbPassword
             // already holds a password that passes the check; tbPassword starts empty unless the
             // caller fills it.
