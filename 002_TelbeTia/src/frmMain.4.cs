@@ -174,28 +174,28 @@ namespace TelbeTia
 
                         device.Name = project.GetDevice(listMAC[i], "Name");
                         device.Alias = project.GetDevice(listMAC[i], "Alias");
-                        device.MAC = project.GetDevice(listMAC[i], "MAc Address");
-                        device.Mask = project.GetDevice(listMAC[i], "Mask");
-                        device.Gateway = project.GetDevice(listMAC[i], "Gateway");
+                        device.MAC = project.GetDevice(listMAC[i], "MAC");
+                        device.Mask = project.GetDevice(listMAC[i], "SN");
+                        device.Gateway = project.GetDevice(listMAC[i], "GW");
 
-                        string tmpid = project.GetDevice(listMAC[i], "Slave ID");
+                        string tmpid = project.GetDevice(listMAC[i], "slaveID");
                         // An empty Slave ID defaults to 1; a value outside 0..255 makes byte.Parse
                         // throw.
                         device.SlaveID = tmpid == "" ? (byte)1 : byte.Parse(tmpid);//從ID得到byte的Slave ID;
 
 
-                        string tmp2 = project.GetDevice(listMAC[i], "Ethernet Port");
+                        string tmp2 = project.GetDevice(listMAC[i], "Port");
                         // An empty port defaults to 502, the standard Modbus TCP port.
                         device.TCPPort = tmp2 == "" ? 502 : int.Parse(tmp2);//得到以太網端口的設備地址
 
-                        string tmp3 = project.GetDevice(listMAC[i], "Is gateway");
-                        if (tmp3 == "Yes")//搜尋yes或No來判斷是否為Gateway
+                        string tmp3 = project.GetDevice(listMAC[i], "tGW");
+                        if (tmp3 == "1")//搜尋yes或No來判斷是否為Gateway
                             device.tGW = true;
                         else
                             device.tGW = false;
                         // Convert.ToInt32 returns 0 for a null string but throws for an empty or
                         // non-numeric one. A negative result is shown as N/A in the grid.
-                        device.tGWNo = Convert.ToInt32(project.GetDevice(listMAC[i], "Gateway No."));
+                        device.tGWNo = Convert.ToInt32(project.GetDevice(listMAC[i], "tGW_No"));
 
                         device.GroupIndex = GetGroupIndex(device.Group);
                         device.GroupRowIndex = -1;
@@ -226,9 +226,9 @@ namespace TelbeTia
                         // to hold the COM port and is never treated as a gateway.
                         if (device.MAC.IndexOf(searchStr) > -1)
                         {
-                            device.COMPort = project.GetDevice(listMAC[i], "Serial Port");
+                            device.COMPort = project.GetDevice(listMAC[i], "COM");
                             device.IP = device.COMPort;//IP兩用;
-                            device.Baudrate = int.Parse(project.GetDevice(listMAC[i], "Baudrate"));
+                            device.Baudrate = int.Parse(project.GetDevice(listMAC[i], "Baud"));
                             string tmpP = project.GetDevice(listMAC[i], "Parity");
                             // Any parity text other than "none" or "odd" falls back to Even. Any
                             // stop bit text other than "one" falls back to Two.
@@ -250,38 +250,38 @@ namespace TelbeTia
                         // Rows[i] only matches the row just added because the grid was cleared
                         // above and one row is added per device. Adding rows anywhere else in this
                         // loop would shift every later index.
-                        dgvDeviceInProject.Rows[i].Cells["MAC Address"].Value = device.MAC;
+                        dgvDeviceInProject.Rows[i].Cells["dgvcEditMAC"].Value = device.MAC;
                         if (device.tGW == true)
-                            dgvDeviceInProject.Rows[i].Cells["Name"].Value = device.Name + " (Slave ID=" + device.SlaveID.ToString();
+                            dgvDeviceInProject.Rows[i].Cells["dgvcEditName"].Value = device.Name + " (Slave ID=" + device.SlaveID.ToString();
                         else
-                            dgvDeviceInProject.Rows[i].Cells["Name"].Value = device.Name;
+                            dgvDeviceInProject.Rows[i].Cells["dgvcEditName"].Value = device.Name;
 
-                        dgvDeviceInProject.Rows[i].Cells["Alias"].Value = device.Alias;
-                        dgvDeviceInProject.Rows[i].Cells["IP Address"].Value = device.IP;
-                        dgvDeviceInProject.Rows[i].Cells["Description"].Value = device.Description;
-                        dgvDeviceInProject.Rows[i].Cells["Device Group"].Value = device.Group;
-                        dgvDeviceInProject.Rows[i].Cells["Gateway"].Value = device.tGW.ToString();
-                        dgvDeviceInProject.Rows[i].Cells["Slave ID"].Value = device.SlaveID.ToString();
+                        dgvDeviceInProject.Rows[i].Cells["dgvcEditNickname"].Value = device.Alias;
+                        dgvDeviceInProject.Rows[i].Cells["dgvcEditIP"].Value = device.IP;
+                        dgvDeviceInProject.Rows[i].Cells["dgvcEditDescription"].Value = device.Description;
+                        dgvDeviceInProject.Rows[i].Cells["dgvcEditGroup"].Value = device.Group;
+                        dgvDeviceInProject.Rows[i].Cells["dgvcEdittGW"].Value = device.tGW.ToString();
+                        dgvDeviceInProject.Rows[i].Cells["dgvcEditSlvID"].Value = device.SlaveID.ToString();
 
                         if (device.tGWNo >= 0)
-                            dgvDeviceInProject.Rows[i].Cells["Gateway No."].Value = device.tGWNo.ToString();
+                            dgvDeviceInProject.Rows[i].Cells["dgvcEdittGWNo"].Value = device.tGWNo.ToString();
                         else
-                            dgvDeviceInProject.Rows[i].Cells["Gateway No."].Value = "N/A";
+                            dgvDeviceInProject.Rows[i].Cells["dgvcEdittGWNo"].Value = "N/A";
                         if (device.tGW == true)
-                            dgvDeviceInProject.Rows[i].Cells["End Device"].Value = Language.GetValue(StringTable.Get(61170), "Yes");
+                            dgvDeviceInProject.Rows[i].Cells["dgvcEdittGWValue"].Value = Language.GetValue(StringTable.Get(61170), "Yes");
                         else
-                            dgvDeviceInProject.Rows[i].Cells["End Device"].Value = "N/A";
+                            dgvDeviceInProject.Rows[i].Cells["dgvcEdittGWValue"].Value = "N/A";
                         dgvDeviceInProject.ClearSelection();
 
                         dgvDeviceStatus.Rows.Add(1);
                         dgvDeviceStatus.Rows[i].Cells[0].Value = device.MAC;
                         dgvDeviceStatus.Rows[i].Cells[1].Value = device.Alias;
-                        dgvDeviceStatus.Rows[i].Cells["Description"].Value = device.Description;
-                        dgvDeviceStatus.Rows[i].Cells["Device Group"].Value = device.Group;
+                        dgvDeviceStatus.Rows[i].Cells["dgvcAllDescription"].Value = device.Description;
+                        dgvDeviceStatus.Rows[i].Cells["dgvcAllGroup"].Value = device.Group;
                         if (device.tGW == true)
-                            dgvDeviceStatus.Rows[i].Cells["Device Name"].Value = device.IP;
+                            dgvDeviceStatus.Rows[i].Cells[dgvcAllIP.Index].Value = device.IP;
                         else
-                            dgvDeviceStatus.Rows[i].Cells["Device Name"].Value = device.IP;
+                            dgvDeviceStatus.Rows[i].Cells[dgvcAllIP.Index].Value = device.IP;
 
                         dgvTrendList.Rows.Add(1);
                         dgvTrendList.Rows[i].Cells[0].Value = device.MAC;
@@ -493,27 +493,27 @@ namespace TelbeTia
 
                         device.Name = project.GetiKAN(listMAC[j], "Name");
                         device.Alias = project.GetiKAN(listMAC[j], "Alias");
-                        device.MAC = project.GetiKAN(listMAC[j], "MAc Address");
-                        device.Mask = project.GetiKAN(listMAC[j], "Mask");
-                        device.Gateway = project.GetiKAN(listMAC[j], "Gateway");
+                        device.MAC = project.GetiKAN(listMAC[j], "MAC");
+                        device.Mask = project.GetiKAN(listMAC[j], "SN");
+                        device.Gateway = project.GetiKAN(listMAC[j], "GW");
                         device.StatusRowIndex = j;
 
-                        string tmpid = project.GetiKAN(listMAC[j], "Slave ID");
+                        string tmpid = project.GetiKAN(listMAC[j], "slaveID");
                         device.SlaveID = tmpid == "" ? (byte)1 : byte.Parse(tmpid);//從ID得到byte的Slave ID;
 
-                        string tmp2 = project.GetiKAN(listMAC[j], "Ethernet Port");
+                        string tmp2 = project.GetiKAN(listMAC[j], "Port");
                         device.TCPPort = tmp2 == "" ? 502 : int.Parse(tmp2);//得到以太網端口的設備地址
 
                         device.WriteDevice = project.GetiKAN(listMAC[j], "Write Device");
                         string tmpWriteCount = project.GetiKAN(listMAC[j], "Write Device Count");
                         device.WriteDeviceCount = tmpWriteCount == "" ? 1 : int.Parse(tmpWriteCount);
 
-                        string tmp3 = project.GetiKAN(listMAC[j], "Is gateway");
-                        if (tmp3 == "Yes")//搜尋yes或No來判斷是否為Gateway
+                        string tmp3 = project.GetiKAN(listMAC[j], "tGW");
+                        if (tmp3 == "1")//搜尋yes或No來判斷是否為Gateway
                             device.tGW = true;
                         else
                             device.tGW = false;
-                        device.tGWNo = Convert.ToInt32(project.GetiKAN(listMAC[j], "Gateway No."));
+                        device.tGWNo = Convert.ToInt32(project.GetiKAN(listMAC[j], "tGW_No"));
 
                         listiKAN.Add(device);
 
@@ -522,22 +522,22 @@ namespace TelbeTia
                         // i places each iKAN row directly below the device rows in the same grid.
                         // If the device branch was skipped, i is still 0 and iKAN rows start at
                         // row 0.
-                        dgvDeviceInProject.Rows[j + i].Cells["MAC Address"].Value = device.MAC;
-                        dgvDeviceInProject.Rows[j + i].Cells["Name"].Value = device.Name;
-                        dgvDeviceInProject.Rows[j + i].Cells["Alias"].Value = device.Alias;
-                        dgvDeviceInProject.Rows[j + i].Cells["Slave ID"].Value = device.SlaveID;
-                        dgvDeviceInProject.Rows[j + i].Cells["IP Address"].Value = device.IP;
-                        dgvDeviceInProject.Rows[j + i].Cells["Description"].Value = device.Description;
-                        dgvDeviceInProject.Rows[j + i].Cells["Device Group"].Value = device.Group;
-                        dgvDeviceInProject.Rows[j + i].Cells["Gateway"].Value = device.tGW.ToString();
+                        dgvDeviceInProject.Rows[j + i].Cells["dgvcEditMAC"].Value = device.MAC;
+                        dgvDeviceInProject.Rows[j + i].Cells["dgvcEditName"].Value = device.Name;
+                        dgvDeviceInProject.Rows[j + i].Cells["dgvcEditNickname"].Value = device.Alias;
+                        dgvDeviceInProject.Rows[j + i].Cells["dgvcEditSlvID"].Value = device.SlaveID;
+                        dgvDeviceInProject.Rows[j + i].Cells["dgvcEditIP"].Value = device.IP;
+                        dgvDeviceInProject.Rows[j + i].Cells["dgvcEditDescription"].Value = device.Description;
+                        dgvDeviceInProject.Rows[j + i].Cells["dgvcEditGroup"].Value = device.Group;
+                        dgvDeviceInProject.Rows[j + i].Cells["dgvcEdittGW"].Value = device.tGW.ToString();
                         if (device.tGWNo >= 0)
-                            dgvDeviceInProject.Rows[j + i].Cells["Gateway No."].Value = device.tGWNo.ToString();
+                            dgvDeviceInProject.Rows[j + i].Cells["dgvcEdittGWNo"].Value = device.tGWNo.ToString();
                         else
-                            dgvDeviceInProject.Rows[j + i].Cells["Gateway No."].Value = "N/A";
+                            dgvDeviceInProject.Rows[j + i].Cells["dgvcEdittGWNo"].Value = "N/A";
                         if (device.tGW == true)
-                            dgvDeviceInProject.Rows[j + i].Cells["End Device"].Value = Language.GetValue(StringTable.Get(61170), "Yes");
+                            dgvDeviceInProject.Rows[j + i].Cells["dgvcEdittGWValue"].Value = Language.GetValue(StringTable.Get(61170), "Yes");
                         else
-                            dgvDeviceInProject.Rows[j + i].Cells["End Device"].Value = "N/A";
+                            dgvDeviceInProject.Rows[j + i].Cells["dgvcEdittGWValue"].Value = "N/A";
 
                         dgviKAN.Rows.Add(1);
                         dgviKAN.ReadOnly = false;

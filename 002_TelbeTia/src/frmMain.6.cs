@@ -350,7 +350,7 @@ namespace TelbeTia
             {
                 // Columns[name] returns null when no column has that name, so a renamed grid
                 // column makes this line throw NullReferenceException.
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66566)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66566)]?.Visible = true;
                 // Chart entries are appended in the order of these blocks. Their position in
                 // checkedListBox_plot therefore does not follow the plot_check column index, which
                 // runs 3, 2, 4, 5, 7, 9, 8, 6 and then 10 to 15.
@@ -361,7 +361,7 @@ namespace TelbeTia
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66566)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66566)]?.Visible = false;
                 plot_check[1, 3] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64184);
             }
             tmp = project.GetSystem(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(58732));
@@ -369,13 +369,13 @@ namespace TelbeTia
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66620)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66620)]?.Visible = true;
                 checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63784)));
                 plot_check[1, 2] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66620)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66620)]?.Visible = false;
                 plot_check[1, 2] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64184);
             }
             tmp = project.GetSystem(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(58800));
@@ -383,13 +383,13 @@ namespace TelbeTia
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66662)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66662)]?.Visible = true;
                 checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63822)));
                 plot_check[1, 4] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66662)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66662)]?.Visible = false;
                 plot_check[1, 4] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64184);
             }
             // This measurement and the next only toggle a grid column. They add no chart entry and
@@ -399,22 +399,22 @@ namespace TelbeTia
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66706)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66706)]?.Visible = true;
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66706)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66706)]?.Visible = false;
             }
             tmp = project.GetSystem(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(58900));
             if (tmp == "")
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66748)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66748)]?.Visible = true;
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66748)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66748)]?.Visible = false;
             }
             // One setting controls six grid columns together, and none of them gets a chart entry.
             tmp = project.GetSystem(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(58926));
@@ -422,34 +422,34 @@ namespace TelbeTia
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66792)].Visible = true;
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66836)].Visible = true;
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66880)].Visible = true;
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66922)].Visible = true;
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66966)].Visible = true;
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67008)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66792)]?.Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66836)]?.Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66880)]?.Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66922)]?.Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66966)]?.Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67008)]?.Visible = true;
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66792)].Visible = false;
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66836)].Visible = false;
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66880)].Visible = false;
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66922)].Visible = false;
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66966)].Visible = false;
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67008)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66792)]?.Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66836)]?.Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66880)]?.Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66922)]?.Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66966)]?.Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67008)]?.Visible = false;
             }
             tmp = project.GetSystem(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(58826));
             if (tmp == "")
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67052)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67052)]?.Visible = true;
                 checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63840)));
                 plot_check[1, 5] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67052)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67052)]?.Visible = false;
                 plot_check[1, 5] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64184);
             }
             tmp = project.GetSystem(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(58850));
@@ -457,13 +457,13 @@ namespace TelbeTia
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67094)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67094)]?.Visible = true;
                 checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63882)));
                 plot_check[1, 7] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67094)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67094)]?.Visible = false;
                 plot_check[1, 7] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64184);
             }
             tmp = project.GetSystem(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(58778));
@@ -471,13 +471,13 @@ namespace TelbeTia
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67138)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67138)]?.Visible = true;
                 checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63924)));
                 plot_check[1, 9] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67138)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67138)]?.Visible = false;
                 plot_check[1, 9] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64184);
             }
             tmp = project.GetSystem(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(58950));
@@ -485,13 +485,13 @@ namespace TelbeTia
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67178)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67178)]?.Visible = true;
                 checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63904)));
                 plot_check[1, 8] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67178)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67178)]?.Visible = false;
                 plot_check[1, 8] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64184);
             }
             tmp = project.GetSystem(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(58974));
@@ -499,13 +499,13 @@ namespace TelbeTia
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67220)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67220)]?.Visible = true;
                 checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63860)));
                 plot_check[1, 6] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67220)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67220)]?.Visible = false;
                 plot_check[1, 6] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64184);
             }
             tmp = project.GetSystem(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(59000));
@@ -513,13 +513,13 @@ namespace TelbeTia
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67264)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67264)]?.Visible = true;
                 checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63942)));
                 plot_check[1, 10] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67264)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67264)]?.Visible = false;
                 plot_check[1, 10] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64184);
             }
             tmp = project.GetSystem(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(59036));
@@ -527,13 +527,13 @@ namespace TelbeTia
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67318)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67318)]?.Visible = true;
                 checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63974)));
                 plot_check[1, 11] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67318)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67318)]?.Visible = false;
                 plot_check[1, 11] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64184);
             }
             tmp = project.GetSystem(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(59080));
@@ -541,13 +541,13 @@ namespace TelbeTia
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67370)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67370)]?.Visible = true;
                 checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64014)));
                 plot_check[1, 12] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67370)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67370)]?.Visible = false;
                 plot_check[1, 12] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64184);
             }
             tmp = project.GetSystem(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(59120));
@@ -555,13 +555,13 @@ namespace TelbeTia
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67428)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67428)]?.Visible = true;
                 checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64050)));
                 plot_check[1, 13] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67428)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67428)]?.Visible = false;
                 plot_check[1, 13] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64184);
             }
             tmp = project.GetSystem(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(59190));
@@ -569,13 +569,13 @@ namespace TelbeTia
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67480)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67480)]?.Visible = true;
                 checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64076)));
                 plot_check[1, 14] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67480)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67480)]?.Visible = false;
                 plot_check[1, 14] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64184);
             }
             tmp = project.GetSystem(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(59150));
@@ -583,13 +583,13 @@ namespace TelbeTia
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67536)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67536)]?.Visible = true;
                 checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64110)));
                 plot_check[1, 15] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67536)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67536)]?.Visible = false;
                 plot_check[1, 15] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64184);
             }
             // This measurement sets its grid column and plot_check slot 16 but adds no chart
@@ -599,12 +599,12 @@ namespace TelbeTia
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67594)].Visible = true;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67594)]?.Visible = true;
                 plot_check[1, 16] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
             {
-                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67594)].Visible = false;
+                dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67594)]?.Visible = false;
                 plot_check[1, 16] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64184);
             }
         }

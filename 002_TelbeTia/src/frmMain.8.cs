@@ -60,8 +60,8 @@ namespace TelbeTia
 				// column named in the chosen branch. Throughout the method, status column
 				// Get(67916) goes with group column Get(66566) and setting key Get(58756); call
 				// this set A.
-				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)].Visible = flag;
-				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)].Visible = flag;
+				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)]?.Visible = flag;
+				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)]?.Visible = flag;
 				// Every SetSystem call in the method passes the same second argument, Get(52596).
 				// The method therefore only writes that one value under varying keys and never
 				// writes a different value for a key.
@@ -71,8 +71,8 @@ namespace TelbeTia
 			{
 				// Set B: status column Get(67938), group column Get(66620) and key Get(58732). B
 				// is also the fallback used deepest in the nested checks below.
-				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)].Visible = flag;
-				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)].Visible = flag;
+				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)]?.Visible = flag;
+				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)]?.Visible = flag;
 				this.project.SetSystem(StringTable.Decoder.Get(58732), StringTable.Decoder.Get(52596));
 			}
 			else if (Name.IndexOf(StringTable.Decoder.Get(3168)) >= 0)
@@ -80,10 +80,10 @@ namespace TelbeTia
 				// Union of A and B. It is only reached when Name holds neither Get(3534)'s nor
 				// Get(3870)'s text, so if one match string contains another, the more specific one
 				// has to be tested earlier or this branch can never win.
-				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)].Visible = flag;
-				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)].Visible = flag;
-				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)].Visible = flag;
-				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)].Visible = flag;
+				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)]?.Visible = flag;
+				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)]?.Visible = flag;
+				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)]?.Visible = flag;
+				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)]?.Visible = flag;
 				// The keys are written in the same order as their column pairs above. Each key is
 				// written once here, so the order of SetSystem calls affects nothing else in this
 				// method.
@@ -95,26 +95,26 @@ namespace TelbeTia
 				// Set C: status column Get(67962), group column Get(67178) and key Get(58950). The
 				// same three writes appear again later for Get(5552) and inside the Get(16712)
 				// branch.
-				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67962)].Visible = flag;
-				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67178)].Visible = flag;
+				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67962)]?.Visible = flag;
+				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67178)]?.Visible = flag;
 				this.project.SetSystem(StringTable.Decoder.Get(58950), StringTable.Decoder.Get(52596));
 			}
 			else if (Name.IndexOf(StringTable.Decoder.Get(6246)) >= 0)
 			{
 				// Set D: status column Get(67986), group column Get(66662) and key Get(58800). D
 				// goes into most of the wide sets further down.
-				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)].Visible = flag;
-				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)].Visible = flag;
+				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)]?.Visible = flag;
+				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)]?.Visible = flag;
 				this.project.SetSystem(StringTable.Decoder.Get(58800), StringTable.Decoder.Get(52596));
 			}
 			else if (Name.IndexOf(StringTable.Decoder.Get(6586)) >= 0)
 			{
 				// A together with D, giving two status columns, two group columns and keys 58756
 				// and 58800.
-				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)].Visible = flag;
-				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)].Visible = flag;
-				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)].Visible = flag;
-				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)].Visible = flag;
+				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)]?.Visible = flag;
+				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)]?.Visible = flag;
+				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)]?.Visible = flag;
+				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)]?.Visible = flag;
 				this.project.SetSystem(StringTable.Decoder.Get(58756), StringTable.Decoder.Get(52596));
 				this.project.SetSystem(StringTable.Decoder.Get(58800), StringTable.Decoder.Get(52596));
 			}
@@ -122,10 +122,10 @@ namespace TelbeTia
 			{
 				// B together with D. The column pairs and keys match those of the B and D branches
 				// exactly.
-				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)].Visible = flag;
-				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)].Visible = flag;
-				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)].Visible = flag;
-				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)].Visible = flag;
+				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)]?.Visible = flag;
+				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)]?.Visible = flag;
+				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)]?.Visible = flag;
+				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)]?.Visible = flag;
 				this.project.SetSystem(StringTable.Decoder.Get(58732), StringTable.Decoder.Get(52596));
 				this.project.SetSystem(StringTable.Decoder.Get(58800), StringTable.Decoder.Get(52596));
 			}
@@ -134,12 +134,12 @@ namespace TelbeTia
 				// A, B and D together, the widest set in this first series. The same final set is
 				// produced deep inside by the Get(68644) branch, which only writes the lines in a
 				// different order.
-				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)].Visible = flag;
-				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)].Visible = flag;
-				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)].Visible = flag;
-				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)].Visible = flag;
-				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)].Visible = flag;
-				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)].Visible = flag;
+				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)]?.Visible = flag;
+				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)]?.Visible = flag;
+				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)]?.Visible = flag;
+				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)]?.Visible = flag;
+				this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)]?.Visible = flag;
+				this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)]?.Visible = flag;
 				this.project.SetSystem(StringTable.Decoder.Get(58756), StringTable.Decoder.Get(52596));
 				this.project.SetSystem(StringTable.Decoder.Get(58732), StringTable.Decoder.Get(52596));
 				this.project.SetSystem(StringTable.Decoder.Get(58800), StringTable.Decoder.Get(52596));
@@ -153,24 +153,24 @@ namespace TelbeTia
 				// Get(68036), group column Get(67536) and key Get(59150).
 				if (Name.IndexOf(StringTable.Decoder.Get(68012)) >= 0)
 				{
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68036)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67536)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68036)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67536)]?.Visible = flag;
 					this.project.SetSystem(StringTable.Decoder.Get(59150), StringTable.Decoder.Get(52596));
 				}
 				else if (Name.IndexOf(StringTable.Decoder.Get(5132)) >= 0)
 				{
 					// Same writes as the Get(3534) branch (set A). It catches names that hold
 					// Get(5132)'s text but none of the eight substrings tested at the top level.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)]?.Visible = flag;
 					this.project.SetSystem(StringTable.Decoder.Get(58756), StringTable.Decoder.Get(52596));
 				}
 				else if (Name.IndexOf(StringTable.Decoder.Get(5148)) >= 0)
 				{
 					// Same writes as the Get(3870) branch (set B), reached only for names that
 					// missed every earlier test.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)]?.Visible = flag;
 					this.project.SetSystem(StringTable.Decoder.Get(58732), StringTable.Decoder.Get(52596));
 				}
 				else if (Name.IndexOf(StringTable.Decoder.Get(5164)) >= 0)
@@ -178,10 +178,10 @@ namespace TelbeTia
 					// A together with B, the same result as the Get(3168) branch. Example: a name
 					// with Get(5164)'s text and none of the earlier or gate substrings fails E, A
 					// and B here and lands in this branch, writing keys 58756 and 58732.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)]?.Visible = flag;
 					this.project.SetSystem(StringTable.Decoder.Get(58756), StringTable.Decoder.Get(52596));
 					this.project.SetSystem(StringTable.Decoder.Get(58732), StringTable.Decoder.Get(52596));
 				}
@@ -191,18 +191,18 @@ namespace TelbeTia
 					// set G (status Get(68102), group Get(67094), key Get(58850)). It is tested
 					// before the Get(2720) and Get(5906) branches, which each write only one of
 					// these sets, so a name matching this one never reaches them.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68076)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67220)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68076)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67220)]?.Visible = flag;
 					this.project.SetSystem(StringTable.Decoder.Get(58974), StringTable.Decoder.Get(52596));
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68102)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67094)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68102)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67094)]?.Visible = flag;
 					this.project.SetSystem(StringTable.Decoder.Get(58850), StringTable.Decoder.Get(52596));
 				}
 				else if (Name.IndexOf(StringTable.Decoder.Get(5552)) >= 0)
 				{
 					// Same writes as the Get(4208) branch (set C).
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67962)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67178)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67962)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67178)]?.Visible = flag;
 					this.project.SetSystem(StringTable.Decoder.Get(58950), StringTable.Decoder.Get(52596));
 				}
 				else if (Name.IndexOf(StringTable.Decoder.Get(5568)) >= 0)
@@ -210,22 +210,22 @@ namespace TelbeTia
 					// Set H: status column Get(68128), group column Get(67052) and key Get(58826).
 					// These three names appear in no other branch, so only names matching
 					// Get(5568)'s text make these columns visible.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68128)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67052)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68128)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67052)]?.Visible = flag;
 					this.project.SetSystem(StringTable.Decoder.Get(58826), StringTable.Decoder.Get(52596));
 				}
 				else if (Name.IndexOf(StringTable.Decoder.Get(2720)) >= 0)
 				{
 					// F alone, the first half of the Get(5180) branch, with no G columns.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68076)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67220)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68076)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67220)]?.Visible = flag;
 					this.project.SetSystem(StringTable.Decoder.Get(58974), StringTable.Decoder.Get(52596));
 				}
 				else if (Name.IndexOf(StringTable.Decoder.Get(5906)) >= 0)
 				{
 					// G alone, the second half of the Get(5180) branch.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68102)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67094)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68102)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67094)]?.Visible = flag;
 					this.project.SetSystem(StringTable.Decoder.Get(58850), StringTable.Decoder.Get(52596));
 				}
 				else if (Name.IndexOf(StringTable.Decoder.Get(7722)) >= 0)
@@ -234,32 +234,32 @@ namespace TelbeTia
 					// further down. That group is W: status Get(68152) with group Get(66706),
 					// status Get(68176) with group Get(66748), six more status and six more group
 					// columns, and keys 58876, 58900 and 58926.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)]?.Visible = flag;
 					// The six status columns from Get(68202) to Get(68328) and the six group
 					// columns from Get(66792) to Get(67008) never get SetSystem keys of their own.
 					// Wherever they are shown, the W keys 58876, 58900 and 58926 are written
 					// beside them.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)]?.Visible = flag;
 					// Six keys: those of A, B and D, followed by the three W keys. No other model
 					// key is touched, so keys set by an earlier call are left as they were.
 					this.project.SetSystem(StringTable.Decoder.Get(58756), StringTable.Decoder.Get(52596));
@@ -273,28 +273,28 @@ namespace TelbeTia
 				{
 					// G, F, D and W. It shares D and W with the Get(7722) branch but has F and G
 					// in place of A and B.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68102)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67094)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68076)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67220)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68102)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67094)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68076)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67220)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)]?.Visible = flag;
 					// Keys 58850 and 58974 match the G and F columns just shown, then D's 58800,
 					// then the three W keys.
 					this.project.SetSystem(StringTable.Decoder.Get(58850), StringTable.Decoder.Get(52596));
@@ -308,32 +308,32 @@ namespace TelbeTia
 				{
 					// G, F, A, B, D and W, the widest set in this level of the checks. It shows
 					// every column that the Get(7722) and Get(8508) branches show between them.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68102)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67094)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68076)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67220)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68102)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67094)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68076)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67220)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)]?.Visible = flag;
 					// Eight keys, covering A, B, G, F and D plus the three W keys.
 					this.project.SetSystem(StringTable.Decoder.Get(58756), StringTable.Decoder.Get(52596));
 					this.project.SetSystem(StringTable.Decoder.Get(58732), StringTable.Decoder.Get(52596));
@@ -348,39 +348,39 @@ namespace TelbeTia
 				{
 					// Same writes as the Get(68012) branch (set E), reached only when that earlier
 					// test failed.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68036)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67536)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68036)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67536)]?.Visible = flag;
 					this.project.SetSystem(StringTable.Decoder.Get(59150), StringTable.Decoder.Get(52596));
 				}
 				else if (Name.IndexOf(StringTable.Decoder.Get(17550)) >= 0)
 				{
 					// Set E again, so three separate substrings at this level lead to the same
 					// three writes.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68036)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67536)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68036)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67536)]?.Visible = flag;
 					this.project.SetSystem(StringTable.Decoder.Get(59150), StringTable.Decoder.Get(52596));
 				}
 				else if (Name.IndexOf(StringTable.Decoder.Get(10484)) >= 0)
 				{
 					// D with W and nothing else, the smallest set that uses the W columns.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)]?.Visible = flag;
 					this.project.SetSystem(StringTable.Decoder.Get(58800), StringTable.Decoder.Get(52596));
 					this.project.SetSystem(StringTable.Decoder.Get(58876), StringTable.Decoder.Get(52596));
 					this.project.SetSystem(StringTable.Decoder.Get(58900), StringTable.Decoder.Get(52596));
@@ -389,26 +389,26 @@ namespace TelbeTia
 				else if (Name.IndexOf(StringTable.Decoder.Get(11118)) >= 0)
 				{
 					// B, D and W: the Get(10484) set plus B's column pair and key.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)]?.Visible = flag;
 					this.project.SetSystem(StringTable.Decoder.Get(58732), StringTable.Decoder.Get(52596));
 					this.project.SetSystem(StringTable.Decoder.Get(58800), StringTable.Decoder.Get(52596));
 					this.project.SetSystem(StringTable.Decoder.Get(58876), StringTable.Decoder.Get(52596));
@@ -419,28 +419,28 @@ namespace TelbeTia
 				{
 					// Same writes as the Get(7722) branch. A name holding both substrings is
 					// caught by the earlier test, with the same result.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)]?.Visible = flag;
 					this.project.SetSystem(StringTable.Decoder.Get(58756), StringTable.Decoder.Get(52596));
 					this.project.SetSystem(StringTable.Decoder.Get(58732), StringTable.Decoder.Get(52596));
 					this.project.SetSystem(StringTable.Decoder.Get(58800), StringTable.Decoder.Get(52596));
@@ -451,26 +451,26 @@ namespace TelbeTia
 				else if (Name.IndexOf(StringTable.Decoder.Get(12474)) >= 0)
 				{
 					// C, D and W, the only place where C is combined with the W columns.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67962)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67178)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67962)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67178)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)]?.Visible = flag;
 					this.project.SetSystem(StringTable.Decoder.Get(58950), StringTable.Decoder.Get(52596));
 					this.project.SetSystem(StringTable.Decoder.Get(58800), StringTable.Decoder.Get(52596));
 					this.project.SetSystem(StringTable.Decoder.Get(58876), StringTable.Decoder.Get(52596));
@@ -485,8 +485,8 @@ namespace TelbeTia
 					// Get(67138) and key Get(58778).
 					if (Name.IndexOf(StringTable.Decoder.Get(13882)) >= 0)
 					{
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68354)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67138)].Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68354)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67138)]?.Visible = flag;
 						this.project.SetSystem(StringTable.Decoder.Get(58778), StringTable.Decoder.Get(52596));
 					}
 					else if (Name.IndexOf(StringTable.Decoder.Get(13900)) >= 0)
@@ -495,40 +495,40 @@ namespace TelbeTia
 						// pairs. Those pairs are status Get(68376), Get(68412), Get(68452),
 						// Get(68036) and Get(68486), with group Get(67264), Get(67370),
 						// Get(67318), Get(67536) and Get(68520).
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68376)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67264)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68412)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67370)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68452)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67318)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68036)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67536)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68486)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(68520)].Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68376)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67264)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68412)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67370)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68452)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67318)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68036)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67536)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68486)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(68520)]?.Visible = flag;
 						// The same six status columns and six group columns that the W set uses at
 						// the upper level.
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)].Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)]?.Visible = flag;
 						// Ten keys: those of A, B and D, the three W keys, then 59000, 59036,
 						// 59150 and 59228 for the five extra column pairs.
 						this.project.SetSystem(StringTable.Decoder.Get(58756), StringTable.Decoder.Get(52596));
@@ -547,22 +547,22 @@ namespace TelbeTia
 						// The five extra pairs from the Get(13900) branch, plus status Get(68572)
 						// with group Get(67428) and status Get(68606) with group Get(67480). None
 						// of A, B, D or W is included.
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68376)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67264)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68412)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67370)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68452)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67318)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68036)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67536)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68486)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(68520)].Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68376)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67264)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68412)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67370)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68452)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67318)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68036)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67536)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68486)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(68520)]?.Visible = flag;
 						// Columns Get(68572)/Get(67428) and Get(68606)/Get(67480), and keys 59120
 						// and 59190, appear only in this branch and the Get(15398) branch.
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68572)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67428)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68606)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67480)].Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68572)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67428)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68606)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67480)]?.Visible = flag;
 						// Keys 59000, 59036, 59150 and 59228 as in the Get(13900) branch, plus
 						// 59120 and 59190 for the two pairs found only here.
 						this.project.SetSystem(StringTable.Decoder.Get(59000), StringTable.Decoder.Get(52596));
@@ -576,38 +576,38 @@ namespace TelbeTia
 					{
 						// Everything the Get(14806) branch shows, plus D, the W columns, and the
 						// Get(68152)/Get(66706) and Get(68176)/Get(66748) pairs.
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68376)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67264)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68412)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67370)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68452)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67318)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68036)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67536)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68486)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(68520)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68572)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67428)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68606)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67480)].Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68376)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67264)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68412)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67370)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68452)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67318)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68036)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67536)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68486)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(68520)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68572)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67428)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68606)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67480)]?.Visible = flag;
 						// The D and W keys come first, then all six keys used by the Get(14806)
 						// branch, ten keys in all.
 						this.project.SetSystem(StringTable.Decoder.Get(58800), StringTable.Decoder.Get(52596));
@@ -625,16 +625,16 @@ namespace TelbeTia
 					{
 						// B, A and C together, plus status Get(68376) with group Get(67264) and
 						// status Get(68452) with group Get(67318).
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67962)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67178)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68376)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67264)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68452)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67318)].Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67962)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67178)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68376)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67264)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68452)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67318)]?.Visible = flag;
 						// The keys for A, B and C, then 59000 and 59036 for the two extra pairs,
 						// five keys in all.
 						this.project.SetSystem(StringTable.Decoder.Get(58756), StringTable.Decoder.Get(52596));
@@ -647,10 +647,10 @@ namespace TelbeTia
 					{
 						// Only the two extra pairs from the Get(16712) branch, with their keys
 						// 59000 and 59036.
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68376)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67264)].Visible = flag;
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68452)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67318)].Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68376)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67264)]?.Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68452)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67318)]?.Visible = flag;
 						this.project.SetSystem(StringTable.Decoder.Get(59000), StringTable.Decoder.Get(52596));
 						this.project.SetSystem(StringTable.Decoder.Get(59036), StringTable.Decoder.Get(52596));
 					}
@@ -658,8 +658,8 @@ namespace TelbeTia
 					{
 						// Same writes as the Get(13882) branch (set J), so two substrings at this
 						// level give the same result.
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68354)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67138)].Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68354)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67138)]?.Visible = flag;
 						this.project.SetSystem(StringTable.Decoder.Get(58778), StringTable.Decoder.Get(52596));
 					}
 					else if (Name.IndexOf(StringTable.Decoder.Get(68644)) >= 0)
@@ -667,14 +667,14 @@ namespace TelbeTia
 						// Writes B, A and D, each key right after its columns. The final set of
 						// visible columns and written keys equals that of the top-level Get(7324)
 						// branch.
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)].Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)]?.Visible = flag;
 						this.project.SetSystem(StringTable.Decoder.Get(58732), StringTable.Decoder.Get(52596));
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)].Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)]?.Visible = flag;
 						this.project.SetSystem(StringTable.Decoder.Get(58756), StringTable.Decoder.Get(52596));
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)].Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)]?.Visible = flag;
 						this.project.SetSystem(StringTable.Decoder.Get(58800), StringTable.Decoder.Get(52596));
 					}
 					else
@@ -682,8 +682,8 @@ namespace TelbeTia
 						// Fallback for any name that gets past both gates without matching an
 						// inner test. Unlike the Get(17790)/Get(4546) gate, this level always
 						// shows at least set B and writes key 58732 before saving.
-						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)].Visible = flag;
-						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)].Visible = flag;
+						this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)]?.Visible = flag;
+						this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)]?.Visible = flag;
 						this.project.SetSystem(StringTable.Decoder.Get(58732), StringTable.Decoder.Get(52596));
 					}
 				}
@@ -692,30 +692,30 @@ namespace TelbeTia
 					// Taken when Name holds Get(13138)'s or Get(13156)'s text after failing every
 					// earlier test. It shows A, B and D, status Get(68102) with group Get(67094),
 					// and the W columns.
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68102)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67094)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)].Visible = flag;
-					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)].Visible = flag;
-					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)].Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67916)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66566)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67938)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66620)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(67986)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66662)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68102)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67094)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68152)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66706)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68176)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66748)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68202)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68228)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68254)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68278)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68304)]?.Visible = flag;
+					this.dgvDeviceStatus.Columns[StringTable.Decoder.Get(68328)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66792)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66836)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66880)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66922)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(66966)]?.Visible = flag;
+					this.dgvDeviceInGroup.Columns[StringTable.Decoder.Get(67008)]?.Visible = flag;
 					// The keys of A, B and D, then the three W keys, six keys in all.
 					this.project.SetSystem(StringTable.Decoder.Get(58756), StringTable.Decoder.Get(52596));
 					this.project.SetSystem(StringTable.Decoder.Get(58732), StringTable.Decoder.Get(52596));

@@ -362,11 +362,11 @@ namespace TelbeTia
                     // works because Rows.Clear above leaves the grid empty.
                     dgvDeviceInGroup.Rows.Add(1);
                     listDevice[i].GroupRowIndex = index;
-                    dgvDeviceInGroup.Rows[index].Cells["colDevName"].Value = listDevice[i].Name;
-                    dgvDeviceInGroup.Rows[index].Cells["colDevMac"].Value = listDevice[i].MAC;
-                    dgvDeviceInGroup.Rows[index].Cells["colDevAlias"].Value = listDevice[i].Alias;
-                    dgvDeviceInGroup.Rows[index].Cells["colDevDesc"].Value = listDevice[i].Description;
-                    dgvDeviceInGroup.Rows[index].Cells["colDevIP"].Value = listDevice[i].IP;
+                    dgvDeviceInGroup.Rows[index].Cells["dgvDeviceInGroupName"].Value = listDevice[i].Name;
+                    dgvDeviceInGroup.Rows[index].Cells["dgvDeviceInGroupMAC"].Value = listDevice[i].MAC;
+                    dgvDeviceInGroup.Rows[index].Cells["dgvDeviceInGroupAlias"].Value = listDevice[i].Alias;
+                    dgvDeviceInGroup.Rows[index].Cells["dgvDeviceInGroupDes"].Value = listDevice[i].Description;
+                    dgvDeviceInGroup.Rows[index].Cells["dgvDeviceInGroupIP"].Value = listDevice[i].IP;
 
                     index++;
                 }
@@ -375,11 +375,11 @@ namespace TelbeTia
                     dgvDeviceInGroup.Rows.Add(1);
                     listDevice[i].GroupRowIndex = index;
 
-                    dgvDeviceInGroup.Rows[index].Cells["colDevName"].Value = listDevice[i].Name;
-                    dgvDeviceInGroup.Rows[index].Cells["colDevMac"].Value = listDevice[i].MAC;
-                    dgvDeviceInGroup.Rows[index].Cells["colDevAlias"].Value = listDevice[i].Alias;
-                    dgvDeviceInGroup.Rows[index].Cells["colDevDesc"].Value = listDevice[i].Description;
-                    dgvDeviceInGroup.Rows[index].Cells["colDevIP"].Value = listDevice[i].IP;
+                    dgvDeviceInGroup.Rows[index].Cells["dgvDeviceInGroupName"].Value = listDevice[i].Name;
+                    dgvDeviceInGroup.Rows[index].Cells["dgvDeviceInGroupMAC"].Value = listDevice[i].MAC;
+                    dgvDeviceInGroup.Rows[index].Cells["dgvDeviceInGroupAlias"].Value = listDevice[i].Alias;
+                    dgvDeviceInGroup.Rows[index].Cells["dgvDeviceInGroupDes"].Value = listDevice[i].Description;
+                    dgvDeviceInGroup.Rows[index].Cells["dgvDeviceInGroupIP"].Value = listDevice[i].IP;
 
                     index++;
                 }
@@ -403,14 +403,14 @@ namespace TelbeTia
             {
                 // A null name marks an empty or new row. The other cells are read with ToString,
                 // so a null in any of them throws before the try block is reached.
-                if (dgvDeviceInProject.SelectedRows[0].Cells["colDeviceName"].Value == null)
+                if (dgvDeviceInProject.SelectedRows[0].Cells["dgvcEditMAC"].Value == null)
                     return;
 
-                string name = dgvDeviceInProject.SelectedRows[0].Cells["colDeviceName"].Value.ToString();
-                string type = dgvDeviceInProject.SelectedRows[0].Cells["colDeviceType"].Value.ToString();
-                string mtype = dgvDeviceInProject.SelectedRows[0].Cells["colHWModelType"].Value.ToString();
-                string hwtype = dgvDeviceInProject.SelectedRows[0].Cells["colHWType"].Value.ToString();
-                string rstatus = dgvDeviceInProject.SelectedRows[0].Cells["colReadStatus"].Value.ToString();
+                string name = dgvDeviceInProject.SelectedRows[0].Cells["dgvcEditMAC"].Value.ToString();
+                string type = dgvDeviceInProject.SelectedRows[0].Cells["dgvcEditName"].Value.ToString();
+                string mtype = dgvDeviceInProject.SelectedRows[0].Cells["dgvcEdittGW"].Value.ToString();
+                string hwtype = dgvDeviceInProject.SelectedRows[0].Cells["dgvcEditSlvID"].Value.ToString();
+                string rstatus = dgvDeviceInProject.SelectedRows[0].Cells["dgvcEdittGWNo"].Value.ToString();
 
                 // Any exception thrown while looking up the device is swallowed silently. By that
                 // point btDeviceModify and btDeviceDelete may already be enabled while

@@ -251,7 +251,7 @@ namespace TelbeTia
             SetGridColumnWidth();
 
             // The Id column is kept in the grid for lookups but hidden from the user.
-            dgvDeviceStatus.Columns["Id"].Visible = false;	//隱藏Id
+            dgvcAllMAC.Visible = false;	//隱藏Id
 
             for (int n = 0; n < plots_All.Count(); n++)
             {

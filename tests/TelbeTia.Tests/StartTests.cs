@@ -1,0 +1,39 @@
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TelbeTia.Tests
+{
+    // Issue 5: frmMain starts as Program starts it, on a project file with two modules.
+    public class StartTests
+    {
+        internal static T Field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+
+        // Puts the sample project file where the program reads it, then runs Load and Shown.
+        internal static frmMain Start(string projectFile = "data/DL-Logger.xml")
+        {
+            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(StartTests).Assembly.Location), projectFile), App.app.Path + "DL-Logger.xml", true);
+            var form = new frmMain();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        [Fact]
+        public void MainWindowShowsTheProjectsDevicesAndToolbar()
+        {
+            frmMain form = Start();
+            try
+            {
+                var grid = Field<DataGridView>(form, "dgvDeviceInProject");
+                Assert.Equal(new object[] { "127.0.0.1", "127.0.0.2" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgvcEditIP"].Value));
+                Assert.Same(form, Field<ToolStrip>(form, "x").FindForm());
+                Assert.Equal(new[] { "ALL", "Lab" }, Field<ListBox>(form, "lbGroup").Items.Cast<string>());
+            }
+            finally { form.Dispose(); }
+        }
+    }
+}
