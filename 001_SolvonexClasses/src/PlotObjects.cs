@@ -1,5 +1,6 @@
 // Objects of a Plot: axes, labels, data views, data cursors and channels (trace points kept in a ring buffer).
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using Solvonex.Interfaces;
 using Solvonex.Types;
@@ -106,34 +107,35 @@ namespace Solvonex.Classes
     //---------------------------------------------------------------------------
     public class PlotChannelTrace : PlotChannelBase
     {
-        private double[] xs = new double[1000], ys = new double[1000];
-        private int first;
+        // The buffers grow as points come, up to the capacity; then the oldest point is overwritten.
+        private List<double> xs = new List<double>(), ys = new List<double>();
+        private int first, capacity = 1000;
 
         public PlotTrace Trace { get; } = new PlotTrace();
-        internal int Count { get; private set; }
+        internal int Count { get { return xs.Count; } }
 
         // Capacity of the ring buffer; the newest points are kept when it changes.
         public int RingBufferCount
         {
-            get { return xs.Length; }
+            get { return capacity; }
             set
             {
-                int n = Math.Max(1, value), keep = Math.Min(Count, n);
-                double[] nx = new double[n], ny = new double[n];
-                for (int i = 0; i < keep; i++) { nx[i] = GetX(Count - keep + i); ny[i] = GetY(Count - keep + i); }
-                xs = nx; ys = ny; first = 0; Count = keep;
+                capacity = Math.Max(1, value);
+                int keep = Math.Min(Count, capacity);
+                List<double> nx = new List<double>(), ny = new List<double>();
+                for (int i = Count - keep; i < Count; i++) { nx.Add(GetX(i)); ny.Add(GetY(i)); }
+                xs = nx; ys = ny; first = 0;
             }
         }
         //---------------------------------------------------------------------------
         public void AddXY(DateTime x, double y)
         {
-            int i = (first + Count) % xs.Length;
-            xs[i] = x.ToOADate(); ys[i] = y;
-            if (Count < xs.Length) Count++; else first = (first + 1) % xs.Length;
+            if (Count < capacity) { xs.Add(x.ToOADate()); ys.Add(y); }
+            else { xs[first] = x.ToOADate(); ys[first] = y; first = (first + 1) % capacity; }
             Owner?.Changed();
         }
-        internal double GetX(int index) { return xs[(first + index) % xs.Length]; }
-        internal double GetY(int index) { return ys[(first + index) % ys.Length]; }
+        internal double GetX(int index) { return xs[(first + index) % xs.Count]; }
+        internal double GetY(int index) { return ys[(first + index) % ys.Count]; }
     }
     public class PlotTrace
     {

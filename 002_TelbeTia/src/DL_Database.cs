@@ -127,6 +127,9 @@ namespace TelbeTia
             log.WriteLine(devName + ") Mac : " + mac + "新增資料表成功.");
         }
 
+        // False when the constructor's open failed (or it opened nothing).
+        public bool IsOpen => connection != null && connection.State == System.Data.ConnectionState.Open;
+
         public void Disconnect()
         {
             try

@@ -576,14 +576,14 @@ namespace TelbeTia
         }
 
         /// <summary>
-        /// The menu item's text is the language file name, so the file &lt;App
-        /// path&gt;\&lt;text&gt;.lng must exist. The chosen path is saved as the "Language" system
-        /// setting.
+        /// The menu item's text is the name of the language file &lt;App path&gt;\System\&lt;text&gt;.xml
+        /// that the menu lists (INI text). The chosen path is saved as the "Language" system
+        /// setting, which the start reads.
         /// </summary>
         private void tsmi_lng_Click(object sender, EventArgs e)
         {
             string sLng = ((ToolStripMenuItem)sender).Text;
-            sLngPath = App.app.Path + "\\" + sLng + ".lng";
+            sLngPath = App.app.Path + "\\System\\" + sLng + ".xml";
             Change_Language(sLngPath, TempUnit);
             int iDevNum = project.GetDeviceNum();
             if (iDevNum > 0)
@@ -620,15 +620,15 @@ namespace TelbeTia
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
             }
             frm.ShowDialog();
-            // "pass" logs the user in and enables the admin tools. "Cancel" logs the user out and
+            // "Login" logs the user in and enables the admin tools. "Logout" logs the user out and
             // hides them. Any other result leaves the login state as it was.
-            if (frm.UserisLogin_dialog == "pass")
+            if (frm.UserisLogin_dialog == "Login")
             {
                 UserPassword = frm.tbPassword.Text;
                 UserLogin = true;
                 SetUserAccess(true);
             }
-            else if (frm.UserisLogin_dialog == "Cancel")
+            else if (frm.UserisLogin_dialog == "Logout")
             {
                 UserPassword = "";
                 UserLogin = false;
@@ -943,6 +943,12 @@ namespace TelbeTia
 
         private void dgvDeviceStatus_DoubleClick(object sender, EventArgs e)
         {
+            // Live statistics of the chosen device (column 0 holds its MAC).
+            DeviceProperty d = dgvDeviceStatus.CurrentRow == null ? null : listDevice.Find(x => x.MAC == (string)dgvDeviceStatus.CurrentRow.Cells[0].Value);
+            if (d == null) return;
+            frmDeviceStat frm = new frmDeviceStat();
+            frm.AddDev(d.IP, d.MAC, d.Alias, d.Name, d.SlaveID, d.Gateway, d.Baudrate, d.theParity, d.Databit, d.StopBit, d.tGW);
+            frm.Show(this);
         }
 
     }

@@ -609,26 +609,17 @@ namespace TelbeTia
         }
         public bool AddDevice(string ip, string name, int baud, System.IO.Ports.Parity parity, int databit, System.IO.Ports.StopBits stopbit, string gateway, byte slaveID, bool tGW)
         {
-            return !ExistDevice(ip) && SetDevice("IP" + ip.Replace(".", ""), ip, name, baud, parity, databit, stopbit, gateway, slaveID, tGW);
+            if (ExistDevice(ip)) return false;
+            AddDevice("IP" + ip.Replace(".", ""), ip, "", gateway, "", "", name, name, slaveID.ToString(), "502", "", baud.ToString(), parity.ToString(), databit.ToString(), stopbit.ToString(), tGW, 0);
+            return true;
         }
         public bool Modify_Device(string ip, string name, int baud, System.IO.Ports.Parity parity, int databit, System.IO.Ports.StopBits stopbit, string gateway, byte slaveID, bool tGW)
         {
             string key = GetDeviceMAC().Find(k => GetDevice(k, "IP") == ip);
-            return key != null && SetDevice(key, ip, name, baud, parity, databit, stopbit, gateway, slaveID, tGW);
-        }
-        bool SetDevice(string key, string ip, string name, int baud, System.IO.Ports.Parity parity, int databit, System.IO.Ports.StopBits stopbit, string gateway, byte slaveID, bool tGW)
-        {
-            var d = xcfgProject.Settings["Project"]["DAQ"][key];
-            d["IP"].Value = ip;
-            d["Name"].Value = name;
-            d["Baudrate"].Value = baud.ToString();
-            d["Parity"].Value = parity.ToString().ToLower();
-            d["Databit"].Value = databit.ToString();
-            d["Stopbit"].Value = stopbit == System.IO.Ports.StopBits.One ? "one" : "two";
-            d["Gateway"].Value = gateway;
-            d["Slave ID"].Value = slaveID.ToString();
-            d["Is gateway"].Value = tGW ? "Yes" : "No";
-            d["Gateway No."].Value = "-1";
+            if (key == null) return false;
+            string[] keys = { "Alias", "Baud", "Parity", "Databit", "Stopbit", "GW", "slaveID" };
+            string[] values = { name, baud.ToString(), parity.ToString(), databit.ToString(), stopbit.ToString(), gateway, slaveID.ToString() };
+            for (int i = 0; i < keys.Length; i++) SetDevice(key, keys[i], values[i]);
             return true;
         }
     }

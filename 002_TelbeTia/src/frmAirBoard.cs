@@ -12,6 +12,8 @@ namespace TelbeTia
 		public int device_count = 0;
 		public string sLngPath = "";
 		public List<AirBoard> lstAirBoard = null;
+		// frmMain's device list, in the order of the project's MAC list (one board each).
+		internal List<DeviceProperty> listDevice;
 		private IContainer components;
 		private Timer timer1;
 
@@ -59,6 +61,7 @@ namespace TelbeTia
 					}
 				}
 			}
+			this.timer1.Start();
 		}
 
 		/// <summary>
@@ -1238,6 +1241,14 @@ namespace TelbeTia
 
 		private void timer1_Tick(object sender, EventArgs e)
 		{
+			// Shows the readings frmMain's polling keeps in its device list.
+			for (int i = 0; i < this.lstAirBoard.Count && i < this.listDevice.Count; i++)
+			{
+				this.lstAirBoard[i].Temp_Value = this.listDevice[i].T;
+				this.lstAirBoard[i].CO2_Value = this.listDevice[i].CO2;
+				this.lstAirBoard[i].CO_Value = this.listDevice[i].CO;
+				this.lstAirBoard[i].PM25_Value = this.listDevice[i].pm25;
+			}
 		}
 
 		/// <summary>
@@ -1254,7 +1265,7 @@ namespace TelbeTia
 		}
 
 		/// <summary>
-		/// The timer is set to 1000 ms, and nothing in the shown setup starts it.
+		/// The timer is set to 1000 ms; Load starts it.
 		/// </summary>
 		private void InitializeComponent()
 		{

@@ -157,15 +157,15 @@ namespace TelbeTia
 
             this.txtTHH.Text = temp;
 
-            // The "溫度降低警報" key fills txtTL and "溫度降低警告" fills txtTLL. btOK_Click saves them back
-            // under the same pairing, so the two must change together.
-            temp = project.GetSystem("溫度降低警報");
-            if (temp == "") temp = "10";
+            // The "溫度降低警告" key fills txtTL and "溫度降低警報" fills txtTLL, as btOK_Click checks
+            // and saves them (like the humidity and O2 low pairs).
+            temp = project.GetSystem("溫度降低警告");
+            if (temp == "") temp = "15";
 
             this.txtTL.Text = temp;
 
-            temp = project.GetSystem("溫度降低警告");
-            if (temp == "") temp = "15";
+            temp = project.GetSystem("溫度降低警報");
+            if (temp == "") temp = "10";
 
             this.txtTLL.Text = temp;
 
@@ -372,10 +372,11 @@ namespace TelbeTia
                 string ext = System.IO.Path.GetExtension(f).ToLower();
                 if (ext == extension.ToLower())
                 {
-                    // Strips the folder prefix, so each item is the bare file name. That is the
-                    // same form stored under "高限警報音" and "高高限警報音".
-                    cbHighAlarmSound.Items.Add(f.Substring((App.app.Path + "AlarmSoundFile\\").Length));
-                    cbHighHighAlarmSound.Items.Add(f.Substring((App.app.Path + "AlarmSoundFile\\").Length));
+                    // Keeps the bare file name, the same form stored under "高限警報音" and "高高限警報音".
+                    // Under Mono the listed path keeps the folder as given, then a '/', so the
+                    // name is taken with GetFileName rather than by the folder's length.
+                    cbHighAlarmSound.Items.Add(System.IO.Path.GetFileName(f));
+                    cbHighHighAlarmSound.Items.Add(System.IO.Path.GetFileName(f));
                 }
             }
 
@@ -568,7 +569,7 @@ namespace TelbeTia
                                     }
                                     else
                                     {
-                                        // txtTL holds the "溫度降低警報" key and txtTLL holds "溫度降低警告",
+                                        // txtTL holds the "溫度降低警告" key and txtTLL holds "溫度降低警報",
                                         // as loaded in frmAlarmSetting_Load. The checks below
                                         // compare the text boxes, not the key names.
                                         result = double.TryParse(this.txtTL.Text, out TLi);
@@ -589,7 +590,7 @@ namespace TelbeTia
                                             {
                                                 // Requires txtTL >= txtTLL. Equal values pass,
                                                 // unlike the strict rule used for the high pairs.
-                                                // With the defaults, 10 < 15 fails this check.
+                                                // The defaults, 15 and 10, pass.
                                                 if (TLi < TLLi)
                                                 {
                                                     string msg = Language.GetValue("範圍錯誤", "溫度降低警報值需小於溫度降低警告值.");
@@ -1000,8 +1001,8 @@ namespace TelbeTia
                                                                                                                                                                                                                                         project.SetSystem("溫度升高警告", this.txtTH.Text);
                                                                                                                                                                                                                                         project.SetSystem("溫度升高警報", this.txtTHH.Text);
 
-                                                                                                                                                                                                                                        project.SetSystem("溫度降低警報", this.txtTL.Text);
-                                                                                                                                                                                                                                        project.SetSystem("溫度降低警告", this.txtTLL.Text);
+                                                                                                                                                                                                                                        project.SetSystem("溫度降低警告", this.txtTL.Text);
+                                                                                                                                                                                                                                        project.SetSystem("溫度降低警報", this.txtTLL.Text);
 
                                                                                                                                                                                                                                         project.SetSystem("二氧化碳升高警告", this.txtCO2H.Text);
                                                                                                                                                                                                                                         project.SetSystem("濕度升高警告", this.txtHumH.Text);

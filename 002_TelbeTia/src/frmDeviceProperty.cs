@@ -80,10 +80,10 @@ namespace TelbeTia
             get { return txtMAC.Text; }
             set {
                 txtMAC.Text = value;
-                // The stored key is "Standalone#" plus the MAC with dashes removed, e.g.
-                // "00-1A-2B-3C-4D-5E" becomes "Standalone#001A2B3C4D5E". Set MAC before OK is
-                // pressed, or mac stays null and every save uses a null-based key.
-                mac = "Standalone#" + txtMAC.Text.Replace("-", "");
+                // The stored key is the node Project.AddDevice writes: "MAC" plus the MAC without
+                // underscores (SetDevice drops colons), e.g. "00-1A-2B-3C-4D-5E" becomes
+                // "MAC00-1A-2B-3C-4D-5E". Set MAC before OK is pressed.
+                mac = "MAC" + txtMAC.Text.Replace("_", "");
             }
         }
 
@@ -162,13 +162,13 @@ namespace TelbeTia
                     }
                     else
                     {
-                        project.SetiKAN(mac, "Name", txtName.Text);
+                        project.SetiKAN(mac, "Alias", txtName.Text);
                         project.SetiKAN(mac, "Group", cbBGroup.Text);
                         project.SetiKAN(mac, "Description", txtDescription.Text);
                         project.SetiKAN(mac, "IP", txtIP.Text);
-                        project.SetiKAN(mac, "Mask", txtMask.Text);
-                        project.SetiKAN(mac, "GateWay", txtGateway.Text);
-                        project.SetiKAN(mac, "ID", txtSalveID.Text);
+                        project.SetiKAN(mac, "SN", txtMask.Text);
+                        project.SetiKAN(mac, "GW", txtGateway.Text);
+                        project.SetiKAN(mac, "slaveID", txtSalveID.Text);
                         project.SetiKAN(mac, "Port", txtTCPPort.Text);
                     }
                 }
@@ -189,13 +189,13 @@ namespace TelbeTia
                     }
                     else
                     {
-                        project.SetDevice(mac, "Name", txtName.Text);
+                        project.SetDevice(mac, "Alias", txtName.Text);
                         project.SetDevice(mac, "Group", cbBGroup.Text);
                         project.SetDevice(mac, "Description", txtDescription.Text);
                         project.SetDevice(mac, "IP", txtIP.Text);
-                        project.SetDevice(mac, "Mask", txtMask.Text);
-                        project.SetDevice(mac, "GateWay", txtGateway.Text);
-                        project.SetDevice(mac, "ID", txtSalveID.Text);
+                        project.SetDevice(mac, "SN", txtMask.Text);
+                        project.SetDevice(mac, "GW", txtGateway.Text);
+                        project.SetDevice(mac, "slaveID", txtSalveID.Text);
                         project.SetDevice(mac, "Port", txtTCPPort.Text);
                     }
                 }

@@ -63,10 +63,9 @@ namespace TelbeTia
             }
             set
             {
-                // The stored key is always the given value with "000000" in front, and the getter
-                // returns that prefixed form, so reading MAC and assigning it back adds the prefix
-                // twice.
-                mac = "000000" + value;
+                // The stored key is the node Project.AddDevice writes ("MAC" plus the value without
+                // underscores), and the getter returns that prefixed form.
+                mac = "MAC" + value.Replace("_", "");
             }
         }
         public string Group
@@ -101,7 +100,7 @@ namespace TelbeTia
             }
             set
             {
-                cbBBaudRate.Text = value;
+                cbBBaudRate.SelectedIndex = cbBBaudRate.Items.Add(value); // the designer's items are blank
             }
         }
         public string Databit
@@ -112,7 +111,7 @@ namespace TelbeTia
             }
             set
             {
-                cbBDataBit.Text = value;
+                cbBDataBit.SelectedIndex = cbBDataBit.Items.Add(value); // the designer's items are blank
             }
         }
         public string Parity
@@ -123,7 +122,7 @@ namespace TelbeTia
             }
             set
             {
-                cbBParity.Text = value;
+                cbBParity.SelectedIndex = cbBParity.Items.Add(value); // the designer's items are blank
             }
         }
         public string Stopbit
@@ -134,7 +133,7 @@ namespace TelbeTia
             }
             set
             {
-                cbBStopBit.Text = value;
+                cbBStopBit.SelectedIndex = cbBStopBit.Items.Add(value); // the designer's items are blank
             }
         }
         public string Description
@@ -166,15 +165,15 @@ namespace TelbeTia
         {
             // Every field is written under the prefixed mac key, so MAC must be set before OK is
             // pressed; if it never was, mac is null and that null is passed as the key.
-            project.SetDevice(mac, "name", txtName.Text);
+            project.SetDevice(mac, "Alias", txtName.Text);
             project.SetDevice(mac, "Group", cbBGroup.Text);
             project.SetDevice(mac, "Description", txtDescription.Text);
-            project.SetDevice(mac, "COMPort", txtCOMPort.Text);
-            project.SetDevice(mac, "Baudrate", cbBBaudRate.Text);
+            project.SetDevice(mac, "COM", txtCOMPort.Text);
+            project.SetDevice(mac, "Baud", cbBBaudRate.Text);
             project.SetDevice(mac, "Parity", cbBParity.Text);
             project.SetDevice(mac, "Databit", cbBDataBit.Text);
             project.SetDevice(mac, "Stopbit", cbBStopBit.Text);
-            project.SetDevice(mac, "SlaveID", txtSalveID.Text);
+            project.SetDevice(mac, "slaveID", txtSalveID.Text);
             // Save runs once, after all nine values are set, so the project is written with the
             // whole set of edits rather than one field at a time.
             project.Save();

@@ -89,13 +89,15 @@ namespace TelbeTia
                             // 打開網頁 - iAIR
                             // 以網頁方式開啟
                             string url = listDevice[index].IP;
-                            string path_exe = urlkey.GetValue(null).ToString().ToLower().Replace("\"", "");
-                            if (!path_exe.EndsWith(".exe"))
-                            {
-                                path_exe = path_exe.Substring(0, path_exe.LastIndexOf(".exe") + 4);
-                            }
                             try
                             {
+                                // Without the registry key (Mono has none) urlkey is null and this
+                                // throws into the browser error message below.
+                                string path_exe = urlkey.GetValue(null).ToString().ToLower().Replace("\"", "");
+                                if (!path_exe.EndsWith(".exe"))
+                                {
+                                    path_exe = path_exe.Substring(0, path_exe.LastIndexOf(".exe") + 4);
+                                }
                                 System.Diagnostics.Process.Start(path_exe, url);
                             }
                             catch (Exception)
@@ -242,6 +244,7 @@ namespace TelbeTia
         private void tsb_Dashboard_Click_(object sender, EventArgs e)
         {
             panel_Airboard.BringToFront();
+            new frmAirBoard { project = project, device_count = listDevice.Count, listDevice = listDevice }.Show(this);
 
         }
         // 專案-Text儀表盤(8)
@@ -282,6 +285,7 @@ namespace TelbeTia
             listGroup = project.GetGroup();
 
             frmSearchAddNewDev frm = new frmSearchAddNewDev();
+            frm.log = log;
 
             // An empty sLngPath leaves the dialog with its default language strings.
             if(sLngPath != "")

@@ -88,7 +88,7 @@ namespace TelbeTia
                                     dgviKAN.Rows[listiKAN[i].StatusRowIndex].Cells[1].Value = strConnected;
                                     dgviKAN.Rows[listiKAN[i].StatusRowIndex].Cells[1].Style.BackColor = Color.White;
 
-                                    if (listiKAN[i].WriteDevice == "iKAN")
+                                    if (listiKAN[i].WriteDevice == StringResources.Get(52596))
                                     {
                                         // listDevice is indexed by j, so WriteDeviceCount must not
                                         // be larger than listDevice.Count. If it is, the loop

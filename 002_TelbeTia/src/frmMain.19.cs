@@ -102,7 +102,8 @@ namespace TelbeTia
             PortMySQL = project.GetSystem(StringTable.Get(75992));
             String connectionStringMySql;
             connectionStringMySql = StringTable.Get(31204) + IPMySQL + StringTable.Get(31222) + PortMySQL + StringTable.Get(31238) + UserMySQL + StringTable.Get(31252) + PassMySQL + StringTable.Get(31266) + NameMySQL;
-            MySqlConnection dbclone = new MySqlConnection(connectionStringMySql);
+            // Made in the licensed probe below, whose catch also takes a connection string it can't parse.
+            MySqlConnection dbclone = null;
             MySqlCommand dbconnectionclone;
             /*DBSQLite */
             string connectionString = "";
@@ -133,6 +134,7 @@ namespace TelbeTia
             {
                 try
                 {
+                    dbclone = new MySqlConnection(connectionStringMySql);
                     // Empty user or database name means no server is configured, so no connection
                     // is attempted.
                     if (UserMySQL != "" && NameMySQL != "")
@@ -380,12 +382,12 @@ namespace TelbeTia
             bAlarmPicture = true;
             dgvproject_bringtofront = false;
             panel_iKAN.BringToFront();
-            // The first start runs Poll, but a restart after the thread has ended runs PolliKAN
-            // and first clears the abort and disconnect flags. A thread that is still alive is
-            // left running, so clicks never start a second poller.
+            // The first click starts PolliKAN (Poll already runs on threadScan); a restart after
+            // the thread has ended first clears the abort and disconnect flags. A thread that is
+            // still alive is left running, so clicks never start a second poller.
             if (threadScaniKAN == null)
             {
-                threadScaniKAN = new Thread(new ThreadStart(Poll));
+                threadScaniKAN = new Thread(new ThreadStart(PolliKAN));
                 threadScaniKAN.Start();
             }
             else

@@ -318,7 +318,8 @@ namespace TelbeTia
             this.dgvDeviceInGroup.Size = new Size(1047, 525);
             this.dgvDeviceInGroup.TabIndex = 0;
             this.dgvDeviceInGroup.CellFormatting += new DataGridViewCellFormattingEventHandler(this.dgvDeviceInGroup_CellFormatting);
-            this.dgvDeviceInGroup.CellMouseClick += new DataGridViewCellMouseEventHandler(this.dgvDeviceInGroup_CellMouseClick);
+            // The header event: Mono raises no CellMouseClick for a header click; the handler acts only on the header.
+            this.dgvDeviceInGroup.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.dgvDeviceInGroup_CellMouseClick);
             this.dgvDeviceInGroup.ColumnWidthChanged += new DataGridViewColumnEventHandler(this.dgvDeviceInGroup_ColumnWidthChanged);
             this.dgvDeviceInGroup.MouseClick += new MouseEventHandler(this.dgvDeviceInGroup_MouseClick);
             this.dgvDeviceInGroupMAC.DefaultCellStyle = new DataGridViewCellStyle

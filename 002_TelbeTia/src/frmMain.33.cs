@@ -373,6 +373,16 @@ namespace TelbeTia
             threadStartLog = new Thread(ReadDataIntoDatabase);
             threadStartLog.Start();            
         }
+
+        // The thread body is frmReadLog's download, run on the devices queued here with the
+        // choices StartLog made.
+        void ReadDataIntoDatabase()
+        {
+            frmReadLog frm = new frmReadLog { project = projectRL };
+            for (int i = 0; i < listIP.Count; i++)
+                frm.AddDeviceToRead(listIP[i], listMAC[i], listName[i], listBaudRate[i], listParity[i], listDataBit[i], listStopBit[i], listProtocol[i], listAlias_true[i], listSlaveID[i], listtGW[i]);
+            frm.ReadDataIntoDatabase(this, chkMDB, chkMySQL);
+        }
     }
 
 }

@@ -185,8 +185,9 @@ namespace TelbeTia
 
 
                         string tmp2 = project.GetDevice(listMAC[i], "Port");
-                        // An empty port defaults to 502, the standard Modbus TCP port.
-                        device.TCPPort = tmp2 == "" ? 502 : int.Parse(tmp2);//得到以太網端口的設備地址
+                        // An empty or unreadable port (the Ethernet search stores a date there) defaults
+                        // to 502, the standard Modbus TCP port.
+                        device.TCPPort = int.TryParse(tmp2, out int port) ? port : 502;//得到以太網端口的設備地址
 
                         string tmp3 = project.GetDevice(listMAC[i], "tGW");
                         if (tmp3 == "1")//搜尋yes或No來判斷是否為Gateway
@@ -229,7 +230,7 @@ namespace TelbeTia
                             device.COMPort = project.GetDevice(listMAC[i], "COM");
                             device.IP = device.COMPort;//IP兩用;
                             device.Baudrate = int.Parse(project.GetDevice(listMAC[i], "Baud"));
-                            string tmpP = project.GetDevice(listMAC[i], "Parity");
+                            string tmpP = project.GetDevice(listMAC[i], "Parity").ToLower();
                             // Any parity text other than "none" or "odd" falls back to Even. Any
                             // stop bit text other than "one" falls back to Two.
                             if (tmpP == "none")
@@ -238,7 +239,7 @@ namespace TelbeTia
                                 device.theParity = Parity.Odd;
                             else device.theParity = Parity.Even;
                             device.Databit = int.Parse(project.GetDevice(listMAC[i], "Databit"));
-                            string tmpS = project.GetDevice(listMAC[i], "Stopbit");
+                            string tmpS = project.GetDevice(listMAC[i], "Stopbit").ToLower();
                             if (tmpS == "one")
                                 device.StopBit = StopBits.One;
                             else device.StopBit = StopBits.Two;
@@ -504,8 +505,8 @@ namespace TelbeTia
                         string tmp2 = project.GetiKAN(listMAC[j], "Port");
                         device.TCPPort = tmp2 == "" ? 502 : int.Parse(tmp2);//得到以太網端口的設備地址
 
-                        device.WriteDevice = project.GetiKAN(listMAC[j], "Write Device");
-                        string tmpWriteCount = project.GetiKAN(listMAC[j], "Write Device Count");
+                        device.WriteDevice = project.GetiKAN(listMAC[j], StringResources.Get(62270));
+                        string tmpWriteCount = project.GetiKAN(listMAC[j], StringResources.Get(62296));
                         device.WriteDeviceCount = tmpWriteCount == "" ? 1 : int.Parse(tmpWriteCount);
 
                         string tmp3 = project.GetiKAN(listMAC[j], "tGW");

@@ -354,7 +354,7 @@ namespace TelbeTia
                 // Chart entries are appended in the order of these blocks. Their position in
                 // checkedListBox_plot therefore does not follow the plot_check column index, which
                 // runs 3, 2, 4, 5, 7, 9, 8, 6 and then 10 to 15.
-                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63804)));
+                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63804)) ?? ""); // null where the language files have no such name (the hidden-string stand-in's digits)
                 // plot_check row 1 holds one of two literals per measurement: one when it is
                 // shown, the other when it is hidden.
                 plot_check[1, 3] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
@@ -370,7 +370,7 @@ namespace TelbeTia
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
                 dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66620)]?.Visible = true;
-                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63784)));
+                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63784)) ?? "");
                 plot_check[1, 2] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
@@ -384,7 +384,7 @@ namespace TelbeTia
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
                 dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66662)]?.Visible = true;
-                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63822)));
+                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63822)) ?? "");
                 plot_check[1, 4] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
@@ -444,7 +444,7 @@ namespace TelbeTia
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
                 dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67052)]?.Visible = true;
-                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63840)));
+                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63840)) ?? "");
                 plot_check[1, 5] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
@@ -458,7 +458,7 @@ namespace TelbeTia
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
                 dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67094)]?.Visible = true;
-                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63882)));
+                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63882)) ?? "");
                 plot_check[1, 7] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
@@ -472,7 +472,7 @@ namespace TelbeTia
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
                 dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67138)]?.Visible = true;
-                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63924)));
+                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63924)) ?? "");
                 plot_check[1, 9] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
@@ -486,7 +486,7 @@ namespace TelbeTia
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
                 dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67178)]?.Visible = true;
-                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63904)));
+                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63904)) ?? "");
                 plot_check[1, 8] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
@@ -500,7 +500,7 @@ namespace TelbeTia
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
                 dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67220)]?.Visible = true;
-                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63860)));
+                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63860)) ?? "");
                 plot_check[1, 6] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
@@ -514,7 +514,7 @@ namespace TelbeTia
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
                 dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67264)]?.Visible = true;
-                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63942)));
+                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63942)) ?? "");
                 plot_check[1, 10] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
@@ -528,7 +528,7 @@ namespace TelbeTia
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
                 dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67318)]?.Visible = true;
-                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63974)));
+                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(63974)) ?? "");
                 plot_check[1, 11] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
@@ -542,7 +542,7 @@ namespace TelbeTia
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
                 dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67370)]?.Visible = true;
-                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64014)));
+                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64014)) ?? "");
                 plot_check[1, 12] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
@@ -556,7 +556,7 @@ namespace TelbeTia
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
                 dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67428)]?.Visible = true;
-                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64050)));
+                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64050)) ?? "");
                 plot_check[1, 13] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
@@ -570,7 +570,7 @@ namespace TelbeTia
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
                 dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67480)]?.Visible = true;
-                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64076)));
+                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64076)) ?? "");
                 plot_check[1, 14] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else
@@ -584,7 +584,7 @@ namespace TelbeTia
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
                 dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(67536)]?.Visible = true;
-                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64110)));
+                checkedListBox_plot.Items.Add(Language.GetValue(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66606), btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64110)) ?? "");
                 plot_check[1, 15] = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(64176);
             }
             else

@@ -493,6 +493,8 @@ namespace TelbeTia
             frm.SetDeviceList(listDevice);
             frm.SetiKANList(listiKAN);
             frm.project = project;
+            frm.ModuleLimits = ModuleLimits;
+            frm.log = log;
             if (sLngPath != "")
             {
                 Cursor.Current = Cursors.WaitCursor;
@@ -543,6 +545,7 @@ namespace TelbeTia
             frmSearchCOMDevices frm = new frmSearchCOMDevices();
             frm.SetDeviceList(listDevice);
             frm.project = project;
+            frm.ModuleLimits = ModuleLimits;
             Cursor.Current = Cursors.WaitCursor;
             if (sLngPath != "")
             {

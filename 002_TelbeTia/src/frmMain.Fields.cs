@@ -66,7 +66,7 @@ namespace TelbeTia
         TcpClient[] tcpClient;
 
         bool bAlarmPicture, warning_isfroint, isClearTimerRunnung, IsSynthesizerMatch, IsTextToSpeechRunning, IsQueryingMDB, chkMDB, chkMySQL;
-        bool EnableHighAlarmTriggerSound, EnableHighHighAlarmTriggerSound, iplot_setnewsizelocation, Utility_first_open, bTimeing, txtpath_status;
+        bool EnableHighAlarmTriggerSound, EnableHighHighAlarmTriggerSound, iplot_setnewsizelocation, Utility_first_open = true, bTimeing, txtpath_status;
         int QuerySelectedIndex, plot_set_count, plot_select, hour_old, TextboardVerticalScrollIndex, TextboardHorizontalOffset;
         int iKAN_Device_Countlimit, PlotTimeBase, PollDelay, TimeOut, nowindex, menu_width, iWaitforRetry;
         int plot_countMax = 4; // the four plot slots (bt_up .. bt_zoomin, dgvTrendLists)
@@ -80,18 +80,6 @@ namespace TelbeTia
         string tempWaring, tempWaringL, humWaring, humWaringL, CO2Waring, COWaring, PM25Waring, H2SWaring, TVOCWaring, O2Waring, O2WaringL, NH3Waring, HCHOWaring,
             WindSpeedWaring, AirPressureWaring, PreIntWaring, SealevelWaring, IllumnWaring;
 
-        // Filled by the live-polling issue.
-        void Poll() { }
-        // Filled by the live-polling issue.
-        void WarningCheck() { }
-        // Filled by the live-polling issue (the relayout after a checkedListBox_plot tick).
-        void z() { }
-        // Filled by the live-polling issue.
-        void ErrorLog_PlayAlarmSound(string message) { }
-        // Filled by the logger/query issue.
-        void ReadDataIntoDatabase() { }
-        // Filled by the logger/query issue.
-        void btExportTrend_Click(object sender, EventArgs e) { }
         // Step of tsb_AddDevice_Click before the data dialog; the device limit is already checked there (ModuleLimits).
         void newdevice_checkfull() { }
     }

@@ -211,7 +211,7 @@ namespace TelbeTia
             // DataLog_20240105_093012.txt.
             log = new StreamWriter(App.app.Path + "\\Log\\DataLog_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".txt");
 
-            string slng = project.GetSystem("SLng");
+            string slng = project.GetSystem("Language");
             // Falls back to the bundled English file when the configured language file is missing
             // or not set.
             if (!File.Exists(slng)) slng = App.app.Path + "\\System\\English.ini";
@@ -399,7 +399,7 @@ namespace TelbeTia
                 string[] xmlList = Directory.GetFiles(App.app.Path + "\\System\\", "*.xml");
                 foreach (string str in xmlList)
                 {
-                    string strRemovePath = str.Replace(App.app.Path + "\\System\\", "");
+                    string strRemovePath = Path.GetFileName(str); // Mono lists "<path>\System\/<file>"
                     string strRemoveExt = strRemovePath.Replace(".xml", "");
                     ToolStripMenuItem tmenu = new ToolStripMenuItem();
                     tmenu.Name = "&" + strRemoveExt;

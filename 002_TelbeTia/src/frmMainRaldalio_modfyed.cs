@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net.Mail;
 using System.Timers;
@@ -10,6 +11,7 @@ using System.Windows.Forms;
 using System.Speech.Synthesis;
 using Modbus.Device;
 using System.Diagnostics;
+using Solvonex.Instrumentation.Plotting;
 
 namespace TelbeTia
 {
@@ -78,6 +80,36 @@ namespace TelbeTia
 			openFileDialog1.Dispose();
 		}
         #endregion
+
+        /// <summary>
+        /// Trend: the queried rows of lab drawn on frmQueryTrend, each reading column on the plot
+        /// of the quantity the logger's tables name it by, against the time in column 1.
+        /// </summary>
+        private void btExportTrend_Click(object sender, EventArgs e)
+        {
+            frmQueryTrend frm = Change_QueryTrendLanguage(sLngPath, new frmQueryTrend(), TempUnit);
+            var plots = new Dictionary<string, (RadioButton rb, Plot plot)>(StringComparer.OrdinalIgnoreCase)
+            {
+                ["temp"] = (frm.rbPlotT, frm.plot_T), ["humidity"] = (frm.rbPlotH, frm.plot_H), ["CO2"] = (frm.rbPlotCO2, frm.plot_co2),
+                ["CO"] = (frm.rbPlotCO, frm.plot_co), ["TVOC"] = (frm.rbPlotTVOC, frm.plot_TVOC), ["h2s"] = (frm.rbPlotH2S, frm.plot_H2S),
+                ["O2"] = (frm.rbPlotO2, frm.plot_O2), ["NH3"] = (frm.rbPlotNH3, frm.plot_NH3), ["HCHO"] = (frm.rbPlotHCHO, frm.plot_HCHO),
+                ["WindSpeed"] = (frm.rbPlotWindSpeed, frm.plot_WindSpeed), ["WindDirection"] = (frm.rbPlotWindDirection, frm.plot_WindDirection),
+                ["AirPressure"] = (frm.rbPlotAirPressure, frm.plot_AirPressure), ["PreInt"] = (frm.rbPlotPreInt, frm.plot_PreInt),
+                ["AccumPre"] = (frm.rbPlotAccumPreci, frm.plot_AccumPreci), ["Illuminance"] = (frm.rbPlotIlluminance, frm.plot_Illuminance),
+                ["Sealevel"] = (frm.rbPlotSealevel, frm.plot_Sealevel)
+            };
+            RadioButton first = null;
+            foreach (DataGridViewColumn c in lab.Columns)
+            {
+                if (!plots.TryGetValue(c.DataPropertyName, out var p)) continue;
+                foreach (DataGridViewRow r in lab.Rows)
+                    p.plot.Channels.Trace[0].AddXY(Convert.ToDateTime(r.Cells[1].Value), Convert.ToDouble(r.Cells[c.Index].Value));
+                p.rb.Enabled = true;
+                if (first == null) first = p.rb;
+            }
+            frm.Show(this);
+            if (first != null) first.Checked = true;
+        }
 
 		private void tsLayoutComponent_ItemClicked(
 		  object sender, ToolStripItemClickedEventArgs e)

@@ -591,6 +591,11 @@ namespace TelbeTia
                                     yearIndex == 1 && !(Update_MySQL))
                                     break;
 
+                                // A local database that did not open (its failure is logged by
+                                // DL_Database) skips the local pass, so the MySQL pass still runs.
+                                if ((yearIndex == 0) && (!db.IsOpen))
+                                    break;
+
                                 // DL313 resume: the logger clock is read and compared with the
                                 // target's last stored time. The gap, counted in intervals,
                                 // decides how far back to start.

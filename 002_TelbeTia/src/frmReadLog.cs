@@ -399,5 +399,17 @@ namespace TelbeTia
                 threadStartLog.Start();
             }
         }
+
+        /// <summary>
+        /// frmMain's nightly download (timerLogger_Tick → StartLog): the same run for its owner,
+        /// with the stores it chose, without this window being shown.
+        /// </summary>
+        internal void ReadDataIntoDatabase(frmMain owner, bool mdb, bool mySQL)
+        {
+            fm = owner;
+            Update_MDB = mdb;
+            Update_MySQL = mySQL;
+            ReadDataIntoDatabase();
+        }
     }
 }

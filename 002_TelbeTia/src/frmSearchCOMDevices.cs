@@ -551,7 +551,7 @@ namespace TelbeTia
             // from being checked.
             if (cbCOMDev.Items.Count == 0)
             {
-                string noDeviceMsg = Language.GetValue("Search", "No Device Found on this Port");
+                string noDeviceMsg = Language.GetValue("Search", "No Device Found on this Port") ?? "No Device Found on this Port"; // no language entry: the key
                 cbCOMDev.Items.Add(noDeviceMsg);
                 cbCOMDev.SelectionMode = SelectionMode.None;
             }
@@ -690,7 +690,7 @@ namespace TelbeTia
         {
             if (this.cbCOMDev.CheckedItems.Count > 0)
             {
-                System.Data.OleDb.OleDbConnection Conn = new System.Data.OleDb.OleDbConnection();
+                System.Data.OleDb.OleDbConnection Conn = null; // made only for a file that exists (Mono has no OleDb)
                 System.Data.OleDb.OleDbCommand Command;
                 System.Data.OleDb.OleDbDataReader Reader;
 
@@ -742,7 +742,7 @@ namespace TelbeTia
                             {
                                 if (System.IO.File.Exists(dataFile))
                                 {
-                                    Conn.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dataFile;
+                                    Conn = new System.Data.OleDb.OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dataFile);
                                     Conn.Open();
                                     Command = Conn.CreateCommand();
                                     // The table is named after the device key, with any ']'

@@ -65,7 +65,7 @@ namespace TelbeTia
         {
             if (clbIP.CheckedItems.Count > 0)
             {
-                System.Data.OleDb.OleDbConnection sConn = new System.Data.OleDb.OleDbConnection();
+                System.Data.OleDb.OleDbConnection sConn = null; // made only for a file that exists (Mono has no OleDb)
                 System.Data.OleDb.OleDbCommand sCommand;
                 System.Data.OleDb.OleDbDataReader sReader;
                 string DirectoryName = "";
@@ -90,7 +90,7 @@ namespace TelbeTia
                             {
                                 if (System.IO.File.Exists(DirectoryName))
                                 {
-                                    sConn.ConnectionString = "PROVIDER=Microsoft.ACE.OLEDB.12.0;DATA SOURCE=" + DirectoryName;
+                                    sConn = new System.Data.OleDb.OleDbConnection("PROVIDER=Microsoft.ACE.OLEDB.12.0;DATA SOURCE=" + DirectoryName);
                                     sConn.Open();
                                     sCommand = sConn.CreateCommand();
                                     // The first Type=2 row in table order becomes the start of the
@@ -954,7 +954,7 @@ namespace TelbeTia
             if (listDeviceProperty.Count == 0 && listiKANProperty.Count == 0)
             {
                 clbIP.SelectionMode = SelectionMode.None;
-                string not1 = Language.GetValue("@Action", "Not Found");
+                string not1 = Language.GetValue("@Action", "Not Found") ?? "Not Found"; // no language entry: the key
                 clbIP.Items.Add(not1);
 
             }
@@ -963,7 +963,7 @@ namespace TelbeTia
             if (clbIP.Items.Count == 0)
             {
                 clbIP.SelectionMode = SelectionMode.None;
-                string not1 = Language.GetValue("@Action", "Not Found");
+                string not1 = Language.GetValue("@Action", "Not Found") ?? "Not Found"; // no language entry: the key
                 clbIP.Items.Add(not1);
             }
 

@@ -101,9 +101,10 @@ namespace TelbeTia
 	        }
 
  			temp = project.GetSystem("GraphFrmAutoUpdate");
-			if (temp == "") temp = "30";
+			if (temp == "") temp = "11";
 			// The stored value is the list index, not a time; index 11 is "30 s" in cmbTime's
-			// items, so reordering the list changes the meaning of saved projects.
+			// items (24 of them, so an index of 30 throws), and reordering the list changes the
+			// meaning of saved projects.
 			cmbTime.SelectedIndex = Convert.ToInt16(temp);
 			temp = project.GetSystem("PlotTimeRange");
 			if (temp == "") temp = "30";

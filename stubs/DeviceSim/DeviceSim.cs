@@ -1,7 +1,8 @@
 // Sensor module stand-in: one module on one loopback address. It is a Modbus TCP slave (default port 502)
 // keeping holding registers, input registers and coils in memory (FC 03/04 read, FC 05/06/16 write), answers
 // the USearch stand-in's search and SETCFG datagrams on UDP 57188 with its name, IP, mask, gateway, MAC and
-// alias, and with --serial PATH serves Modbus RTU on a pty made by socat and linked at PATH (e.g. /dev/ttyUSB9).
+// alias, and with --serial PATH serves Modbus RTU (and the COM scan's text commands) on a pty made by socat and
+// linked at PATH (e.g. /dev/ttyUSB9).
 // Mono's SerialPort opens that pty only with LD_PRELOAD=libptyserial.so (ptyserial.c, built beside DeviceSim.exe).
 // Start: mono DeviceSim.exe [--ip 127.0.0.2] [--port 502] [--id 1] [--name IR-53072] [--mac 00-0D-E0-00-00-02]
 //        [--alias Room] [--file regs.txt] [--serial /dev/ttyUSB9] [h864=2024 i0=215 c3=1 ...]   (stops on Ctrl+C or SIGTERM)
@@ -9,7 +10,6 @@
 // arguments or whitespace-separated in the --file.
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -30,7 +30,11 @@ namespace DeviceSim
         public string Name = "IR-53072", Mac = "00-0D-E0-00-00-01", Alias = "DeviceSim", Mask = "255.0.0.0", Gate = "127.0.0.1", Ver = "DeviceSim 1";
         TcpListener tcp, rtu;
         UdpClient udp;
-        Process socat;
+        int socat; // pid; started with posix_spawnp, which (unlike Process.Start's fork) works from a process with
+                   // gigabytes of reserved memory, such as a test run that has started the program's main window
+        [System.Runtime.InteropServices.DllImport("libc")] static extern int posix_spawnp(out int pid, string file, IntPtr actions, IntPtr attr, string[] argv, string[] envp);
+        [System.Runtime.InteropServices.DllImport("libc")] static extern int kill(int pid, int sig);
+        [System.Runtime.InteropServices.DllImport("libc")] static extern int waitpid(int pid, out int status, int options);
         string link;
         readonly List<IDisposable> open = new List<IDisposable>();
 
@@ -58,14 +62,16 @@ namespace DeviceSim
             if ((link = serialLink) == null) return;
             rtu = new TcpListener(Address, 0);
             rtu.Start();
-            socat = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={serialLink} tcp:{Address}:{((IPEndPoint)rtu.LocalEndpoint).Port}") { UseShellExecute = false });
+            string[] env = Environment.GetEnvironmentVariables().Cast<System.Collections.DictionaryEntry>().Select(e => e.Key + "=" + e.Value).Concat(new string[] { null }).ToArray();
+            if (posix_spawnp(out socat, "socat", IntPtr.Zero, IntPtr.Zero, new[] { "socat", "pty,raw,echo=0,link=" + serialLink, $"tcp:{Address}:{((IPEndPoint)rtu.LocalEndpoint).Port}", null }, env) != 0)
+                throw new IOException("socat did not start");
             Loop(() => Serve(Accept(rtu), true));
             for (int i = 0; i < 50 && !File.Exists(serialLink); i++) Thread.Sleep(100);
         }
 
         public void Stop()
         {
-            if (socat != null && !socat.HasExited) { socat.Kill(); socat.WaitForExit(); File.Delete(link); }
+            if (socat > 0) { kill(socat, 15); waitpid(socat, out int _, 0); socat = 0; File.Delete(link); }
             tcp?.Stop(); rtu?.Stop(); udp?.Close();
             lock (open) foreach (var d in open) d.Dispose();
         }
@@ -118,11 +124,28 @@ namespace DeviceSim
             byte[] f = Take(s, 7);
             f = f.Concat(Take(s, f[1] == 16 ? f[6] + 2 : 1)).ToArray();
             int n = f.Length;
-            if (f[0] != SlaveId || Crc(f, n - 2) != (f[n - 2] | f[n - 1] << 8)) { Thread.Sleep(20); return; } // not ours or damaged: silence
+            if (f[0] == '^') { Text(s, Encoding.ASCII.GetString(f).TrimEnd('\r')); return; }
+            if (f[0] != SlaveId || Crc(f, n - 2) != (f[n - 2] | f[n - 1] << 8)) // not ours or damaged: silence, and drop the rest
+            {
+                Thread.Sleep(20);
+                while (((NetworkStream)s).DataAvailable) s.ReadByte();
+                return;
+            }
             byte[] res = new byte[] { SlaveId }.Concat(Handle(f.Skip(1).Take(n - 3).ToArray())).ToArray();
             ushort crc = Crc(res, res.Length);
             res = res.Concat(new[] { (byte)crc, (byte)(crc >> 8) }).ToArray();
             s.Write(res, 0, res.Length);
+        }
+
+        // Text commands of the COM scan, "^<id:000>R<nn>": R10 is answered with the module's serial number
+        // (S-, the last five hex digits of the MAC, the id) and the version-2 marker "<NG92=M75", any other with "<" + name.
+        void Text(Stream s, string cmd)
+        {
+            if (cmd.Length < 7 || cmd.Substring(1, 3) != SlaveId.ToString("d3")) return;
+            string mac = Mac.Replace("-", "").Replace(":", "");
+            string reply = cmd.Substring(4) == "R10" ? "<S-" + mac.Substring(mac.Length - 5) + SlaveId.ToString("d3") + "<NG92=M75" : "<" + Name;
+            byte[] b = Encoding.ASCII.GetBytes(reply + "\r");
+            s.Write(b, 0, b.Length);
         }
 
         // Answers one request PDU with a response PDU (an exception response for what a module refuses).

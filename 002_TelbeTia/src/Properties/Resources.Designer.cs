@@ -52,6 +52,13 @@ namespace TelbeTia.Properties {
             }
         }
 
+        internal static System.Drawing.Bitmap warning_light_on {
+            get {
+                object obj = ResourceManager.GetObject("warning_light_on", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
         internal static System.Drawing.Bitmap Query {
             get {
                 object obj = ResourceManager.GetObject("Query", resourceCulture);
