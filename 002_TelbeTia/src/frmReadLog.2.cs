@@ -247,7 +247,7 @@ namespace TelbeTia
                             comPort.DataBits = listDataBit[dIndex];
                             comPort.StopBits = listStopBit[dIndex];
                             //포트 설정정보("시스템 환경설정" 탭에서 불러오기)
-                            comPort.ReadTimeout = int.Parse(project.GetSystem("Timeout"));
+                            comPort.ReadTimeout = int.Parse(project.GetSystem("TimeOut"));
                             if (comPort.IsOpen) comPort.Close();
                             while (!comPort.IsOpen) comPort.Open();
                         }
@@ -304,7 +304,7 @@ namespace TelbeTia
                             comPort.Parity = listParity[dIndex];
                             comPort.DataBits = listDataBit[dIndex];
                             comPort.StopBits = listStopBit[dIndex];
-                            comPort.ReadTimeout = int.Parse(project.GetSystem("Timeout"));
+                            comPort.ReadTimeout = int.Parse(project.GetSystem("TimeOut"));
                             comPort.ReadBufferSize = 250000;
                             Thread.Sleep(100);
                             if (comPort.IsOpen) comPort.Close();

@@ -16,6 +16,8 @@ namespace TelbeTia.Tests
         internal static frmMain Start(string projectFile = "data/DL-Logger.xml")
         {
             File.Copy(Path.Combine(Path.GetDirectoryName(typeof(StartTests).Assembly.Location), projectFile), App.app.Path + "DL-Logger.xml", true);
+            // Each start opens Log\DataLog_<second>.txt, so two starts may not share a second.
+            System.Threading.Thread.Sleep(1001 - System.DateTime.Now.Millisecond);
             var form = new frmMain();
             form.Show();
             Application.DoEvents();

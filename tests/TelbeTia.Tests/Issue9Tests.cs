@@ -1,0 +1,247 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TelbeTia.Tests
+{
+    // Issue 9: the settings dialogs, login, language, licence, about, error log, tray and layout,
+    // each opened through frmMain's own handler on a started program (one module at 127.0.0.91).
+    public class Issue9Tests
+    {
+        static T F<T>(object o, string name) => StartTests.Field<T>(o, name);
+        static void Call(object o, string name, params object[] args) =>
+            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args.Length > 0 ? args : new object[] { null, EventArgs.Empty });
+        static void Click(Form f, string button) => F<Button>(f, button).PerformClick();
+        static Project Disk() => new Project { ProjectFilePath = App.app.Path + "\\DL-Logger.xml" };
+
+        static frmMain Start()
+        {
+            Security.project = null;   // the password is read from this start's project file
+            System.Threading.Thread.Sleep(1000);   // each start opens a log file named by the second; others may leave theirs open
+            return StartTests.Start("data/Issue9.xml");
+        }
+
+        // Closes the log file that FormClosed would close, so the next start may open one of the same name.
+        static void Stop(frmMain f)
+        {
+            if (!f.IsDisposed) F<StreamWriter>(f, "log").Close();
+            f.Dispose();
+        }
+
+        // Runs open (a handler that shows a dialog); one timer runs the steps on the modal dialog, one
+        // closes message boxes and keeps their text. A dialog still open after the steps is closed.
+        static List<string> Drive(Action open, params Action<Form>[] steps)
+        {
+            var boxes = new List<string>();
+            int i = 0;
+            Func<Form> top = () => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+            var run = new Timer { Interval = 100 };
+            var close = new Timer { Interval = 50 };
+            run.Tick += (s, e) => { Form f = top(); if (f != null && !(f.GetType().DeclaringType == typeof(MessageBox))) { if (i < steps.Length) steps[i++](f); else f.Close(); } };
+            close.Tick += (s, e) => { Form f = top(); if (f != null && f.GetType().DeclaringType == typeof(MessageBox)) { boxes.Add(F<string>(f, "msgbox_text")); f.Close(); } };
+            run.Start(); close.Start();
+            try { open(); } finally { run.Dispose(); close.Dispose(); }
+            return boxes;
+        }
+
+        [Fact]
+        public void AlarmSystemAndColumnDialogsRefuseABadEntryThenSave()
+        {
+            frmMain form = Start();
+            try
+            {
+                string[] sounds = null;
+                // Under Mono a button's DialogResult closes the dialog before its Click handler
+                // runs, so a refused entry closes it unsaved: each entry gets its own opening.
+                List<string> boxes = Drive(() => Call(form, "ToolStripMenuItemAlarm_Click"),
+                    f => { sounds = F<ComboBox>(f, "cbHighAlarmSound").Items.Cast<string>().ToArray(); Call(f, "pictureBox1_Click"); F<TextBox>(f, "tbAlarmTime").Text = "-1"; F<TextBox>(f, "txtTH").Text = "31"; Click(f, "btOK"); });
+                Assert.Equal(new[] { "alarm_sound.wav", "alarm_sound_2.wav" }, sounds.OrderBy(s => s));
+                Assert.Single(boxes);
+                Assert.Equal("", Disk().GetSystem("溫度升高警告"));
+                Assert.Empty(Drive(() => Call(form, "ToolStripMenuItemAlarm_Click"), f => { F<TextBox>(f, "tbAlarmTime").Text = "30"; F<TextBox>(f, "txtTH").Text = "31"; Click(f, "btOK"); }));
+                Assert.Equal(new[] { "31", "15", "10" }, new[] { "溫度升高警告", "溫度降低警告", "溫度降低警報" }.Select(Disk().GetSystem));
+
+                Assert.True(F<ToolStripMenuItem>(form, "ToolStripMenuItemSystem").Available);   // logged in: no password set
+                Assert.Single(Drive(() => Call(form, "ToolStripMenuItemSystem_Click"), f => { F<TextBox>(f, "txtPollDelay").Text = "0"; Click(f, "btOK"); }));
+                Assert.Equal("", Disk().GetSystem("PollDelay"));
+                Assert.Empty(Drive(() => Call(form, "ToolStripMenuItemSystem_Click"), f => { F<TextBox>(f, "txtPollDelay").Text = "500"; Click(f, "btOK"); }));
+                Assert.Equal("500", Disk().GetSystem("PollDelay"));
+
+                var grid = F<DataGridView>(form, "dgvDeviceInGroup");
+                bool opened = false;
+                Drive(() => Call(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(2, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0))), f => opened = true);
+                Assert.False(opened);
+                Drive(() => Call(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(2, -1, 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0))),
+                    f => { F<CheckBox>(f, "chbVisibleCO2").Checked = true; Click(f, "btOK"); });
+                Assert.Equal("yes", Disk().GetSystem("Column_CO2_Visible"));
+            }
+            finally { Stop(form); }
+        }
+
+        [Fact]
+        public void MySQLDialogBehindTheLicenceTestsTheLinkAndSaves()
+        {
+            frmMain form = Start();
+            try
+            {
+                Assert.False(F<ToolStripMenuItem>(form, "toolStripMenuItemMySQL").Available);
+                List<string> boxes = Drive(() => Call(form, "toolStripMenuItemMySQL_Click"), f =>
+                {
+                    TextBox[] tb = F<TextBox[]>(f, "tb");
+                    tb[0].Text = "127.0.0.1"; tb[1].Text = "1"; tb[2].Text = tb[3].Text = tb[4].Text = "telbetia";
+                    Click(f, "btLinkTest");
+                    tb[1].Text = "3306";
+                    Click(f, "btLinkTest");
+                    Click(f, "btMySQLSet");
+                });
+                Assert.Equal(2, boxes.Count);
+                Assert.DoesNotContain(": OK", boxes[0]);   // nothing listens on port 1
+                Assert.EndsWith(": OK", boxes[1]);
+                Assert.Equal("3306", Disk().GetSystem("MySQLPort"));
+            }
+            finally { Stop(form); }
+        }
+
+        [Fact]
+        public void GroupEditsReachTheGroupList()
+        {
+            frmMain form = Start();
+            try
+            {
+                Drive(() => Call(form, "ToolStripMenuItemGroup_Click"), f =>
+                {
+                    TextBox name = F<TextBox>(f, "tbName");
+                    ListBox list = F<ListBox>(f, "lbGroups");
+                    name.Text = "Hall"; Click(f, "btNew");
+                    name.Text = "Lab"; Click(f, "btNew");   // already a group: refused
+                    list.SelectedItem = "Lab"; name.Text = "Lab2"; Click(f, "btRename");
+                    name.Text = "Tmp"; Click(f, "btNew");
+                    list.SelectedItem = "Tmp"; Click(f, "btDelete");
+                    Click(f, "btOK");
+                });
+                Assert.Equal(new[] { "ALL", "Lab2", "Hall" }, F<ListBox>(form, "lbGroup").Items.Cast<string>());
+                Assert.Equal(new[] { "Lab2", "Hall" }, Disk().GetGroup());
+            }
+            finally { Stop(form); }
+        }
+
+        [Fact]
+        public void UserDialogSetsPasswordLogsOutAndIn()
+        {
+            frmMain form = Start();
+            try
+            {
+                List<string> boxes = Drive(() => Call(form, "ToolStripMenuItemUser_Click"), f =>
+                {
+                    F<TextBox>(f, "tbPasswordNew1").Text = "pw1"; F<TextBox>(f, "tbPasswordNew2").Text = "pw2";
+                    Click(f, "btSetPassword");   // mismatch
+                    F<TextBox>(f, "tbPasswordNew2").Text = "pw1"; F<TextBox>(f, "tbPasswordHint").Text = "cat";
+                    Click(f, "btSetPassword");
+                    Click(f, "btLogout");
+                });
+                Assert.Equal(2, boxes.Count);
+                Assert.False(form.UserLogin);
+                Assert.False(F<ToolStripButton>(form, "tsb_AddDevice").Available);
+
+                boxes = Drive(() => Call(form, "ToolStripMenuItemUser_Click"), f =>
+                {
+                    F<TextBox>(f, "tbPassword").Text = "pw2"; Click(f, "btLogin");   // wrong password
+                    Click(f, "btForgetPass");
+                    F<TextBox>(f, "tbPassword").Text = "pw1"; Click(f, "btLogin");
+                    Click(f, "btExit2");
+                });
+                Assert.Equal(2, boxes.Count);
+                Assert.EndsWith("\ncat", boxes[1]);
+                Assert.True(form.UserLogin);
+                Assert.True(F<ToolStripButton>(form, "tsb_AddDevice").Available);
+            }
+            finally { Stop(form); }
+        }
+
+        [Fact]
+        public void ChosenLanguageIsLoadedNowAndAtTheNextStart()
+        {
+            string dir = App.app.Path + "System";
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "Deutsch.xml"), "[frmUser]\nlbAdmin=Verwalter\n");
+            frmMain form = Start(), again = null;
+            try
+            {
+                ToolStripItem item = F<ToolStripMenuItem>(form, "ToolStripMenuItemLanguage").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Deutsch");
+                Call(form, "tsmi_lng_Click", item, EventArgs.Empty);
+                Assert.Equal("Verwalter", Language.GetValue("frmUser", "lbAdmin"));
+                Stop(form);
+                Language.Initial("");   // back to English only
+                again = new frmMain();
+                again.Show();
+                Application.DoEvents();
+                Assert.Equal("Verwalter", Language.GetValue("frmUser", "lbAdmin"));
+            }
+            finally { Stop(form); if (again != null) Stop(again); Directory.Delete(dir, true); }
+        }
+
+        [Fact]
+        public void LicenceDialogSavesARefusedCodeAndLimitsStay()
+        {
+            frmMain form = Start();
+            try
+            {
+                string pcid = null;
+                Color state = Color.Empty;
+                Drive(() => Call(form, "ToolStripMenuItemLicense_Click"), f =>
+                {
+                    pcid = F<TextBox>(f, "tbPCID").Text;
+                    F<TextBox>(f, "tbLicense").Text = "ABCDE12345";
+                    Call(f, "btRegisterLicense_Click");
+                    state = F<Label>(f, "lbLicenseIsEnbale").BackColor;
+                    f.Close();
+                });
+                Assert.Equal("000000", pcid);
+                Assert.Equal(Color.LightYellow, state);   // Disable
+                Assert.Equal("ABCDE12345", Disk().GetLicense("License"));
+                Assert.False(form.isLicenseEnable);
+                Assert.Equal(8, F<int>(form, "ModuleLimits"));
+                Assert.False(F<ToolStripMenuItem>(form, "toolStripMenuItemMySQL").Available);
+            }
+            finally { Stop(form); }
+        }
+
+        [Fact]
+        public void AboutErrorLogTrayCloseQuestionAndColumnWidths()
+        {
+            frmMain form = Start();
+            try
+            {
+                string version = null;
+                Drive(() => Call(form, "ToolStripMenuItemAbout_Click"), f => { version = F<Label>(f, "labVersion").Text; f.Close(); });
+                Assert.Contains(AppInfo.AssemblyVersion, version);
+
+                Call(form, "tsbErrorLog_Click");
+                Panel log = F<Panel>(form, "panel_Error_Log");
+                Assert.Equal(0, log.Parent.Controls.GetChildIndex(log));
+                form.ErrorLog_Add("no reply", "12:00");
+                Assert.Equal("no reply", F<DataGridView>(form, "dgvErrorLog").Rows[0].Cells[0].Value);
+
+                Call(form, "tsbMin_Click");
+                Assert.False(form.Visible);
+                Call(form, "tsmiMain_Click");
+                Assert.True(form.Visible && form.WindowState == FormWindowState.Normal);
+                Call(form, "tsbMin_Click");
+                Call(form, "notifyIcon1_DoubleClick");
+                Assert.True(form.Visible);
+
+                Assert.Single(Drive(() => form.Close()));   // the close question, not answered Yes
+                Assert.False(form.IsDisposed);
+
+                F<DataGridView>(form, "dgvDeviceInGroup").Columns[4].Width = 123;
+                Assert.Equal("123", Disk().GetLayout("dgvDeviceInGroup_Column4"));
+            }
+            finally { Stop(form); }
+        }
+    }
+}
