@@ -44,11 +44,7 @@ namespace TelbeTia.Tests
             foreach (Module m in sims) m.Stop();
         }
 
-        static void Wait(Func<bool> done, int seconds = 15)
-        {
-            for (DateTime t = DateTime.Now; !done() && DateTime.Now - t < TimeSpan.FromSeconds(seconds); Thread.Sleep(20))
-                Application.DoEvents();
-        }
+        static void Wait(Func<bool> done, int seconds = 15) => StartTests.Wait(done, seconds);
 
         [Fact]
         public void PollReadsBothModelsAndMarksSilentDevicesOffline()

@@ -69,21 +69,13 @@ namespace TelbeTia.Tests
 
         static object Sql(string sql) { using (var c = new MySqlConnection(Db)) { c.Open(); return new MySqlCommand(sql, c).ExecuteScalar(); } }
 
-        static object Call(object o, string name, params object[] args) =>
-            o.GetType().GetMethods(Any).Single(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(o, args);
+        static object Call(object o, string name, params object[] args) => StartTests.Call(o, name, args);
 
         static void Click(object o, string handler) => Call(o, handler, null, EventArgs.Empty);
 
         static void Set(object o, string name, object value) => o.GetType().GetField(name, Any).SetValue(o, value);
 
-        void Pump(Func<bool> done)
-        {
-            for (DateTime end = DateTime.Now.AddSeconds(60); !done(); Thread.Sleep(20))
-            {
-                Assert.True(DateTime.Now < end, "timed out; message boxes: " + string.Join(" / ", shown));
-                Application.DoEvents();
-            }
-        }
+        void Pump(Func<bool> done) => Assert.True(StartTests.Wait(done, 60), "timed out; message boxes: " + string.Join(" / ", shown));
 
         static string LogText(frmMain form)
         {

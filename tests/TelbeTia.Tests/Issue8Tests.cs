@@ -15,8 +15,7 @@ namespace TelbeTia.Tests
     // on the stand-in (127.0.0.81-89). Project: data/Issue8.xml (module DL-100T on .84, iKAN board on .85).
     public class Issue8Tests
     {
-        static object Call(object o, string method, params object[] args) =>
-            o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
+        static object Call(object o, string method, params object[] args) => StartTests.Call(o, method, args);
 
         static T F<T>(object o, string name) => StartTests.Field<T>(o, name);
 
@@ -57,10 +56,7 @@ namespace TelbeTia.Tests
             Assert.True(Dev(form, ip).Online);
         }
 
-        static void Wait(Func<bool> done)
-        {
-            for (int i = 0; i < 50 && !done(); i++) { Application.DoEvents(); Thread.Sleep(100); }
-        }
+        static void Wait(Func<bool> done) => StartTests.Wait(done, 5);
 
         static void Stop(frmMain form)
         {

@@ -14,15 +14,13 @@ namespace TelbeTia.Tests
     public class Issue9Tests
     {
         static T F<T>(object o, string name) => StartTests.Field<T>(o, name);
-        static void Call(object o, string name, params object[] args) =>
-            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args.Length > 0 ? args : new object[] { null, EventArgs.Empty });
+        static void Call(object o, string name, params object[] args) => StartTests.Call(o, name, args.Length > 0 ? args : new object[] { null, EventArgs.Empty });
         static void Click(Form f, string button) => F<Button>(f, button).PerformClick();
         static Project Disk() => new Project { ProjectFilePath = App.app.Path + "\\DL-Logger.xml" };
 
         static frmMain Start()
         {
             Security.project = null;   // the password is read from this start's project file
-            System.Threading.Thread.Sleep(1000);   // each start opens a log file named by the second; others may leave theirs open
             return StartTests.Start("data/Issue9.xml");
         }
 

@@ -9,8 +9,21 @@ namespace TelbeTia.Tests
     // Issue 5: frmMain starts as Program starts it, on a project file with two modules.
     public class StartTests
     {
-        internal static T Field<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        internal static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+
+        // Calls a (non-public) method by name, choosing the overload by the number of arguments.
+        internal static object Call(object o, string name, params object[] args) =>
+            o.GetType().GetMethods(Any).Single(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(o, args);
+
+        // Pumps the UI until done holds or the time is up; returns done().
+        internal static bool Wait(System.Func<bool> done, int seconds = 15)
+        {
+            for (System.DateTime end = System.DateTime.Now.AddSeconds(seconds); !done() && System.DateTime.Now < end; System.Threading.Thread.Sleep(20))
+                Application.DoEvents();
+            return done();
+        }
 
         // Puts the sample project file where the program reads it, then runs Load and Shown.
         internal static frmMain Start(string projectFile = "data/DL-Logger.xml")

@@ -15,11 +15,9 @@ namespace TelbeTia.Tests
     // Issue 4 through the program's forms: the Modbus replacement, USearch and the licence stand-in.
     public class StubsFormsTests
     {
-        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        static object Call(object o, string method, params object[] args) => StartTests.Call(o, method, args);
 
-        static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method, Private).Invoke(o, args);
-
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Private).GetValue(o);
+        static T Field<T>(object o, string name) => StartTests.Field<T>(o, name);
 
         static Module Sim(string ip, int port = 502, string serial = null)
         {
