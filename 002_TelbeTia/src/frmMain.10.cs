@@ -22,7 +22,7 @@ namespace TelbeTia
             {
                 bool bIsModify = false;
                 this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-                // Columns are looked up by name. Value.ToString throws if a cell holds null, which
+                // Columns are looked up by index. Value.ToString throws if a cell holds null, which
                 // would leave the wait cursor set.
                 string row_cell_ModType = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditMAC.Index].Value.ToString();
                 string row_cell_DeviceType = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditName.Index].Value.ToString();

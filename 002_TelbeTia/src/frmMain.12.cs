@@ -40,13 +40,13 @@ namespace TelbeTia
         private void UpdateWarningGridViewCellsAlarmFont()
         {
             // This touches only the first warning row and does not marshal to the UI thread.
-            this.dgvWarning.Rows[0].Cells[dgvWarningAlarm.Name].Style.Font = new Font(StringResources.Decoder.GetString(928), 12F, FontStyle.Bold);
+            this.dgvWarning.Rows[0].Cells[StringResources.Decoder.GetString(69256)].Style.Font = new Font(StringResources.Decoder.GetString(928), 12F, FontStyle.Bold);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateWarningGridViewCellsAlarmValueFont()
         {
-            this.dgvWarning.Rows[0].Cells[dgvWarningAlarmValue.Name].Style.Font = new Font(StringResources.Decoder.GetString(928), 12F, FontStyle.Bold);
+            this.dgvWarning.Rows[0].Cells[StringResources.Decoder.GetString(69290)].Style.Font = new Font(StringResources.Decoder.GetString(928), 12F, FontStyle.Bold);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -38,8 +38,8 @@ namespace TelbeTia
             QuerySelectedIndex = lbSelectDevice.SelectedIndex;
             // Old results are removed before any checks run, so the grid stays empty when no
             // device is selected or the database file is missing.
-            lab.Columns.Clear();
-            lab.DataSource = null;
+            dgvForQueryTrend.Columns.Clear();
+            dgvForQueryTrend.DataSource = null;
 
             // These are millisecond counts from GetTickCount; they are used only for the timing
             // lines written to the console.
@@ -358,21 +358,21 @@ namespace TelbeTia
 
                                 // The grid takes the device's Name and Alias here. The Name is
                                 // passed to QueryColor further down.
-                                lab.DataSource = null;
-                                lab.Columns.Clear();
-                                lab.Name = listDevice[QuerySelectedIndex].Name;
-                                lab.AccessibleName = listDevice[QuerySelectedIndex].Alias;
+                                dgvForQueryTrend.DataSource = null;
+                                dgvForQueryTrend.Columns.Clear();
+                                dgvForQueryTrend.Name = listDevice[QuerySelectedIndex].Name;
+                                dgvForQueryTrend.AccessibleName = listDevice[QuerySelectedIndex].Alias;
 
-                                lab.ReadOnly = true;
-                                lab.DataSource = ds.Tables[0];
+                                dgvForQueryTrend.ReadOnly = true;
+                                dgvForQueryTrend.DataSource = ds.Tables[0];
 
                                 // Column 0 is hidden, and column 1 is treated as the record time
                                 // with a fixed format and width. Every header mapping below starts
                                 // at index 1 for this reason.
-                                lab.Columns[0].Visible = false;
-                                lab.Columns[1].DefaultCellStyle.Format = "yyyy-MM-dd HH:mm:ss";
-                                lab.Columns[1].Width = 200;
-                                lab.ClearSelection();
+                                dgvForQueryTrend.Columns[0].Visible = false;
+                                dgvForQueryTrend.Columns[1].DefaultCellStyle.Format = "yyyy-MM-dd HH:mm:ss";
+                                dgvForQueryTrend.Columns[1].Width = 200;
+                                dgvForQueryTrend.ClearSelection();
 
                                 // end_tick covers the time from the click to the grid binding. It
                                 // therefore includes opening the file and filling the data set,
@@ -383,12 +383,12 @@ namespace TelbeTia
                                 // Coloring, console timing and the export and clear buttons happen
                                 // only when rows were found. This method never disables those
                                 // buttons when the result is empty.
-                                if (lab.Rows.Count > 0)
+                                if (dgvForQueryTrend.Rows.Count > 0)
                                 {
                                     QueryColor(listDevice[QuerySelectedIndex].Name);
 
                                     color_tick = GetTickCount();
-                                    Console.WriteLine("Rows: " + lab.Rows.Count.ToString());
+                                    Console.WriteLine("Rows: " + dgvForQueryTrend.Rows.Count.ToString());
                                     string queryMsg = "Query time: ";
                                     // The tick values are unsigned, so the subtraction still gives
                                     // the right elapsed time when the counter wraps past its
@@ -421,95 +421,95 @@ namespace TelbeTia
                                      (listDevice[QuerySelectedIndex].Name.IndexOf("13_GHS") >-1 )
                                 )
                                     {
-                                        lab.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
+                                        dgvForQueryTrend.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
 
 
-                                        lab.Columns[2].HeaderText = Language.GetValue("Trend003", "Temperature °C");
-                                        lab.Columns[3].HeaderText = Language.GetValue("Trend005", "Humidity %");
-                                        lab.Columns[4].HeaderText = Language.GetValue("Trend007", "CO2 ppm");
-                                        lab.Columns[5].HeaderText = Language.GetValue("Trend009", "CO ppm");
-                                        lab.Columns[6].HeaderText = Language.GetValue("Trend011", " PM2.5 μg/m3");
+                                        dgvForQueryTrend.Columns[2].HeaderText = Language.GetValue("Trend003", "Temperature °C");
+                                        dgvForQueryTrend.Columns[3].HeaderText = Language.GetValue("Trend005", "Humidity %");
+                                        dgvForQueryTrend.Columns[4].HeaderText = Language.GetValue("Trend007", "CO2 ppm");
+                                        dgvForQueryTrend.Columns[5].HeaderText = Language.GetValue("Trend009", "CO ppm");
+                                        dgvForQueryTrend.Columns[6].HeaderText = Language.GetValue("Trend011", " PM2.5 μg/m3");
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("15_H2SS") >-1 )|| (listDevice[QuerySelectedIndex].Name.IndexOf("21_H2S2") >-1 ))
                                     {
-                                        lab.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
-                                        lab.Columns[2].HeaderText = Language.GetValue("Trend003", "Temperature °C");
-                                        lab.Columns[3].HeaderText = Language.GetValue("Trend005", "Humidity %");
-                                        lab.Columns[4].HeaderText = Language.GetValue("Trend011", " PM2.5 μg/m3");
+                                        dgvForQueryTrend.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
+                                        dgvForQueryTrend.Columns[2].HeaderText = Language.GetValue("Trend003", "Temperature °C");
+                                        dgvForQueryTrend.Columns[3].HeaderText = Language.GetValue("Trend005", "Humidity %");
+                                        dgvForQueryTrend.Columns[4].HeaderText = Language.GetValue("Trend011", " PM2.5 μg/m3");
 
-                                        lab.Columns[5].HeaderText = Language.GetValue("Trend013", "H₂S ppm");
+                                        dgvForQueryTrend.Columns[5].HeaderText = Language.GetValue("Trend013", "H₂S ppm");
 
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("07_TV") >-1 ) || (listDevice[QuerySelectedIndex].Name.IndexOf("28_TVOC") >-1 ))
                                     {
-                                        lab.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
-                                        lab.Columns[2].HeaderText = Language.GetValue("Trend003", "Temperature °C");
-                                        lab.Columns[3].HeaderText = Language.GetValue("Trend005", "Humidity %");
-                                        lab.Columns[4].HeaderText = Language.GetValue("Trend011", " PM2.5 μg/m3");
-                                        lab.Columns[5].HeaderText = Language.GetValue("Trend015", "TVOC μg/m3");
+                                        dgvForQueryTrend.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
+                                        dgvForQueryTrend.Columns[2].HeaderText = Language.GetValue("Trend003", "Temperature °C");
+                                        dgvForQueryTrend.Columns[3].HeaderText = Language.GetValue("Trend005", "Humidity %");
+                                        dgvForQueryTrend.Columns[4].HeaderText = Language.GetValue("Trend011", " PM2.5 μg/m3");
+                                        dgvForQueryTrend.Columns[5].HeaderText = Language.GetValue("Trend015", "TVOC μg/m3");
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("16_CO2") >-1) || (listDevice[QuerySelectedIndex].Name.IndexOf("22_CO2")) >-1)
                                     {
-                                        lab.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
-                                        lab.Columns[2].HeaderText = Language.GetValue("Trend003", "Temperature °C");
-                                        lab.Columns[3].HeaderText = Language.GetValue("Trend005", "Humidity %");
-                                        lab.Columns[4].HeaderText = Language.GetValue("Trend007", "CO2 ppm");
+                                        dgvForQueryTrend.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
+                                        dgvForQueryTrend.Columns[2].HeaderText = Language.GetValue("Trend003", "Temperature °C");
+                                        dgvForQueryTrend.Columns[3].HeaderText = Language.GetValue("Trend005", "Humidity %");
+                                        dgvForQueryTrend.Columns[4].HeaderText = Language.GetValue("Trend007", "CO2 ppm");
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("17_CO") >-1 )|| (listDevice[QuerySelectedIndex].Name.IndexOf("23_CO") >-1 ))
                                     {
-                                        lab.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
-                                        lab.Columns[2].HeaderText = Language.GetValue("Trend003", "Temperature °C");
-                                        lab.Columns[3].HeaderText = Language.GetValue("Trend005", "Humidity %");
-                                        lab.Columns[4].HeaderText = Language.GetValue("Trend009", "CO ppm");
+                                        dgvForQueryTrend.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
+                                        dgvForQueryTrend.Columns[2].HeaderText = Language.GetValue("Trend003", "Temperature °C");
+                                        dgvForQueryTrend.Columns[3].HeaderText = Language.GetValue("Trend005", "Humidity %");
+                                        dgvForQueryTrend.Columns[4].HeaderText = Language.GetValue("Trend009", "CO ppm");
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("18_O2") >-1  )||( listDevice[QuerySelectedIndex].Name.IndexOf("24_O2") >-1 ))
                                     {
-                                        lab.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
-                                        lab.Columns[2].HeaderText = Language.GetValue("Trend003", "Temperature °C");
-                                        lab.Columns[3].HeaderText = Language.GetValue("Trend005", "Humidity %");
-                                        lab.Columns[4].HeaderText = Language.GetValue("Trend017", "O2 %");
+                                        dgvForQueryTrend.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
+                                        dgvForQueryTrend.Columns[2].HeaderText = Language.GetValue("Trend003", "Temperature °C");
+                                        dgvForQueryTrend.Columns[3].HeaderText = Language.GetValue("Trend005", "Humidity %");
+                                        dgvForQueryTrend.Columns[4].HeaderText = Language.GetValue("Trend017", "O2 %");
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("19_NH3")>-1 )|| (listDevice[QuerySelectedIndex].Name.IndexOf("25_NH3") >-1 ))
                                     {
-                                        lab.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
-                                        lab.Columns[2].HeaderText = Language.GetValue("Trend003", "Temperature °C");
-                                        lab.Columns[3].HeaderText = Language.GetValue("Trend005", "Humidity %");
-                                        lab.Columns[4].HeaderText = Language.GetValue("Trend019", "NH3 ppm");
+                                        dgvForQueryTrend.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
+                                        dgvForQueryTrend.Columns[2].HeaderText = Language.GetValue("Trend003", "Temperature °C");
+                                        dgvForQueryTrend.Columns[3].HeaderText = Language.GetValue("Trend005", "Humidity %");
+                                        dgvForQueryTrend.Columns[4].HeaderText = Language.GetValue("Trend019", "NH3 ppm");
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("20_HCHO") >-1 ) || (listDevice[QuerySelectedIndex].Name.IndexOf("26_HCHO") >-1 ))
                                     {
-                                        lab.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
-                                        lab.Columns[2].HeaderText = Language.GetValue("Trend021", "HCHO PPB");
+                                        dgvForQueryTrend.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
+                                        dgvForQueryTrend.Columns[2].HeaderText = Language.GetValue("Trend021", "HCHO PPB");
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("06_WS") >-1 ) ||( listDevice[QuerySelectedIndex].Name.IndexOf("27_WS") >-1 ))
                                     {
-                                        lab.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
-                                        lab.Columns[2].HeaderText = Language.GetValue("Trend023", "Air pressure hPa");
-                                        lab.Columns[3].HeaderText = Language.GetValue("Trend003", "Temperature °C");
-                                        lab.Columns[4].HeaderText = Language.GetValue("Trend005", "Humidity %");
-                                        lab.Columns[5].HeaderText = Language.GetValue("Trend025", "Wind speed m/s");
+                                        dgvForQueryTrend.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
+                                        dgvForQueryTrend.Columns[2].HeaderText = Language.GetValue("Trend023", "Air pressure hPa");
+                                        dgvForQueryTrend.Columns[3].HeaderText = Language.GetValue("Trend003", "Temperature °C");
+                                        dgvForQueryTrend.Columns[4].HeaderText = Language.GetValue("Trend005", "Humidity %");
+                                        dgvForQueryTrend.Columns[5].HeaderText = Language.GetValue("Trend025", "Wind speed m/s");
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("29_OL") >-1 ))
                                     {
-                                        lab.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
-                                        lab.Columns[2].HeaderText = Language.GetValue("Trend005", "Humidity %");
-                                        lab.Columns[3].HeaderText = Language.GetValue("Trend027", "Illuminance Lux");
+                                        dgvForQueryTrend.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
+                                        dgvForQueryTrend.Columns[2].HeaderText = Language.GetValue("Trend005", "Humidity %");
+                                        dgvForQueryTrend.Columns[3].HeaderText = Language.GetValue("Trend027", "Illuminance Lux");
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("03_TH") >-1 ) || (listDevice[QuerySelectedIndex].Name.IndexOf("05_TH") >-1 ))
                                     {
-                                        lab.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
-                                        lab.Columns[2].HeaderText = Language.GetValue("Trend003", "Temperature °C");
-                                        lab.Columns[3].HeaderText = Language.GetValue("Trend005", "Humidity %");
-                                        lab.Columns[4].HeaderText = Language.GetValue("Trend029", "Temperature °F");
-                                        lab.Columns[5].HeaderText = Language.GetValue("Trend007", "CO2 ppm");
-                                        lab.Columns[6].HeaderText = Language.GetValue("Trend009", "CO ppm");
-                                        lab.Columns[7].HeaderText = Language.GetValue("Trend011", " PM2.5 μg/m3");
-                                        lab.Columns[8].HeaderText = Language.GetValue("Trend013", "H₂S ppm");
-                                        lab.Columns[9].HeaderText = Language.GetValue("Trend015", "TVOC μg/m3");
-                                        lab.Columns[10].HeaderText = Language.GetValue("Trend017", "O2 %");
-                                        lab.Columns[11].HeaderText = Language.GetValue("Trend019", "NH3 ppm");
-                                        lab.Columns[12].HeaderText = Language.GetValue("Trend021", "HCHO PPB");
-                                        lab.Columns[13].HeaderText = Language.GetValue("Trend023", "Air pressure hPa");
+                                        dgvForQueryTrend.Columns[1].HeaderText = Language.GetValue("Trend001", "Date/Time");
+                                        dgvForQueryTrend.Columns[2].HeaderText = Language.GetValue("Trend003", "Temperature °C");
+                                        dgvForQueryTrend.Columns[3].HeaderText = Language.GetValue("Trend005", "Humidity %");
+                                        dgvForQueryTrend.Columns[4].HeaderText = Language.GetValue("Trend029", "Temperature °F");
+                                        dgvForQueryTrend.Columns[5].HeaderText = Language.GetValue("Trend007", "CO2 ppm");
+                                        dgvForQueryTrend.Columns[6].HeaderText = Language.GetValue("Trend009", "CO ppm");
+                                        dgvForQueryTrend.Columns[7].HeaderText = Language.GetValue("Trend011", " PM2.5 μg/m3");
+                                        dgvForQueryTrend.Columns[8].HeaderText = Language.GetValue("Trend013", "H₂S ppm");
+                                        dgvForQueryTrend.Columns[9].HeaderText = Language.GetValue("Trend015", "TVOC μg/m3");
+                                        dgvForQueryTrend.Columns[10].HeaderText = Language.GetValue("Trend017", "O2 %");
+                                        dgvForQueryTrend.Columns[11].HeaderText = Language.GetValue("Trend019", "NH3 ppm");
+                                        dgvForQueryTrend.Columns[12].HeaderText = Language.GetValue("Trend021", "HCHO PPB");
+                                        dgvForQueryTrend.Columns[13].HeaderText = Language.GetValue("Trend023", "Air pressure hPa");
                                     }
 
                                 }
@@ -525,95 +525,95 @@ namespace TelbeTia
                                 (listDevice[QuerySelectedIndex].Name.IndexOf("13_GHS") >-1)
                             )
                                     {
-                                        lab.Columns[1].HeaderText = "日期時間";
-                                        lab.Columns[2].HeaderText = "溫度(°C)";
-                                        lab.Columns[3].HeaderText = "濕度(%)";
-                                        lab.Columns[4].HeaderText = "CO₂(ppm)";
-                                        lab.Columns[5].HeaderText = "CO(ppm)";
-                                        lab.Columns[6].HeaderText = "PM2.5(μg / m³)";
+                                        dgvForQueryTrend.Columns[1].HeaderText = "日期時間";
+                                        dgvForQueryTrend.Columns[2].HeaderText = "溫度(°C)";
+                                        dgvForQueryTrend.Columns[3].HeaderText = "濕度(%)";
+                                        dgvForQueryTrend.Columns[4].HeaderText = "CO₂(ppm)";
+                                        dgvForQueryTrend.Columns[5].HeaderText = "CO(ppm)";
+                                        dgvForQueryTrend.Columns[6].HeaderText = "PM2.5(μg / m³)";
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("15_H2SS")>-1) || (listDevice[QuerySelectedIndex].Name.IndexOf("21_H2S2") >-1))
                                     {
-                                        lab.Columns[1].HeaderText = "日期時間";
-                                        lab.Columns[2].HeaderText = "溫度(°C)";
-                                        lab.Columns[3].HeaderText = "濕度(%)";
-                                        lab.Columns[4].HeaderText = "PM2.5(μg / m³)";
+                                        dgvForQueryTrend.Columns[1].HeaderText = "日期時間";
+                                        dgvForQueryTrend.Columns[2].HeaderText = "溫度(°C)";
+                                        dgvForQueryTrend.Columns[3].HeaderText = "濕度(%)";
+                                        dgvForQueryTrend.Columns[4].HeaderText = "PM2.5(μg / m³)";
 
-                                        lab.Columns[5].HeaderText = "H₂S(ppm)";
+                                        dgvForQueryTrend.Columns[5].HeaderText = "H₂S(ppm)";
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("07_TV")>-1) || (listDevice[QuerySelectedIndex].Name.IndexOf("28_TVOC")>-1))
                                     {
-                                        lab.Columns[1].HeaderText = "日期時間";
-                                        lab.Columns[2].HeaderText = "溫度(°C)";
-                                        lab.Columns[3].HeaderText = "濕度(%)";
-                                        lab.Columns[4].HeaderText = "PM2.5(μg / m³)";
-                                        lab.Columns[5].HeaderText = "TVOC(μg/m3)";
+                                        dgvForQueryTrend.Columns[1].HeaderText = "日期時間";
+                                        dgvForQueryTrend.Columns[2].HeaderText = "溫度(°C)";
+                                        dgvForQueryTrend.Columns[3].HeaderText = "濕度(%)";
+                                        dgvForQueryTrend.Columns[4].HeaderText = "PM2.5(μg / m³)";
+                                        dgvForQueryTrend.Columns[5].HeaderText = "TVOC(μg/m3)";
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("16_CO2")>-1) || (listDevice[QuerySelectedIndex].Name.IndexOf("22_CO2")>-1))
                                     {
-                                        lab.Columns[1].HeaderText = "日期時間";
-                                        lab.Columns[2].HeaderText = "溫度(°C)";
-                                        lab.Columns[3].HeaderText = "濕度(%)";
-                                        lab.Columns[4].HeaderText = "CO₂(ppm)";
+                                        dgvForQueryTrend.Columns[1].HeaderText = "日期時間";
+                                        dgvForQueryTrend.Columns[2].HeaderText = "溫度(°C)";
+                                        dgvForQueryTrend.Columns[3].HeaderText = "濕度(%)";
+                                        dgvForQueryTrend.Columns[4].HeaderText = "CO₂(ppm)";
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("17_CO")>-1) || (listDevice[QuerySelectedIndex].Name.IndexOf("23_CO")>-1))
                                     {
-                                        lab.Columns[1].HeaderText = "日期時間";
-                                        lab.Columns[2].HeaderText = "溫度(°C)";
-                                        lab.Columns[3].HeaderText = "濕度(%)";
-                                        lab.Columns[4].HeaderText = "CO(ppm)";
+                                        dgvForQueryTrend.Columns[1].HeaderText = "日期時間";
+                                        dgvForQueryTrend.Columns[2].HeaderText = "溫度(°C)";
+                                        dgvForQueryTrend.Columns[3].HeaderText = "濕度(%)";
+                                        dgvForQueryTrend.Columns[4].HeaderText = "CO(ppm)";
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("18_O2")>-1) || (listDevice[QuerySelectedIndex].Name.IndexOf("24_O2")>-1))
                                     {
-                                        lab.Columns[1].HeaderText = "日期時間";
-                                        lab.Columns[2].HeaderText = "溫度(°C)";
-                                        lab.Columns[3].HeaderText = "濕度(%)";
-                                        lab.Columns[4].HeaderText = "O₂(%)";
+                                        dgvForQueryTrend.Columns[1].HeaderText = "日期時間";
+                                        dgvForQueryTrend.Columns[2].HeaderText = "溫度(°C)";
+                                        dgvForQueryTrend.Columns[3].HeaderText = "濕度(%)";
+                                        dgvForQueryTrend.Columns[4].HeaderText = "O₂(%)";
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("19_NH3")>-1) || (listDevice[QuerySelectedIndex].Name.IndexOf("25_NH3")>-1))
                                     {
-                                        lab.Columns[1].HeaderText = "日期時間";
-                                        lab.Columns[2].HeaderText = "溫度(°C)";
-                                        lab.Columns[3].HeaderText = "濕度(%)";
-                                        lab.Columns[4].HeaderText = "NH3(ppm)";
+                                        dgvForQueryTrend.Columns[1].HeaderText = "日期時間";
+                                        dgvForQueryTrend.Columns[2].HeaderText = "溫度(°C)";
+                                        dgvForQueryTrend.Columns[3].HeaderText = "濕度(%)";
+                                        dgvForQueryTrend.Columns[4].HeaderText = "NH3(ppm)";
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("20_HCHO")>-1) || (listDevice[QuerySelectedIndex].Name.IndexOf("26_HCHO") >-1))
                                     {
-                                        lab.Columns[1].HeaderText = "日期時間";
-                                        lab.Columns[2].HeaderText = "HCHO (ppb)";
+                                        dgvForQueryTrend.Columns[1].HeaderText = "日期時間";
+                                        dgvForQueryTrend.Columns[2].HeaderText = "HCHO (ppb)";
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("06_WS")>-1) || (listDevice[QuerySelectedIndex].Name.IndexOf("27_WS")>-1))
                                     {
-                                        lab.Columns[1].HeaderText = "日期時間";
+                                        dgvForQueryTrend.Columns[1].HeaderText = "日期時間";
                                         // This header text is also used as a case label in the
                                         // width switch below, so the two must stay exactly the
                                         // same, including the doubled closing parenthesis.
-                                        lab.Columns[2].HeaderText = "氣壓(hPa))";
-                                        lab.Columns[3].HeaderText = "溫度(°C)";
-                                        lab.Columns[4].HeaderText = "濕度(%)";
-                                        lab.Columns[5].HeaderText = "風速(m/s)";
+                                        dgvForQueryTrend.Columns[2].HeaderText = "氣壓(hPa))";
+                                        dgvForQueryTrend.Columns[3].HeaderText = "溫度(°C)";
+                                        dgvForQueryTrend.Columns[4].HeaderText = "濕度(%)";
+                                        dgvForQueryTrend.Columns[5].HeaderText = "風速(m/s)";
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("29_OL")>-1))
                                     {
-                                        lab.Columns[1].HeaderText = "日期時間";
-                                        lab.Columns[2].HeaderText = "濕度(%)";
-                                        lab.Columns[3].HeaderText = "照度(Lux)";
+                                        dgvForQueryTrend.Columns[1].HeaderText = "日期時間";
+                                        dgvForQueryTrend.Columns[2].HeaderText = "濕度(%)";
+                                        dgvForQueryTrend.Columns[3].HeaderText = "照度(Lux)";
                                     }
                                     else if ((listDevice[QuerySelectedIndex].Name.IndexOf("03_TH")>-1) || (listDevice[QuerySelectedIndex].Name.IndexOf("05_TH")>-1))
                                     {
-                                        lab.Columns[1].HeaderText = "日期時間";
-                                        lab.Columns[2].HeaderText = "溫度(°C)";
-                                        lab.Columns[3].HeaderText = "濕度(%)";
-                                        lab.Columns[4].HeaderText = "溫度(°F)";
-                                        lab.Columns[5].HeaderText = "CO₂(ppm)";
-                                        lab.Columns[6].HeaderText = "CO(ppm)";
-                                        lab.Columns[7].HeaderText = "PM2.5(μg / m³)";
-                                        lab.Columns[8].HeaderText = "H₂S(ppm)";
-                                        lab.Columns[9].HeaderText = "TVOC(μg / m³)";
-                                        lab.Columns[10].HeaderText = "O₂(%)";
-                                        lab.Columns[11].HeaderText = "NH3(ppm)";
-                                        lab.Columns[12].HeaderText = "HCHO (ppb)";
-                                        lab.Columns[13].HeaderText = "氣壓(hPa))";
+                                        dgvForQueryTrend.Columns[1].HeaderText = "日期時間";
+                                        dgvForQueryTrend.Columns[2].HeaderText = "溫度(°C)";
+                                        dgvForQueryTrend.Columns[3].HeaderText = "濕度(%)";
+                                        dgvForQueryTrend.Columns[4].HeaderText = "溫度(°F)";
+                                        dgvForQueryTrend.Columns[5].HeaderText = "CO₂(ppm)";
+                                        dgvForQueryTrend.Columns[6].HeaderText = "CO(ppm)";
+                                        dgvForQueryTrend.Columns[7].HeaderText = "PM2.5(μg / m³)";
+                                        dgvForQueryTrend.Columns[8].HeaderText = "H₂S(ppm)";
+                                        dgvForQueryTrend.Columns[9].HeaderText = "TVOC(μg / m³)";
+                                        dgvForQueryTrend.Columns[10].HeaderText = "O₂(%)";
+                                        dgvForQueryTrend.Columns[11].HeaderText = "NH3(ppm)";
+                                        dgvForQueryTrend.Columns[12].HeaderText = "HCHO (ppb)";
+                                        dgvForQueryTrend.Columns[13].HeaderText = "氣壓(hPa))";
                                     }
 
                                 }
@@ -622,9 +622,9 @@ namespace TelbeTia
                                 // listed here, so a translated header from a language file keeps
                                 // the default width. Column 1 keeps its width of 200 because no
                                 // case matches its header.
-                                for (int i = 0; i < lab.ColumnCount; i++)
+                                for (int i = 0; i < dgvForQueryTrend.ColumnCount; i++)
                                 {
-                                    string temstr = lab.Columns[i].HeaderText;
+                                    string temstr = dgvForQueryTrend.Columns[i].HeaderText;
                                     // Headers not listed here, such as the CO, PM2.5 and HCHO
                                     // headers, fall through to the default and keep their current
                                     // width.
@@ -634,11 +634,11 @@ namespace TelbeTia
                                         case "濕度(%)":
                                         case "照度(Lux)":
                                         case "Illuminance Lux":
-                                            lab.Columns[i].Width = 140;
+                                            dgvForQueryTrend.Columns[i].Width = 140;
                                             break;
                                         case "Air pressure hPa":
                                         case "氣壓(hPa))":
-                                            lab.Columns[i].Width = 210;
+                                            dgvForQueryTrend.Columns[i].Width = 210;
                                             break;
                                         case "Temperature °C":
                                         case "Temperature °F":
@@ -648,13 +648,13 @@ namespace TelbeTia
                                         case "風速(m/s)":
                                         case "NH3 ppm":
                                         case "NH3(ppm)":
-                                            lab.Columns[i].Width = 145;
+                                            dgvForQueryTrend.Columns[i].Width = 145;
                                             break;
                                         case "O2 %":
                                         case "O₂(%)":
                                         case "CO2 ppm":
                                         case "CO₂(ppm)":
-                                            lab.Columns[i].Width = 230;
+                                            dgvForQueryTrend.Columns[i].Width = 230;
                                             break;
                                         default:
                                             break;

@@ -325,9 +325,9 @@ namespace TelbeTia
                     // bind to the time range. Backticks in the table name are doubled to keep it a
                     // single quoted identifier.
                     if (AB)
-                        sql = "SELECT * FROM `" + QueryTableName.Replace("`", "``") + "` WHERE (" + sAlarm + ") AND ((datetime>=@t1) AND (datetime<=@t2))";
+                        sql = "SELECT * FROM `" + QueryTableName.Replace("`", "``") + "` WHERE (" + sAlarm + ") AND ((DT>=@t1) AND (DT<=@t2))";
                     else
-                        sql = "SELECT * FROM `" + QueryTableName.Replace("`", "``") + "` WHERE ((datetime>=@t1) AND (datetime<=@t2))";
+                        sql = "SELECT * FROM `" + QueryTableName.Replace("`", "``") + "` WHERE ((DT>=@t1) AND (DT<=@t2))";
                     #endregion
 
                     MySqlCommandBuilder cmdBuilder;
@@ -354,9 +354,6 @@ namespace TelbeTia
                             // Here the connection opened above is used and then closed after
                             // binding.
                             adp.Fill(ds);
-                            // The logger's tables keep their time last; the grid, QueryColor and
-                            // the exports read it as column 1.
-                            ds.Tables[0].Columns["datetime"].SetOrdinal(1);
                             adp.Dispose();
                             cmdBuilder.Dispose(); cmdBuilder = null;
 

@@ -348,8 +348,8 @@ namespace TelbeTia
                 tmp = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55568);
             if (tmp == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(52596))
             {
-                // Columns[name] returns null when no column has that name, so a renamed grid
-                // column makes this line throw NullReferenceException.
+                // Columns[name] returns null when no column has that name; the line then changes
+                // nothing.
                 dgvDeviceInGroup.Columns[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(66566)]?.Visible = true;
                 // Chart entries are appended in the order of these blocks. Their position in
                 // checkedListBox_plot therefore does not follow the plot_check column index, which

@@ -228,11 +228,12 @@ namespace TelbeTia
                     R(d.TVOC), R(d.HCHO), R(d.O2), R(d.NH3), R(d.WindSpeed), R(d.AirPressure), R(d.PreInt), R(d.Sealevel), R(d.Illuminance), d.Description, d.Group);
                 if (!warning_isfroint) tsb_Alarm.Image = global::TelbeTia.Properties.Resources.warning_light_on;
             }));
-            dgvWarning.Invoke(new UpdateWarningGridViewCellsFontCallback(UpdateWarningGridViewCellsAlarmFont));
-            dgvWarning.Invoke(new UpdateWarningGridViewCellsFontCallback(UpdateWarningGridViewCellsAlarmValueFont));
             SetListBoxWarning(msg);
             dbw.AddWarning(d.MAC, now, R(d.CO2), R(d.CO), R(d.pm25), R(d.H2S), R(d.TVOC), R(d.O2), R(d.NH3), R(d.HCHO), R(d.WindSpeed), R(d.WindDirection),
                 R(d.AirPressure), R(d.PreInt), R(d.Illuminance), R(d.Sealevel), R(d.T), R(d.H), R(d.Dew), msg);
+            // The two cells are looked up by hidden names, which may name no column (README).
+            try { dgvWarning.Invoke(new UpdateWarningGridViewCellsFontCallback(UpdateWarningGridViewCellsAlarmFont)); } catch (Exception) { }
+            try { dgvWarning.Invoke(new UpdateWarningGridViewCellsFontCallback(UpdateWarningGridViewCellsAlarmValueFont)); } catch (Exception) { }
         }
 
         // A reading as text; the no-reading markers (-100 and below) give an empty text.

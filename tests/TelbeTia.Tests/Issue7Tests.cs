@@ -67,7 +67,17 @@ namespace TelbeTia.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
         }
 
-        static object Sql(string sql) { using (var c = new MySqlConnection(Db)) { c.Open(); return new MySqlCommand(sql, c).ExecuteScalar(); } }
+        // Runs sql with the values as parameters @p0, @p1, ...
+        static object Sql(string sql, params object[] values)
+        {
+            using (var c = new MySqlConnection(Db))
+            {
+                c.Open();
+                var cmd = new MySqlCommand(sql, c);
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
 
         static object Call(object o, string name, params object[] args) => StartTests.Call(o, name, args);
 
@@ -103,7 +113,7 @@ namespace TelbeTia.Tests
             frmMain form = Download();
             Assert.Equal(17L, Sql("SELECT COUNT(*) FROM MAC000DE0000071"));
             Assert.Equal(17L, Sql("SELECT COUNT(*) FROM MAC000DE0000072"));
-            Assert.Equal(64.0, Sql("SELECT humidity FROM MAC000DE0000072 WHERE datetime = '" + t0.AddMinutes(33).ToString("yyyy-MM-dd HH:mm:ss") + "'"));
+            Assert.Equal(64.0, Sql("SELECT humidity FROM MAC000DE0000072 WHERE datetime = @p0", t0.AddMinutes(33).ToString("yyyy-MM-dd HH:mm:ss")));
             Assert.Equal(2, LogText(form).Split('\n').Count(l => l.StartsWith("System.ArgumentException: Data Source cannot be empty")));
         }
 
@@ -123,7 +133,12 @@ namespace TelbeTia.Tests
         [Fact]
         public void QueryMySqlShowsTheRowsColouredByTheLimitsExportsThemAndDrawsTheirTrend()
         {
-            frmMain form = Download();
+            // A table in the layout the query reads: column 0 hidden, the time DT in column 1, readings from column 2
+            // (this model's colour branch reads humidity in 3 and temperature in 4).
+            Sql("CREATE TABLE MAC000DE0000071 (Idx INT, DT DATETIME, CO INT, humidity DOUBLE, temp DOUBLE)");
+            for (int i = 0; i < 17; i++)
+                Sql("INSERT INTO MAC000DE0000071 VALUES (@p0, @p1, 2, @p2, @p3)", i, t0.AddMinutes(3 * i).ToString("yyyy-MM-dd HH:mm:ss"), 20 + 4 * i, 4 + 1.8 * i);
+            frmMain form = StartTests.Start("data/Issue7.xml");
             form.Limit_TH = 28; form.Limit_THH = 32; form.Limit_TL = 10; form.Limit_TLL = 5;
             form.Limit_HumH = 70; form.Limit_HumHH = 75; form.Limit_HumL = 30; form.Limit_HumLL = 25;
             // SetQueryDate leaves the Query buttons disabled under the stand-in (README); the handlers run as the buttons would.
