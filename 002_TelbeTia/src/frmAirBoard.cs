@@ -1241,13 +1241,14 @@ namespace TelbeTia
 
 		private void timer1_Tick(object sender, EventArgs e)
 		{
-			// Shows the readings frmMain's polling keeps in its device list.
+			// Shows the readings frmMain's polling keeps in its device list; a value at or below
+			// -100 is no reading and leaves its gauge as it is.
 			for (int i = 0; i < this.lstAirBoard.Count && i < this.listDevice.Count; i++)
 			{
-				this.lstAirBoard[i].Temp_Value = this.listDevice[i].T;
-				this.lstAirBoard[i].CO2_Value = this.listDevice[i].CO2;
-				this.lstAirBoard[i].CO_Value = this.listDevice[i].CO;
-				this.lstAirBoard[i].PM25_Value = this.listDevice[i].pm25;
+				if (this.listDevice[i].T > -100) this.lstAirBoard[i].Temp_Value = this.listDevice[i].T;
+				if (this.listDevice[i].CO2 > -100) this.lstAirBoard[i].CO2_Value = this.listDevice[i].CO2;
+				if (this.listDevice[i].CO > -100) this.lstAirBoard[i].CO_Value = this.listDevice[i].CO;
+				if (this.listDevice[i].pm25 > -100) this.lstAirBoard[i].PM25_Value = this.listDevice[i].pm25;
 			}
 		}
 

@@ -529,18 +529,16 @@ namespace TelbeTia
                             // PreInt is shown in row 2, which DgvChange labels Dewpoint.
                             dgvCL200.Rows[2].Cells[1].Value = PreInt.ToString("f1");
 
-                            // Row 3 is labelled CO2 and row 4 CO by DgvChange, but CO is written
-                            // to row 3 and CO2 to row 4, so each value sits under the other gas's
-                            // label.
-                            if (CO >= Limit_COH && CO < Limit_COHH) dgvCL200.Rows[3].Cells[1].Style.BackColor = System.Drawing.Color.Gold;
-                            else if (CO >= Limit_COHH ) dgvCL200.Rows[3].Cells[1].Style.BackColor = System.Drawing.Color.Red;
-                            else dgvCL200.Rows[3].Cells[1].Style.BackColor = System.Drawing.Color.White;
-                            dgvCL200.Rows[3].Cells[1].Value = CO.ToString();
-
-                            if (CO2 >= Limit_CO2H && CO2 < Limit_CO2HH)  dgvCL200.Rows[4].Cells[1].Style.BackColor = System.Drawing.Color.Gold;
-                            else if (CO2 >= Limit_CO2HH) dgvCL200.Rows[4].Cells[1].Style.BackColor = System.Drawing.Color.Red;
+                            // Row 4 is labelled CO and row 3 CO2 by DgvChange.
+                            if (CO >= Limit_COH && CO < Limit_COHH) dgvCL200.Rows[4].Cells[1].Style.BackColor = System.Drawing.Color.Gold;
+                            else if (CO >= Limit_COHH ) dgvCL200.Rows[4].Cells[1].Style.BackColor = System.Drawing.Color.Red;
                             else dgvCL200.Rows[4].Cells[1].Style.BackColor = System.Drawing.Color.White;
-                            dgvCL200.Rows[4].Cells[1].Value = CO2.ToString();
+                            dgvCL200.Rows[4].Cells[1].Value = CO.ToString();
+
+                            if (CO2 >= Limit_CO2H && CO2 < Limit_CO2HH)  dgvCL200.Rows[3].Cells[1].Style.BackColor = System.Drawing.Color.Gold;
+                            else if (CO2 >= Limit_CO2HH) dgvCL200.Rows[3].Cells[1].Style.BackColor = System.Drawing.Color.Red;
+                            else dgvCL200.Rows[3].Cells[1].Style.BackColor = System.Drawing.Color.White;
+                            dgvCL200.Rows[3].Cells[1].Value = CO2.ToString();
                         }
                     }
                     else if(DevName.IndexOf("D100T") >= 0)

@@ -7,7 +7,8 @@ namespace TelbeTia
 {
     /// <summary>
     /// Settings ▸ Group: lists the project's groups and adds, renames and deletes them. The edits
-    /// reach the project, through AddGroup/RenameGroup/RemoveGroup, only on OK, which saves it.
+    /// reach the project, through AddGroup/RenameGroup/RemoveGroup, only on OK, which saves it; a
+    /// rename also moves the group's modules.
     /// </summary>
     public class frmGroupEdit : Form
     {
@@ -66,7 +67,15 @@ namespace TelbeTia
             if (name == null || i < 0) return;
             string old = lbGroups.Items[i].ToString();
             lbGroups.Items[i] = name;
-            edits.Add(() => project.RenameGroup(old, name));
+            edits.Add(() =>
+            {
+                project.RenameGroup(old, name);
+                // The group's modules and iKAN boards move with it.
+                foreach (string key in project.GetDeviceMAC())
+                    if (project.GetDevice(key, "Group") == old) project.SetDevice(key, "Group", name);
+                foreach (string key in project.GetiKANMAC())
+                    if (project.GetiKAN(key, "Group") == old) project.SetiKAN(key, "Group", name);
+            });
         }
 
         private void btDelete_Click(object sender, EventArgs e)

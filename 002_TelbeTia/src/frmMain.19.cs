@@ -441,9 +441,17 @@ namespace TelbeTia
                         System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                     }
                     frm.ShowDialog();
-                    // A device list reload follows an OK result only.
+                    // A device list reload follows an OK result only, once PolliKAN, which
+                    // reads listiKAN, has stopped.
                     if (frm.DialogResult == DialogResult.OK)
+                    {
+                        if (threadScaniKAN != null)
+                        {
+                            while (threadScaniKAN.IsAlive)
+                                threadScaniKAN.Abort();
+                        }
                         ReadAllDevice();
+                    }
                     frm.Dispose();
                 }
                 if (e.ColumnIndex == 3)

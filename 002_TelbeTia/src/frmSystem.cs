@@ -274,14 +274,14 @@ namespace TelbeTia
                             if (TempUnit_load == "Fahrenheit")
                             {
                                 string str1 = project.GetSystem("th.Temp.HigherAlarmLimit");
-                                if (str1 == "") str1 = "40";
+                                if (str1 == "") str1 = "104";
                                 // Fahrenheit to Celsius by shifting to -40, where both scales
                                 // agree: (104 + 40) / 1.8 - 40 = 40.0. The result is stored with
                                 // one decimal place.
                                 str1 = ((Convert.ToDouble(str1) + 40) / 1.8 - 40).ToString("0.0");
                                 project.SetSystem("th.Temp.HigherAlarmLimit", str1);
                                 str1 = project.GetSystem("th.Temp.LowerAlarmLimit");
-                                if (str1 == "") str1 = "0";
+                                if (str1 == "") str1 = "32";
                                 // Same conversion for the lower limit: (32 + 40) / 1.8 - 40 = 0.0.
                                 str1 = ((Convert.ToDouble(str1) + 40) / 1.8 - 40).ToString("0.0");
                                 project.SetSystem("th.Temp.LowerAlarmLimit", str1);
@@ -293,16 +293,16 @@ namespace TelbeTia
                             if (TempUnit_load == "Celsius")
                             {
                                 string str1 = project.GetSystem("th.Temp.HigherAlarmLimit");
-                                // The defaults are the Fahrenheit values used in the formula
+                                // The defaults are the Celsius values used in the formula
                                 // examples, so a limit that was never set still ends up as a
                                 // sensible value after conversion.
-                                if (str1 == "") str1 = "104";
+                                if (str1 == "") str1 = "40";
                                 // Celsius to Fahrenheit: (40 + 40) * 1.8 - 40 = 104.0, stored with
                                 // one decimal place.
                                 str1 = ((Convert.ToDouble(str1) + 40) * 1.8 - 40).ToString("0.0");
                                 project.SetSystem("th.Temp.HigherAlarmLimit", str1);
                                 str1 = project.GetSystem("th.Temp.LowerAlarmLimit");
-                                if (str1 == "") str1 = "32";
+                                if (str1 == "") str1 = "0";
                                 // (0 + 40) * 1.8 - 40 = 32.0.
                                 str1 = ((Convert.ToDouble(str1) + 40) * 1.8 - 40).ToString("0.0");
                                 project.SetSystem("th.Temp.LowerAlarmLimit", str1);

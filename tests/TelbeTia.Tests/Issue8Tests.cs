@@ -253,6 +253,11 @@ namespace TelbeTia.Tests
                 Assert.True(F<Panel>(form, "panel_iKAN").Visible);
                 Wait(() => board.Holding[129] != 0);
                 Assert.Equal(new ushort[] { 0, 0x41AC }, new ArraySegment<ushort>(board.Holding, 128, 2)); // 21.5f, low word first
+
+                // OK in the setting dialog reloads the lists PolliKAN reads, so it stops PolliKAN first.
+                When<frmiKANSetting>(f => true, f => f.btOK.PerformClick());
+                Click(form, "dgviKAN_CellContentClick", cell(2));
+                Assert.False(F<Thread>(form, "threadScaniKAN").IsAlive);
             }
             finally { Stop(form); board.Stop(); }
         }
@@ -261,7 +266,7 @@ namespace TelbeTia.Tests
         public void DeviceStatisticsAndGaugeBoardShowLiveValues()
         {
             Module sim = Sim("127.0.0.84");
-            sim.Set("i1=800"); sim.Set("i3=2150");
+            sim.Set("i0=3"); sim.Set("i1=800"); sim.Set("i3=2150");
             frmMain form = StartTests.Start("data/Issue8.xml");
             try
             {
@@ -271,7 +276,8 @@ namespace TelbeTia.Tests
                 frmDeviceStat stat = Application.OpenForms.OfType<frmDeviceStat>().Single();
                 var values = F<DataGridView>(stat, "dgvCL200");
                 Wait(() => values.Rows[4].Cells[1].Value != null);
-                Assert.Equal(new object[] { "21.5", "800" }, new[] { values.Rows[0].Cells[1].Value, values.Rows[4].Cells[1].Value });
+                // Rows 0, 3 and 4 are labelled temperature, CO2 and CO.
+                Assert.Equal(new object[] { "21.5", "800", "3" }, new[] { 0, 3, 4 }.Select(r => values.Rows[r].Cells[1].Value));
                 stat.Close();
 
                 Click(form, "tsb_Dashboard_Click_");
@@ -279,6 +285,8 @@ namespace TelbeTia.Tests
                 var display = F<Solvonex.Instrumentation.Standard.DisplayDouble>(F<MyDashBoardGauge>(board.lstAirBoard[0], "myDashBoardGaugeTemperature"), "displayDoubleValue");
                 Wait(() => display.Value == 21.5); // Poll's reading of input register 3
                 Assert.Equal(21.5, display.Value);
+                // The module has no PM2.5 reading (-100): its gauge is left as it was.
+                Assert.Equal(0, F<Solvonex.Instrumentation.Standard.DisplayDouble>(F<MyDashBoardGauge>(board.lstAirBoard[0], "myDashBoardGaugePM25"), "displayDoubleValue").Value);
                 board.Close();
             }
             finally { Stop(form); sim.Stop(); }

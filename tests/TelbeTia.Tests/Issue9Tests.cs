@@ -10,7 +10,7 @@ using Xunit;
 namespace TelbeTia.Tests
 {
     // Issue 9: the settings dialogs, login, language, licence, about, error log, tray and layout,
-    // each opened through frmMain's own handler on a started program (one module at 127.0.0.91).
+    // each opened through frmMain's own handler on a started program (modules at 127.0.0.91 and .92).
     public class Issue9Tests
     {
         static T F<T>(object o, string name) => StartTests.Field<T>(o, name);
@@ -67,8 +67,10 @@ namespace TelbeTia.Tests
                 Assert.True(F<ToolStripMenuItem>(form, "ToolStripMenuItemSystem").Available);   // logged in: no password set
                 Assert.Single(Drive(() => Call(form, "ToolStripMenuItemSystem_Click"), f => { F<TextBox>(f, "txtPollDelay").Text = "0"; Click(f, "btOK"); }));
                 Assert.Equal("", Disk().GetSystem("PollDelay"));
-                Assert.Empty(Drive(() => Call(form, "ToolStripMenuItemSystem_Click"), f => { F<TextBox>(f, "txtPollDelay").Text = "500"; Click(f, "btOK"); }));
+                Assert.Empty(Drive(() => Call(form, "ToolStripMenuItemSystem_Click"), f => { F<TextBox>(f, "txtPollDelay").Text = "500"; F<ComboBox>(f, "cbTempUnit").SelectedIndex = 1; Click(f, "btOK"); }));
                 Assert.Equal("500", Disk().GetSystem("PollDelay"));
+                // Limits never set convert from their Celsius defaults, 40 and 0.
+                Assert.Equal(new[] { "104.0", "32.0" }, new[] { "th.Temp.HigherAlarmLimit", "th.Temp.LowerAlarmLimit" }.Select(Disk().GetSystem));
 
                 var grid = F<DataGridView>(form, "dgvDeviceInGroup");
                 bool opened = false;
@@ -124,6 +126,9 @@ namespace TelbeTia.Tests
                 });
                 Assert.Equal(new[] { "ALL", "Lab2", "Hall" }, F<ListBox>(form, "lbGroup").Items.Cast<string>());
                 Assert.Equal(new[] { "Lab2", "Hall" }, Disk().GetGroup());
+                Assert.Equal(new[] { "Lab2", "Lab2" }, Disk().GetDeviceMAC().Select(k => Disk().GetDevice(k, "Group")));
+                F<ListBox>(form, "lbGroup").SelectedItem = "Lab2";
+                Assert.Equal(2, F<DataGridView>(form, "dgvDeviceInGroup").Rows.Count);
             }
             finally { Stop(form); }
         }
