@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TelbeTia.Tests
 {
-    // Issue 5: frmMain starts as Program starts it, on a project file with two modules.
+    // The start: frmMain starts as Program starts it, on a project file with two modules.
     public class StartTests
     {
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -12,15 +13,15 @@ using Module = DeviceSim.Module;
 
 namespace TelbeTia.Tests
 {
-    // Issue 6: Poll and WarningCheck as frmMain starts them on load (data/Issue6.xml: "100T" at 127.0.0.61,
+    // Polling and alarms: Poll and WarningCheck as frmMain starts them on load (data/PollingAndAlarm.xml: "100T" at 127.0.0.61,
     // "D100T" at .62 with CO2 1500 past its high limit 1000, nothing at .63; a poll round every 200 ms).
-    public class Issue6Tests : IDisposable
+    public class PollingAndAlarmTests : IDisposable
     {
         readonly Module[] sims;
         readonly frmMain form;
         readonly List<DeviceProperty> devices;
 
-        public Issue6Tests()
+        public PollingAndAlarmTests()
         {
             // registers 0-5: CO, CO2, humidity*100, temperature*100, -, precipitation intensity*100
             sims = new[] { new ushort[] { 5, 600, 4500, 2512, 0, 100 }, new ushort[] { 3, 1500, 5000, 2350, 0, 50 } }.Select((r, k) =>
@@ -32,7 +33,7 @@ namespace TelbeTia.Tests
             }).ToArray();
             Directory.CreateDirectory(App.app.Path + "db");
             File.Delete(App.app.Path + "db/weather.db");
-            form = StartTests.Start("data/Issue6.xml");
+            form = StartTests.Start("data/PollingAndAlarm.xml");
             devices = StartTests.Field<List<DeviceProperty>>(form, "listDevice");
         }
 
@@ -65,6 +66,18 @@ namespace TelbeTia.Tests
             Wait(() => count.Text == "Device: 1/3");
             Assert.False(devices[0].Online);
             Assert.Equal(Color.Red, group.Rows[0].Cells["dgvDeviceInGroupStatus"].Style.BackColor);
+        }
+
+        [Fact]
+        public void TrendPlotsTakeTheReadingsOfModulesThatHaveThem()
+        {
+            var traces = StartTests.Field<Solvonex.Instrumentation.Plotting.Plot>(form, "plot_T").Channels.Trace;
+            Func<int, double[]> ys = i => Enumerable.Range(0, (int)traces[i].GetType().GetProperty("Count", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(traces[i]))
+                .Select(k => (double)StartTests.Call(traces[i], "GetY", k)).ToArray();
+            Wait(() => ys(0).Contains(25.12) && ys(1).Contains(23.5));
+            Assert.Contains(25.12, ys(0));
+            Assert.Contains(23.5, ys(1));
+            Assert.Empty(ys(2));   // the silent module's -100 is no reading
         }
 
         [Fact]

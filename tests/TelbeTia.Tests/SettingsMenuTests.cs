@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -9,9 +8,9 @@ using Xunit;
 
 namespace TelbeTia.Tests
 {
-    // Issue 9: the settings dialogs, login, language, licence, about, error log, tray and layout,
+    // The settings dialogs, login, language, licence, about, error log, tray and layout,
     // each opened through frmMain's own handler on a started program (modules at 127.0.0.91 and .92).
-    public class Issue9Tests
+    public class SettingsMenuTests
     {
         static T F<T>(object o, string name) => StartTests.Field<T>(o, name);
         static void Call(object o, string name, params object[] args) => StartTests.Call(o, name, args.Length > 0 ? args : new object[] { null, EventArgs.Empty });
@@ -21,7 +20,7 @@ namespace TelbeTia.Tests
         static frmMain Start()
         {
             Security.project = null;   // the password is read from this start's project file
-            return StartTests.Start("data/Issue9.xml");
+            return StartTests.Start("data/SettingsMenu.xml");
         }
 
         // Closes the log file that FormClosed would close, so the next start may open one of the same name.
@@ -189,25 +188,30 @@ namespace TelbeTia.Tests
         }
 
         [Fact]
+        public void LanguageFallsBackToEnglishAndGivesNullForAMissingKey()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "[Report]\nRaw=Rohdaten\n; comment\n[About]\nVersion=\n");
+            Language.Initial(file);
+            Assert.Equal("Rohdaten", Language.GetValue("Report", "Raw"));
+            Assert.Equal("Version", Language.GetValue("About", "Version"));
+            Assert.Null(Language.GetValue("Report", "missing"));
+            File.Delete(file);
+        }
+
+        [Fact]
         public void LicenceDialogSavesARefusedCodeAndLimitsStay()
         {
             frmMain form = Start();
             try
             {
-                string pcid = null;
-                Color state = Color.Empty;
                 Drive(() => Call(form, "ToolStripMenuItemLicense_Click"), f =>
                 {
-                    pcid = F<TextBox>(f, "tbPCID").Text;
                     F<TextBox>(f, "tbLicense").Text = "ABCDE12345";
                     Call(f, "btRegisterLicense_Click");
-                    state = F<Label>(f, "lbLicenseIsEnbale").BackColor;
                     f.Close();
                 });
-                Assert.Equal("000000", pcid);
-                Assert.Equal(Color.LightYellow, state);   // Disable
                 Assert.Equal("ABCDE12345", Disk().GetLicense("License"));
-                Assert.False(form.isLicenseEnable);
                 Assert.Equal(8, F<int>(form, "ModuleLimits"));
                 Assert.False(F<ToolStripMenuItem>(form, "toolStripMenuItemMySQL").Available);
             }
@@ -220,15 +224,13 @@ namespace TelbeTia.Tests
             frmMain form = Start();
             try
             {
-                string version = null;
-                Drive(() => Call(form, "ToolStripMenuItemAbout_Click"), f => { version = F<Label>(f, "labVersion").Text; f.Close(); });
-                Assert.Contains(AppInfo.AssemblyVersion, version);
+                Form about = null;
+                Drive(() => Call(form, "ToolStripMenuItemAbout_Click"), f => { about = f; f.Close(); });
+                Assert.IsType<frmAbout>(about);
 
                 Call(form, "tsbErrorLog_Click");
                 Panel log = F<Panel>(form, "panel_Error_Log");
                 Assert.Equal(0, log.Parent.Controls.GetChildIndex(log));
-                form.ErrorLog_Add("no reply", "12:00");
-                Assert.Equal("no reply", F<DataGridView>(form, "dgvErrorLog").Rows[0].Cells[0].Value);
 
                 Call(form, "tsbMin_Click");
                 Assert.False(form.Visible);

@@ -14,9 +14,9 @@ using Module = DeviceSim.Module;
 
 namespace TelbeTia.Tests
 {
-    // Issue 7: logger download, clock sync, history query and export, run from frmMain on two stand-in modules
-    // (127.0.0.71, .72, model "CL211 17196", data/Issue7.xml) and MariaDB.
-    public class Issue7Tests : IDisposable
+    // Logger download, clock sync, history query and export, run from frmMain on two stand-in modules
+    // (127.0.0.71, .72, model "CL211 17196", data/LoggerClockAndQuery.xml) and MariaDB.
+    public class LoggerClockAndQueryTests : IDisposable
     {
         const string Db = "Server=127.0.0.1;Port=3306;Uid=telbetia;Pwd=telbetia;Database=telbetia";
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
@@ -28,7 +28,7 @@ namespace TelbeTia.Tests
 
         // Each module logs 17 CL211 records 3 minutes apart at 0x1000 (registers TempAct, Tset, humidity*100,
         // temperature*100, yy|MM, dd|hh, mm|ss), count 18 at 0x036A for the download and at 870 for Record count.
-        public Issue7Tests()
+        public LoggerClockAndQueryTests()
         {
             sims = new[] { 71, 72 }.Select(n =>
             {
@@ -97,7 +97,7 @@ namespace TelbeTia.Tests
         // Settings ▸ ReadLogNow ▸ Start, with the MySQL choice set behind the licence check.
         frmMain Download(string mysqlPort = "3306")
         {
-            frmMain form = StartTests.Start("data/Issue7.xml");
+            frmMain form = StartTests.Start("data/LoggerClockAndQuery.xml");
             StartTests.Field<Project>(form, "project").SetSystem("MySQLPort", mysqlPort);
             Click(form, "ToolStripMenuItemnReadLogNow_Click");
             frmReadLog frl = StartTests.Field<frmReadLog>(form, "frl");
@@ -120,7 +120,7 @@ namespace TelbeTia.Tests
         [Fact]
         public void NightlyTimerRunsFrmReadLogsDownloadOnBothModules()
         {
-            frmMain form = StartTests.Start("data/Issue7.xml");
+            frmMain form = StartTests.Start("data/LoggerClockAndQuery.xml");
             Set(form, "iStartLogTime", (uint)DateTime.Now.Hour);
             Set(form, "hour_old", -1);
             Click(form, "timerLogger_Tick");
@@ -138,7 +138,7 @@ namespace TelbeTia.Tests
             Sql("CREATE TABLE MAC000DE0000071 (Idx INT, DT DATETIME, CO INT, humidity DOUBLE, temp DOUBLE)");
             for (int i = 0; i < 17; i++)
                 Sql("INSERT INTO MAC000DE0000071 VALUES (@p0, @p1, 2, @p2, @p3)", i, t0.AddMinutes(3 * i).ToString("yyyy-MM-dd HH:mm:ss"), 20 + 4 * i, 4 + 1.8 * i);
-            frmMain form = StartTests.Start("data/Issue7.xml");
+            frmMain form = StartTests.Start("data/LoggerClockAndQuery.xml");
             form.Limit_TH = 28; form.Limit_THH = 32; form.Limit_TL = 10; form.Limit_TLL = 5;
             form.Limit_HumH = 70; form.Limit_HumHH = 75; form.Limit_HumL = 30; form.Limit_HumLL = 25;
             // SetQueryDate leaves the Query buttons disabled under the stand-in (README); the handlers run as the buttons would.
@@ -183,7 +183,7 @@ namespace TelbeTia.Tests
         [Fact]
         public void LocalQueryShowsTheMissingFileMessageAndItsAccessDateSqlFailsOnSqlite()
         {
-            frmMain form = StartTests.Start("data/Issue7.xml");
+            frmMain form = StartTests.Start("data/LoggerClockAndQuery.xml");
             Click(form, "tsb_Qusery_Click");
             Click(form, "btQuery_Click");
             string file = App.app.Path + "data/MAC000DE0000071.mdb";
@@ -198,7 +198,7 @@ namespace TelbeTia.Tests
         public void StartMidnightAndTimeButtonWriteTheClockIntoBothModules()
         {
             Func<bool> clockSet = () => sims.All(m => m.Holding[864] == DateTime.Now.Year && m.Holding[866] == DateTime.Now.Day);
-            frmMain form = StartTests.Start("data/Issue7.xml");
+            frmMain form = StartTests.Start("data/LoggerClockAndQuery.xml");
             Assert.True(clockSet());
             foreach (var m in sims) Array.Clear(m.Holding, 864, 6);
             // The midnight branch of timerLogger_Tick: AddDeviceToReadTime for each device, then StartTiming.

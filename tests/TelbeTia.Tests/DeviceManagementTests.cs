@@ -11,9 +11,9 @@ using Xunit;
 
 namespace TelbeTia.Tests
 {
-    // Issue 8: device panel, module search and add, iKAN, statistics and gauge screens, from frmMain's handlers
-    // on the stand-in (127.0.0.81-89). Project: data/Issue8.xml (module DL-100T on .84, iKAN board on .85).
-    public class Issue8Tests
+    // Device management: device panel, module search and add, iKAN, statistics and gauge screens, from frmMain's handlers
+    // on the stand-in (127.0.0.81-89). Project: data/DeviceManagement.xml (module DL-100T on .84, iKAN board on .85).
+    public class DeviceManagementTests
     {
         static object Call(object o, string method, params object[] args) => StartTests.Call(o, method, args);
 
@@ -70,7 +70,7 @@ namespace TelbeTia.Tests
         {
             Module sim = Sim("127.0.0.81");
             Environment.SetEnvironmentVariable("USEARCH_ADDRESS", "127.0.0.81");
-            frmMain form = StartTests.Start("data/Issue8.xml");
+            frmMain form = StartTests.Start("data/DeviceManagement.xml");
             try
             {
                 When<frmSearchDevice>(f => f.clbIP.Items.Count > 0, f => { f.clbIP.SetItemChecked(0, true); f.btAddDevice.PerformClick(); });
@@ -86,7 +86,7 @@ namespace TelbeTia.Tests
         public void EthernetSearchFindingNothingAddsNothing()
         {
             Environment.SetEnvironmentVariable("USEARCH_ADDRESS", "127.0.0.89");
-            frmMain form = StartTests.Start("data/Issue8.xml");
+            frmMain form = StartTests.Start("data/DeviceManagement.xml");
             try
             {
                 object item = null;
@@ -103,7 +103,7 @@ namespace TelbeTia.Tests
         {
             Module sim = Sim("127.0.0.86");
             Environment.SetEnvironmentVariable("USEARCH_ADDRESS", "127.0.0.86");
-            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(Issue8Tests).Assembly.Location), "data/Issue8.xml"), App.app.Path + "DL-Logger.xml", true);
+            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(DeviceManagementTests).Assembly.Location), "data/DeviceManagement.xml"), App.app.Path + "DL-Logger.xml", true);
             var project = new Project { ProjectFilePath = App.app.Path + "DL-Logger.xml" };
             for (int i = 1; i < 8; i++)
                 project.AddDevice("00-0D-E0-00-01-0" + i, "127.0.0.87", "255.0.0.0", "127.0.0.1", "Lab", "", "M" + i, "IR-53072", "1", "502", "", "", "", "", "", false, 0);
@@ -126,7 +126,7 @@ namespace TelbeTia.Tests
         public void ComScanAddsModuleOnSerialPort()
         {
             Module sim = Sim("127.0.0.82", serial: "/dev/ttyUSB82");
-            frmMain form = StartTests.Start("data/Issue8.xml");
+            frmMain form = StartTests.Start("data/DeviceManagement.xml");
             try
             {
                 When<frmSearchCOMDevices>(f => true, f =>
@@ -156,7 +156,7 @@ namespace TelbeTia.Tests
         {
             Module sim = Sim("127.0.0.83", "A-4520");
             Environment.SetEnvironmentVariable("USEARCH_ADDRESS", "127.0.0.83");
-            frmMain form = StartTests.Start("data/Issue8.xml");
+            frmMain form = StartTests.Start("data/DeviceManagement.xml");
             try
             {
                 When<frmSearchAddNewDev>(f => true, f => { f.txtIP.Text = "127.0.0.83"; f.txtAlias.Text = "Manual"; f.btnOK.PerformClick(); });
@@ -172,7 +172,7 @@ namespace TelbeTia.Tests
         [Fact]
         public void ModifiedNameSurvivesRestart()
         {
-            frmMain form = StartTests.Start("data/Issue8.xml");
+            frmMain form = StartTests.Start("data/DeviceManagement.xml");
             try
             {
                 F<DataGridView>(form, "dgvDeviceInProject").Rows[0].Selected = true;
@@ -194,7 +194,7 @@ namespace TelbeTia.Tests
         [Fact]
         public void DeleteRemovesModule()
         {
-            frmMain form = StartTests.Start("data/Issue8.xml");
+            frmMain form = StartTests.Start("data/DeviceManagement.xml");
             try
             {
                 F<DataGridView>(form, "dgvDeviceInProject").Rows[0].Selected = true;
@@ -208,7 +208,7 @@ namespace TelbeTia.Tests
         [Fact]
         public void WebWithoutBrowserKeyShowsError()
         {
-            frmMain form = StartTests.Start("data/Issue8.xml");
+            frmMain form = StartTests.Start("data/DeviceManagement.xml");
             try
             {
                 F<DataGridView>(form, "dgvDeviceInProject").Rows[0].Selected = true;
@@ -225,7 +225,7 @@ namespace TelbeTia.Tests
         {
             Module board = Sim("127.0.0.85");
             board.Set("h132=0"); board.Set("h133=16416"); board.Set("h1026=1"); board.Set("h5=1234"); // 2.5f at float row 2 (two decimals), 1234 at int 5
-            frmMain form = StartTests.Start("data/Issue8.xml");
+            frmMain form = StartTests.Start("data/DeviceManagement.xml");
             try
             {
                 var cell = new Func<int, DataGridViewCellEventArgs>(c => new DataGridViewCellEventArgs(c, 0));
@@ -267,7 +267,7 @@ namespace TelbeTia.Tests
         {
             Module sim = Sim("127.0.0.84");
             sim.Set("i0=3"); sim.Set("i1=800"); sim.Set("i3=2150");
-            frmMain form = StartTests.Start("data/Issue8.xml");
+            frmMain form = StartTests.Start("data/DeviceManagement.xml");
             try
             {
                 var grid = F<DataGridView>(form, "dgvDeviceStatus");
