@@ -161,7 +161,7 @@ namespace TelbeTia.Tests
 
             Click(form, "btExportTrend_Click");
             frmQueryTrend trend = Application.OpenForms.OfType<frmQueryTrend>().Single();
-            Assert.True(trend.rbPlotCO.Checked);   // the first column with a plot; the logger stores CL211's set temperature as CO
+            Assert.True(trend.rbPlotCO.Checked);   // CO is the first column with a plot
             Assert.Equal(new[] { 17, 17, 17, 0 }, new[] { trend.plot_co, trend.plot_T, trend.plot_H, trend.plot_co2 }
                 .Select(p => (int)typeof(Solvonex.Classes.PlotChannelTrace).GetProperty("Count", Any).GetValue(p.Channels.Trace[0])));
         }
