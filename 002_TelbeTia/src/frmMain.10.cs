@@ -22,15 +22,15 @@ namespace TelbeTia
             {
                 bool bIsModify = false;
                 this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-                // Columns are looked up by index. Value.ToString throws if a cell holds null, which
+                // Columns are looked up by name. Value.ToString throws if a cell holds null, which
                 // would leave the wait cursor set.
-                string row_cell_ModType = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditMAC.Index].Value.ToString();
-                string row_cell_DeviceType = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditName.Index].Value.ToString();
+                string row_cell_ModType = dgvDeviceInProject.SelectedRows[0].Cells[Cry2.ptkk90keSdi("\b\f\r\u0007\t")].Value.ToString();
+                string row_cell_DeviceType = dgvDeviceInProject.SelectedRows[0].Cells[Cry2.ptkk90keSdi("\t\u0004\f\u0006\f\t\u0006")].Value.ToString();
                 string row_cell_DevicesalveID = "";
                 string row_cell_MAC = "";
-                row_cell_DevicesalveID = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditSlvID.Index].Value.ToString();
-                row_cell_MAC = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditMAC.Index].Value.ToString();
-                string row_cell_COMPort_IP = dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditIP.Index].Value.ToString();
+                row_cell_DevicesalveID = dgvDeviceInProject.SelectedRows[0].Cells[Cry2.ptkk90keSdi("\t\f\u0005\u0006\f\t\u0006")].Value.ToString();
+                row_cell_MAC = dgvDeviceInProject.SelectedRows[0].Cells[Cry2.ptkk90keSdi("\u0007\b\u0003")].Value.ToString();
+                string row_cell_COMPort_IP = dgvDeviceInProject.SelectedRows[0].Cells[Cry2.ptkk90keSdi("\u0006\u0006\u0004")].Value.ToString();
                 int deviceIndex;
                 //確認是否為網路線裝置
                 if (row_cell_DeviceType.IndexOf(Cry2.ptkk90keSdi("m`ukva")) > -1)
@@ -93,9 +93,9 @@ namespace TelbeTia
                             bIsModify = true;
 
                             //更新DataGridView
-                            dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditNickname.Index].Value = frmDP.DeviceName;
-                            dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditDescription.Index].Value = frmDP.Description;
-                            dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditGroup.Index].Value = frmDP.Group;
+                            dgvDeviceInProject.SelectedRows[0].Cells[Cry2.ptkk90keSdi("\u0006\t\u000f\f\u0003\t\u0004\u0003`ho{j")].Value = frmDP.DeviceName;
+                            dgvDeviceInProject.SelectedRows[0].Cells[Cry2.ptkk90keSdi("\t\u0006\b\u0002\u0004\u0006\u000e")].Value = frmDP.Description;
+                            dgvDeviceInProject.SelectedRows[0].Cells[Cry2.ptkk90keSdi("\t\u0010\u0004\f\u0003")].Value = frmDP.Group;
 
                             // For these tGW values nothing is written to hardware; only the list
                             // and grid are updated.
@@ -272,9 +272,9 @@ namespace TelbeTia
                             bIsModify = true;
 
                             //更新DataGridView
-                            dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditNickname.Index].Value = frmDP.DeviceName;
-                            dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditDescription.Index].Value = frmDP.Description;
-                            dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditGroup.Index].Value = frmDP.Group;
+                            dgvDeviceInProject.SelectedRows[0].Cells[Cry2.ptkk90keSdi("\u0006\t\u000f\f\u0003\t\u0004\u0003`ho{j")].Value = frmDP.DeviceName;
+                            dgvDeviceInProject.SelectedRows[0].Cells[Cry2.ptkk90keSdi("\t\u0006\b\u0002\u0004\u0006\u000e")].Value = frmDP.Description;
+                            dgvDeviceInProject.SelectedRows[0].Cells[Cry2.ptkk90keSdi("\t\u0010\u0004\f\u0003")].Value = frmDP.Group;
 
                             // For these tGW values nothing is written to hardware; only the list
                             // and grid are updated.
@@ -582,9 +582,9 @@ namespace TelbeTia
                             bIsModify = true;
 
                             //更新DataGridView
-                            dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditNickname.Index].Value = frmDP.DeviceName;
-                            dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditDescription.Index].Value = frmDP.Description;
-                            dgvDeviceInProject.SelectedRows[0].Cells[dgvcEditGroup.Index].Value = frmDP.Group;
+                            dgvDeviceInProject.SelectedRows[0].Cells[Cry2.ptkk90keSdi("\u0006\t\u000f\f\u0003\t\u0004\u0003`ho{j")].Value = frmDP.DeviceName;
+                            dgvDeviceInProject.SelectedRows[0].Cells[Cry2.ptkk90keSdi("\t\u0006\b\u0002\u0004\u0006\u000e")].Value = frmDP.Description;
+                            dgvDeviceInProject.SelectedRows[0].Cells[Cry2.ptkk90keSdi("\t\u0010\u0004\f\u0003")].Value = frmDP.Group;
                         }
                         frmDP.Dispose();
                     }

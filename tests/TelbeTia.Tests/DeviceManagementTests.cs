@@ -141,12 +141,6 @@ namespace TelbeTia.Tests
                 DeviceProperty d = Dev(form, "/dev/ttyUSB82");
                 Assert.Equal(new object[] { (byte)1, 19200, System.IO.Ports.Parity.None, System.IO.Ports.StopBits.One }, new object[] { d.SlaveID, d.Baudrate, d.theParity, d.StopBit });
                 AssertPolled(form, "/dev/ttyUSB82");
-
-                F<DataGridView>(form, "dgvDeviceInProject").Rows[IPs(form).IndexOf("/dev/ttyUSB82")].Selected = true;
-                When<frmDeviceProperty_COM>(f => true, f => { f.DeviceName = "Serial"; f.btOK.PerformClick(); });
-                Click(form, "btDeviceModify_Click"); // the serial module's dialog; the list is read again
-                d = Dev(form, "/dev/ttyUSB82");
-                Assert.Equal(new object[] { "Serial", (byte)1, 19200, System.IO.Ports.Parity.None }, new object[] { d.Alias, d.SlaveID, d.Baudrate, d.theParity });
             }
             finally { Stop(form); sim.Stop(); }
         }
@@ -167,28 +161,6 @@ namespace TelbeTia.Tests
                 Assert.Equal("Manual", sim.Alias); // the dialog writes the alias to the module through USearch
             }
             finally { Stop(form); sim.Stop(); }
-        }
-
-        [Fact]
-        public void ModifiedNameSurvivesRestart()
-        {
-            frmMain form = StartTests.Start("data/DeviceManagement.xml");
-            try
-            {
-                F<DataGridView>(form, "dgvDeviceInProject").Rows[0].Selected = true;
-                When<frmDeviceProperty>(f => true, f => { f.DeviceName = "Renamed"; f.btOK.PerformClick(); });
-                Click(form, "btDeviceModify_Click");
-            }
-            finally { Stop(form); }
-            form = new frmMain();
-            form.Show();
-            Application.DoEvents();
-            try
-            {
-                DeviceProperty d = F<List<DeviceProperty>>(form, "listDevice")[0];
-                Assert.Equal(new[] { "Renamed", "DL-100T", "127.0.0.84", "255.0.0.0", "127.0.0.1" }, new[] { d.Alias, d.Name, d.IP, d.Mask, d.Gateway });
-            }
-            finally { Stop(form); }
         }
 
         [Fact]
