@@ -22,6 +22,7 @@ namespace TelbeTia
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DL_Database(string mac, string devName, bool checkUpdate, byte slaveID, bool tgw, StreamWriter log)
         {
+            this.log = log;
             if (!checkUpdate)
                 return;
             this.DevName = devName;
@@ -481,6 +482,7 @@ namespace TelbeTia
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -513,6 +515,7 @@ namespace TelbeTia
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -547,6 +550,7 @@ namespace TelbeTia
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -838,8 +842,10 @@ namespace TelbeTia
                 project.AddDeviceQueryTimeEnd(table, end.ToString(""));
                 project.Save();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                if (log != null)
+                    log.WriteLine(ex.ToString());
             }
         }
 
