@@ -20,13 +20,14 @@ namespace TelbeTia
         public DatabaseWarning()
         {
             bool newfile = false;
-            // The database sits in a db folder under the application path. That folder has to
-            // exist already, because nothing here creates it.
+            // The database sits in a db folder under the application path. That folder is
+            // created here when it is missing.
             string dbfile = App.app.Path + "\\db\\weather.db";
             string connectionString = string.Format("Data Source={0};", dbfile);
 
             try
             {
+                Directory.CreateDirectory(App.app.Path + "\\db");
                 // Connection / create database file if not exist
                 connection = new SQLiteConnection(connectionString);
                 // Opening the connection creates an empty file when none exists. By the time of

@@ -31,8 +31,8 @@ namespace TelbeTia.Tests
                 m.Start();
                 return m;
             }).ToArray();
-            Directory.CreateDirectory(App.app.Path + "db");
-            File.Delete(App.app.Path + "db/weather.db");
+            // No db folder: the program creates it for weather.db.
+            if (Directory.Exists(App.app.Path + "db")) Directory.Delete(App.app.Path + "db", true);
             form = StartTests.Start("data/PollingAndAlarm.xml");
             devices = StartTests.Field<List<DeviceProperty>>(form, "listDevice");
         }
