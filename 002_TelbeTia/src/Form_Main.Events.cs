@@ -23,6 +23,8 @@ namespace TelbeTia
                         // Column 1 is the check box. Its old value is read here and flipped by
                         // hand, so the curve state and the tick both follow this click rather than
                         // the grid's own edit commit.
+                        if (e.ColumnIndex != 1)
+                            break;
                         if (Convert.ToBoolean(dgvTrendList.Rows[e.RowIndex].Cells[1].Value) == true)
                         {
                             // The curve is changed before the cell is written, so if
@@ -45,6 +47,8 @@ namespace TelbeTia
                     {
                         // Same toggle as the first list, but against dgvTrendList2 and its slot in
                         // dgv_for_plot.
+                        if (e.ColumnIndex != 1)
+                            break;
                         if (Convert.ToBoolean(dgvTrendList2.Rows[e.RowIndex].Cells[1].Value) == true)
                         {
                             SetPlotFromDgv("dgvTrendList2", false, e.RowIndex);
@@ -63,6 +67,8 @@ namespace TelbeTia
                     try
                     {
                         // Same toggle as the first list, for dgvTrendList3.
+                        if (e.ColumnIndex != 1)
+                            break;
                         if (Convert.ToBoolean(dgvTrendList3.Rows[e.RowIndex].Cells[1].Value) == true)
                         {
                             SetPlotFromDgv("dgvTrendList3", false, e.RowIndex);
@@ -81,6 +87,8 @@ namespace TelbeTia
                     try
                     {
                         // Same toggle as the first list, for dgvTrendList4.
+                        if (e.ColumnIndex != 1)
+                            break;
                         if (Convert.ToBoolean(dgvTrendList4.Rows[e.RowIndex].Cells[1].Value) == true)
                         {
                             SetPlotFromDgv("dgvTrendList4", false, e.RowIndex);
