@@ -137,6 +137,10 @@ namespace TelbeTia
                 {
                     components.Dispose();
                 }
+                if (urlkey != null)
+                {
+                    urlkey.Close();
+                }
             }
             base.Dispose(disposing);
         }
@@ -384,12 +388,17 @@ namespace TelbeTia
 
             // GetValue(null) reads the key's default value. Lowercasing first means the Replace,
             // EndsWith and LastIndexOf searches only match lowercase search text.
+            if (urlkey == null || urlkey.GetValue(null) == null)
+            {
+                MessageBox.Show(Language.GetValue("message_section", "Operating System failed to detect default browser."), "Browser Connection Error");
+                return;
+            }
             string browser = urlkey.GetValue(null).ToString().ToLower().Replace("browser_path_strip", "");
-            if (!browser.EndsWith("browser_path_suffix"))
+            if (!browser.EndsWith("browser_path_suffix") && browser.LastIndexOf("browser_path_extension") >= 0)
             {
                 // Keeps everything up to four characters past where the last match starts. For a
                 // match at index 20 the result is the first 24 characters; with no match
-                // LastIndexOf gives -1, leaving three.
+                // the path is left whole.
                 browser = browser.Substring(0, browser.LastIndexOf("browser_path_extension") + 4);
             }
 
@@ -434,8 +443,13 @@ namespace TelbeTia
 
             // Repeats the browser-path derivation in linkLabel1_LinkClicked, so a change to one
             // copy needs the same change in the other.
+            if (urlkey == null || urlkey.GetValue(null) == null)
+            {
+                MessageBox.Show(Language.GetValue("message_section", "Operating System failed to detect default browser."), "Browser Connection Error");
+                return;
+            }
             string browser = urlkey.GetValue(null).ToString().ToLower().Replace("browser_path_strip", "");
-            if (!browser.EndsWith("browser_path_suffix"))
+            if (!browser.EndsWith("browser_path_suffix") && browser.LastIndexOf("browser_path_extension") >= 0)
             {
                 browser = browser.Substring(0, browser.LastIndexOf("browser_path_extension") + 4);
             }

@@ -225,8 +225,16 @@ namespace TelbeTia.Tests
             try
             {
                 Form about = null;
-                Drive(() => Call(form, "ToolStripMenuItemAbout_Click"), f => { about = f; f.Close(); });
+                Exception linkError = null;
+                var boxes = Drive(() => Call(form, "ToolStripMenuItemAbout_Click"), f =>
+                {
+                    about = f;
+                    linkError = Record.Exception(() => Call(f, "linkLabel1_LinkClicked", f, null));
+                    f.Close();
+                });
                 Assert.IsType<frmAbout>(about);
+                Assert.Null(linkError);   // no browser key under Mono: the link shows its message
+                Assert.Single(boxes);
 
                 Call(form, "tsbErrorLog_Click");
                 Panel log = F<Panel>(form, "panel_Error_Log");
