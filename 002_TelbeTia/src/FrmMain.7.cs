@@ -114,8 +114,8 @@ namespace TelbeTia
                 // This restores the scroll offsets that panel_Textboard_Scroll recorded, so the
                 // user keeps their place after the relayout.
                 panel_Textboard3.AutoScroll = true;
-                panel_Textboard3.VerticalScroll.Value = TextboardVerticalScrollIndex;
-                panel_Textboard3.HorizontalScroll.Value = TextboardHorizontalOffset;
+                panel_Textboard3.VerticalScroll.Value = Math.Min(TextboardVerticalScrollIndex, panel_Textboard3.VerticalScroll.Maximum);
+                panel_Textboard3.HorizontalScroll.Value = Math.Min(TextboardHorizontalOffset, panel_Textboard3.HorizontalScroll.Maximum);
             }   
         }
 
@@ -909,6 +909,7 @@ namespace TelbeTia
             if (IsSynthesizerMatch == false)
             {
                 ErrorLog_Add(Language.GetValue("SYSTEM_LOW_PC_VERSION", "ID_VOICE_LOSE"), DateTime.Now.ToString());
+                synthesizer.Dispose();
                 synthesizer = new SpeechSynthesizer();
                 synthesizer.SetOutputToDefaultAudioDevice();
                 synthesizer.Volume = 100;

@@ -72,8 +72,8 @@ namespace TelbeTia
                 // Scrolling is re-enabled only after all boards are placed. The saved offsets are
                 // then put back so a resize keeps the user's view.
                 panel_Textboard3.AutoScroll = true;
-                panel_Textboard3.VerticalScroll.Value = TextboardVerticalScrollIndex;
-                panel_Textboard3.HorizontalScroll.Value = TextboardHorizontalOffset;
+                panel_Textboard3.VerticalScroll.Value = Math.Min(TextboardVerticalScrollIndex, panel_Textboard3.VerticalScroll.Maximum);
+                panel_Textboard3.HorizontalScroll.Value = Math.Min(TextboardHorizontalOffset, panel_Textboard3.HorizontalScroll.Maximum);
             }
 
             // The toolbar buttons are laid out around the toolbar's horizontal centre. The fixed

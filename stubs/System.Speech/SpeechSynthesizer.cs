@@ -20,7 +20,7 @@ namespace System.Speech.Synthesis
         public VoiceInfo VoiceInfo { get; }
     }
 
-    public class SpeechSynthesizer
+    public class SpeechSynthesizer : IDisposable
     {
         public int Volume { get; set; } = 100;
         public SynthesizerState State { get; private set; } = SynthesizerState.Ready;
@@ -30,6 +30,8 @@ namespace System.Speech.Synthesis
         public void SelectVoice(string name) => throw new ArgumentException("No installed voice: " + name);
 
         public void SetOutputToDefaultAudioDevice() { }
+
+        public void Dispose() { }
 
         public void Speak(string textToSpeak)
         {
