@@ -35,7 +35,7 @@ namespace TelbeTia
 
         /// <summary>
         /// Row i holds the key in column 0 and its text in column 1. Only rows below item_count are
-        /// live, and the capacity is fixed at 100 rows.
+        /// live, and the table starts with 100 rows and doubles when full.
         /// </summary>
         private static string[,] items = new string[100,2];
         private static int item_count = 0;
@@ -85,6 +85,12 @@ namespace TelbeTia
             else
             {
                 // add item
+                if (item_count == items.GetLength(0))
+                {
+                    string[,] bigger = new string[item_count * 2, 2];
+                    Array.Copy(items, bigger, items.Length);
+                    items = bigger;
+                }
                 items[item_count, 0] = key;
                 items[item_count, 1] = value;
                 item_count++;
@@ -161,17 +167,22 @@ namespace TelbeTia
         /// </summary>
         public void Load(String path)
         {
-            System.IO.StreamReader sr = new System.IO.StreamReader(path);
-            while (!sr.ReadLine().Equals("[words]")) ;
+            using (System.IO.StreamReader sr = new System.IO.StreamReader(path))
+            {
+            string header;
+            while ((header = sr.ReadLine()) != null && !header.Equals("[words]")) ;
 
             string line;
             while((line = sr.ReadLine()) != null)
             {
                 string[] temp = line.Split('=');
-                int index = System.Int32.Parse(temp[0]);
+                int index;
+                if (temp.Length < 2 || !System.Int32.TryParse(temp[0], out index))
+                    continue;
                 Language.SetValue(System.Convert.ToString(index), temp[1]);
             }
             sr.Close();
+            }
         }
     }
 }
