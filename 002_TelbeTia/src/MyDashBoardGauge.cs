@@ -181,7 +181,7 @@ namespace TelbeTia
 
         /// <summary>
         /// Runs on every layout pass and reapplies fixed sizes and positions, so sizes set
-        /// elsewhere are overwritten. A new Font is created on each pass.
+        /// elsewhere are overwritten. The Font is created on the first pass and reused.
         /// </summary>
         private void MyDashBoardGauge_Layout(object sender, LayoutEventArgs e)
         {
@@ -190,7 +190,7 @@ namespace TelbeTia
 
             labelName.Width = 320; labelName.Height = 40;
             labelName.Dock = DockStyle.Top;
-            f = new Font("Arial", 14, FontStyle.Bold);
+            if (f == null) f = new Font("Arial", 14, FontStyle.Bold);
             labelName.Font = f;
 
             gaugeAngular1.Width = 340;
