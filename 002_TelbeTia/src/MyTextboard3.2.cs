@@ -13,8 +13,7 @@ namespace TelbeTia
         public void SetBoardStyle(string Style)
         {
             // Each branch sets colours for its own list of controls. A control missing from one
-            // branch keeps whatever colour it had before, so switching themes back and forth does
-            // not always return every control to the same look.
+            // branch keeps whatever colour it had before, so both branches list the same controls.
             if (Style == "Light Mode")
             {
                 this.panelTop.BackColor = Color.White;
@@ -38,6 +37,8 @@ namespace TelbeTia
                 this.labDewPointName.ForeColor = Color.Black;
                 this.labDewPointValue.ForeColor = Color.Black;
                 this.labDewPointUnit.ForeColor = Color.Black;
+
+                this.btMore.BackColor = Color.White;
 
                 this.panel2.BackColor = Color.White;
                 this.panel2_Center.BackColor = Color.Black;
@@ -70,6 +71,22 @@ namespace TelbeTia
                 this.labPM10Value.ForeColor = Color.Black;
                 this.labPM10Unit.ForeColor = Color.Black;
 
+                this.labHCHOName.ForeColor = Color.Black;
+                this.labHCHOValue.ForeColor = Color.Black;
+                this.labHCHOUnit.ForeColor = Color.Black;
+
+                this.labNH3Name.ForeColor = Color.Black;
+                this.labNH3Value.ForeColor = Color.Black;
+                this.labNH3Unit.ForeColor = Color.Black;
+
+                this.labTVOCName.ForeColor = Color.Black;
+                this.labTVOCValue.ForeColor = Color.Black;
+                this.labTVOCUnit.ForeColor = Color.Black;
+
+                this.labH2SName.ForeColor = Color.Black;
+                this.labH2SValue.ForeColor = Color.Black;
+                this.labH2SUnit.ForeColor = Color.Black;
+
                 this.panel3.BackColor = Color.White;
                 this.panel3_Center.BackColor = Color.Black;
                 this.labWindSpeedName.ForeColor = Color.Black;
@@ -99,6 +116,19 @@ namespace TelbeTia
                 this.labIlluminanceName.ForeColor = Color.Black;
                 this.labIlluminanceValue.ForeColor = Color.Black;
                 this.labIlluminanceUnit.ForeColor = Color.Black;
+
+                this.labPC03_05Name.ForeColor = Color.Black;
+                this.labPC03_05Value.ForeColor = Color.Black;
+                this.labPC05_1Name.ForeColor = Color.Black;
+                this.labPC05_1Value.ForeColor = Color.Black;
+                this.labPC1_25Name.ForeColor = Color.Black;
+                this.labPC1_25Value.ForeColor = Color.Black;
+                this.labPC25_5Name.ForeColor = Color.Black;
+                this.labPC25_5Value.ForeColor = Color.Black;
+                this.labPC5_75Name.ForeColor = Color.Black;
+                this.labPC5_75Value.ForeColor = Color.Black;
+                this.labPC75_10Name.ForeColor = Color.Black;
+                this.labPC75_10Value.ForeColor = Color.Black;
             }
             else if (Style == "Dark Mode")
             {
