@@ -628,7 +628,7 @@ namespace TelbeTia
             this.labPC75_10Name.Name = "labPC75_10Name";
             this.labPC75_10Name.Size = new System.Drawing.Size(180, 50);
             this.labPC75_10Name.TabIndex = 2;
-            this.labPC75_10Name.Text = "3.0~10.0μm";
+            this.labPC75_10Name.Text = "7.5~10.0μm";
             this.labPC75_10Name.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // panel_PC5_75
