@@ -528,7 +528,7 @@ namespace TelbeTia
             panel_PM25.Location = new Point(X2, 0);
             labPM25Name.Location = new Point(0, 0);
             labPM25Value.Location = new Point(0, 40);
-            labPM25Unit.Location = new Point(70, 40);
+            labPM25Unit.Location = new Point(60, 40);
 
             X2 += 115;
             this.Panel2Visible = true;
