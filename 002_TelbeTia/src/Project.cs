@@ -112,9 +112,9 @@ namespace TelbeTia
         /// <param name="value"></param>
         public void SetDevice(string mac, string property, string value)
         {
-            // Only colons are removed here, so the key written is the mac text with its colons
-            // dropped and no other change.
-            mac = mac.Replace(":", "");
+            // Colons and underscores are removed here, as in GetDevice, so the key written is the
+            // mac text with both dropped and no other change.
+            mac = mac.Replace(":", "").Replace("_", "");
             xcfgProject.Settings["Project"]["DAQ"][mac][property].Value = value;
         }
 
@@ -311,7 +311,7 @@ namespace TelbeTia
         /// <param name="value"></param>
         public void SetiKAN(string mac, string property, string value)
         {
-            // Same normalisation as SetDevice: only colons are dropped.
+            // Only colons are dropped here (SetDevice and GetDevice also drop underscores).
             mac = mac.Replace(":", "");
             xcfgProject.Settings["Project"]["iKAN"][mac][property].Value = value;
         }
