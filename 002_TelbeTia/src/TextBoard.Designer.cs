@@ -97,6 +97,7 @@ namespace TelbeTia
 				}
 				catch (global::System.Exception)
 				{
+					throw;
 				}
 			}
 		}

@@ -134,16 +134,16 @@ namespace TelbeTia
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				// Any exception from the inner TempValue setter is swallowed here. The caller sees
-				// no failure, and TempValue then returns whatever the inner board still holds.
-				// This applies only to temperature; the other *Value setters let exceptions pass
-				// through to the caller.
+				// Any exception from the inner TempValue setter is passed on to the caller, as the
+				// other *Value setters do, and TempValue then returns whatever the inner board
+				// still holds.
 				try
 								{		
 						myTextBoard1.TempValue = value;
 				}
 				catch (Exception)
 				{
+					throw;
 				}
 			}
 		}

@@ -89,14 +89,15 @@ namespace TelbeTia
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
-        // Any exception the child throws while taking a temperature value is swallowed. The
-        // displayed value stays as it was, and the caller gets no signal that the update failed.
+        // Any exception the child throws while taking a temperature value is passed on to the
+        // caller; the displayed value stays as it was.
         try
         {
           this.myTextboard.TempValue = value;
         }
         catch (Exception)
         {
+          throw;
         }
       }
     }
