@@ -108,7 +108,7 @@ namespace TelbeTia
 				// -10 °C = 14 °F and 50 °C = 122 °F.
 				if (text == "°F")
 				{
-					if (DevName == "iA1080" || DevName == "DL080")
+					if (DevName.IndexOf("iA1080") >= 0 || DevName.IndexOf("DL080") >= 0)
 					{
 						this.lstAirBoard[DevNum].Temp_ScaleMin = -4.0;
 						this.lstAirBoard[DevNum].Temp_ScaleMax = 122.0;
@@ -119,7 +119,7 @@ namespace TelbeTia
 						this.lstAirBoard[DevNum].Temp_ScaleMax = 122.0;
 					}
 				}
-				else if (DevName == "iA1080" || DevName == "DL080")
+				else if (DevName.IndexOf("iA1080") >= 0 || DevName.IndexOf("DL080") >= 0)
 				{
 					this.lstAirBoard[DevNum].Temp_ScaleMin = -20.0;
 					this.lstAirBoard[DevNum].Temp_ScaleMax = 50.0;
@@ -142,7 +142,7 @@ namespace TelbeTia
 				this.lstAirBoard[DevNum].CO2_ScaleMax = 9999.0;
 				if (text == "°F")
 				{
-					if (DevName == "iA2080" || DevName == "DL082")
+					if (DevName.IndexOf("iA2080") >= 0 || DevName.IndexOf("DL082") >= 0)
 					{
 						this.lstAirBoard[DevNum].Temp_ScaleMin = -4.0;
 						this.lstAirBoard[DevNum].Temp_ScaleMax = 122.0;
@@ -153,7 +153,7 @@ namespace TelbeTia
 						this.lstAirBoard[DevNum].Temp_ScaleMax = 122.0;
 					}
 				}
-				else if (DevName == "iA2080" || DevName == "DL082")
+				else if (DevName.IndexOf("iA2080") >= 0 || DevName.IndexOf("DL082") >= 0)
 				{
 					this.lstAirBoard[DevNum].Temp_ScaleMin = -20.0;
 					this.lstAirBoard[DevNum].Temp_ScaleMax = 50.0;
@@ -177,7 +177,7 @@ namespace TelbeTia
 				this.lstAirBoard[DevNum].CO2_ScaleMax = 9999.0;
 				if (text == "°F")
 				{
-					if (DevName == "iA3080" || DevName == "DL083")
+					if (DevName.IndexOf("iA3080") >= 0 || DevName.IndexOf("DL083") >= 0)
 					{
 						this.lstAirBoard[DevNum].Temp_ScaleMin = -4.0;
 						this.lstAirBoard[DevNum].Temp_ScaleMax = 122.0;
@@ -188,7 +188,7 @@ namespace TelbeTia
 						this.lstAirBoard[DevNum].Temp_ScaleMax = 122.0;
 					}
 				}
-				else if (DevName == "iA3080" || DevName == "DL083")
+				else if (DevName.IndexOf("iA3080") >= 0 || DevName.IndexOf("DL083") >= 0)
 				{
 					this.lstAirBoard[DevNum].Temp_ScaleMin = -20.0;
 					this.lstAirBoard[DevNum].Temp_ScaleMax = 50.0;
@@ -617,7 +617,7 @@ namespace TelbeTia
 				this.lstAirBoard[DevNum].AirQualityExtVisable = false;
 				this.lstAirBoard[DevNum].AirQualityExt2Visable = false;
 			}
-			else if (DevName.IndexOf("model_hcho_tvoc") >= 0)
+			else if (DevName.IndexOf("model_hcho_tvoc") >= 0 && DevName.IndexOf("model_hcho_tvoc_pm25") < 0)
 			{
 				this.lstAirBoard[DevNum].AirQualityBasicVisable = true;
 				this.lstAirBoard[DevNum].CO2BoardsVisable = false;
@@ -696,7 +696,7 @@ namespace TelbeTia
 				this.lstAirBoard[DevNum].H2S_ScaleMax = 100.0;
 				this.lstAirBoard[DevNum].AirQualityExt2Visable = false;
 			}
-			else if (DevName.IndexOf("model_hcho") >= 0)
+			else if (DevName.IndexOf("model_hcho") >= 0 && DevName.IndexOf("model_hcho_tvoc_pm25") < 0)
 			{
 				this.lstAirBoard[DevNum].AirQualityBasicVisable = true;
 				this.lstAirBoard[DevNum].CO2BoardsVisable = false;
