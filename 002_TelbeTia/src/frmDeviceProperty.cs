@@ -236,8 +236,8 @@ namespace TelbeTia
             try
             {
                 NetworkInterface[] adapters = NetworkInterface.GetAllNetworkInterfaces();
-                // GateWay is declared outside the loop, so an adapter with no gateway shows the
-                // previous adapter's gateway (or empty for the first).
+                // GateWay is declared outside the loop and reset for each adapter, so an adapter
+                // with no gateway shows empty.
                 string GateWay = String.Empty;
 
                 foreach (NetworkInterface adapter in adapters)
@@ -246,6 +246,7 @@ namespace TelbeTia
                     {
                         IPInterfaceProperties adapterProperties = adapter.GetIPProperties();
                         
+                        GateWay = String.Empty;
                         if(adapterProperties.GatewayAddresses.Count > 0)
                             GateWay = adapterProperties.GatewayAddresses[0].Address.ToString();
 
