@@ -107,8 +107,8 @@ namespace TelbeTia
                             {
                                 // Devices with these two names are excluded from the network
                                 // write.
-                                if (listDevice[deviceIndex].Name != Cry2.ptkk90keSdi("pebsf4G{j")
-                                    && listDevice[deviceIndex].Name != Cry2.ptkk90keSdi("sliolSG{j"))
+                                if (listiKAN[deviceIndex].Name != Cry2.ptkk90keSdi("pebsf4G{j")
+                                    && listiKAN[deviceIndex].Name != Cry2.ptkk90keSdi("sliolSG{j"))
                                 {
                                     // The search must be initialised before broadcasting and
                                     // closed afterwards.
@@ -131,6 +131,7 @@ namespace TelbeTia
                                     {
                                         USearch.MODULE_INFO mi = new USearch.MODULE_INFO();
                                         USearch.USearch_GetModuleInfoEx(index, ref mi);
+                                        if (mi.szIP != backupIP) continue;
                                         if (mi.szName.IndexOf(Cry2.ptkk90keSdi("m`ukva")) >= 0 && mi.szIP.IndexOf(backupIP) >= 0)
                                         {
                                             offset = index;
@@ -145,13 +146,13 @@ namespace TelbeTia
                                     }
 
                                     //更新DCOM的IP
-                                    string IP = listDevice[deviceIndex].IP;
+                                    string IP = listiKAN[deviceIndex].IP;
                                     // These are read after the dialog values were stored, so they
                                     // carry the new settings, not backupIP.
-                                    string SNM = listDevice[deviceIndex].Mask;
-                                    string GAT = listDevice[deviceIndex].Gateway;
-                                    string ALI = listDevice[deviceIndex].Alias;
-                                    string MAC = listDevice[deviceIndex].MAC;
+                                    string SNM = listiKAN[deviceIndex].Mask;
+                                    string GAT = listiKAN[deviceIndex].Gateway;
+                                    string ALI = listiKAN[deviceIndex].Alias;
+                                    string MAC = listiKAN[deviceIndex].MAC;
                                     // DHCP 0 is written with the new static address.
                                     int DHCP = 0;
 
@@ -309,6 +310,7 @@ namespace TelbeTia
                                     {
                                         USearch.MODULE_INFO mi = new USearch.MODULE_INFO();
                                         USearch.USearch_GetModuleInfoEx(index, ref mi);
+                                        if (mi.szIP != backupIP) continue;
 
                                         // Each check pairs a name substring with the pre-edit IP
                                         // as a substring of the module's IP. A shorter address can
@@ -523,15 +525,23 @@ namespace TelbeTia
                                     // DHCP 0 is written with the new static address.
                                     int DHCP = (int)Convert.ToInt16(0);
 
-                                    USearch.MODULE_INFO moduleInfo = new USearch.MODULE_INFO();
-                                    USearch.USearch_GetModuleInfoEx(offset, ref moduleInfo);
-                                    moduleInfo.szIP = IP;
-                                    moduleInfo.szMask = SNM;
-                                    moduleInfo.szGate = GAT;
-                                    moduleInfo.szAlias = ALI;
-                                    moduleInfo.szMac = MAC;
-                                    moduleInfo.iDhcp = DHCP;
-                                    USearch.USearch_ConfigModuleEx(offset, moduleInfo);
+                                    if (offset > 0)
+                                    {
+                                        USearch.MODULE_INFO moduleInfo = new USearch.MODULE_INFO();
+                                        USearch.USearch_GetModuleInfoEx(offset, ref moduleInfo);
+                                        moduleInfo.szIP = IP;
+                                        moduleInfo.szMask = SNM;
+                                        moduleInfo.szGate = GAT;
+                                        moduleInfo.szAlias = ALI;
+                                        moduleInfo.szMac = MAC;
+                                        moduleInfo.iDhcp = DHCP;
+                                        USearch.USearch_ConfigModuleEx(offset, moduleInfo);
+                                    }
+                                    else
+                                    {
+                                        string sMsg = Language.GetValue(Cry2.ptkk90keSdi("@ckstOw"), Cry2.ptkk90keSdi("qnj&\bF`\bg\u0003cg\u000b5\u0018sgskZ3\u0011mg\u0007(]#\u0011s\u0017(c\u001f\u001b`b!"));
+                                        MessageBox.Show(sMsg);
+                                    }
 
                                     USearch.USearch_Close();
 
