@@ -52,11 +52,10 @@ namespace TelbeTia
                         // ".exe" is cut. For example, "c:\app\browser.exe" -1 "%1" becomes
                         // c:\app\browser.exe.
                         string path_exe = urlkey.GetValue(null).ToString().ToLower().Replace("\"", "");
-                        if (!path_exe.EndsWith(".exe"))
+                        if (!path_exe.EndsWith(".exe") && path_exe.LastIndexOf(".exe") >= 0)
                         {
-                            // If the text contains no ".exe", LastIndexOf returns -1 and
-                            // Substring(0, 3) keeps the first three characters. The outer catch
-                            // then silently swallows any launch failure that follows.
+                            // A text that contains no ".exe" is left whole. A failure here or
+                            // in the launch shows "Default Browser Error".
                             path_exe = path_exe.Substring(0, path_exe.LastIndexOf(".exe") + 4);
                         }
                         try
@@ -70,6 +69,7 @@ namespace TelbeTia
                     }
                     catch (Exception)
                     {
+                        MessageBox.Show(Language.GetValue(frmSearchAddNewDev.sTestStrLocation, "Default Browser Error"), "Error");
                     }
                 }
                 else
@@ -94,7 +94,7 @@ namespace TelbeTia
                                 // Without the registry key (Mono has none) urlkey is null and this
                                 // throws into the browser error message below.
                                 string path_exe = urlkey.GetValue(null).ToString().ToLower().Replace("\"", "");
-                                if (!path_exe.EndsWith(".exe"))
+                                if (!path_exe.EndsWith(".exe") && path_exe.LastIndexOf(".exe") >= 0)
                                 {
                                     path_exe = path_exe.Substring(0, path_exe.LastIndexOf(".exe") + 4);
                                 }
@@ -482,6 +482,15 @@ namespace TelbeTia
                                 ushort[] data = new ushort[6] { (ushort)dtLoaclTimer.Year, (ushort)dtLoaclTimer.Month, (ushort)dtLoaclTimer.Day, (ushort)dtLoaclTimer.Hour, (ushort)dtLoaclTimer.Minute, (ushort)dtLoaclTimer.Second };
                                 master_com.WriteMultipleRegisters(Convert.ToByte(iSlaveId), 864, data);
                             }
+                        }
+                        catch (Exception)
+                        {
+                        }
+                        // Disconnect and Close Port
+                        try
+                        {
+                            master_com.Dispose();
+                            sp_com.Close();
                         }
                         catch (Exception)
                         {
