@@ -10,6 +10,9 @@ namespace TelbeTia
 {
     public partial class frmMain : Form
     {
+        private Font groupNormalFont;
+        private Font groupAlarmFont;
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateGroupGridViewCellsNormalFont(int RowsIndex, string CellName)
         {
@@ -21,8 +24,8 @@ namespace TelbeTia
                 return;
             }
 
-            // Each call builds a new 12-point font. Only the style differs from the alarm version.
-            this.dgvDeviceInGroup.Rows[RowsIndex].Cells[CellName].Style.Font = new Font(StringResources.Decoder.GetString(928), 12F, FontStyle.Regular);
+            // The 12-point font is built once and reused. Only the style differs from the alarm version.
+            this.dgvDeviceInGroup.Rows[RowsIndex].Cells[CellName].Style.Font = this.groupNormalFont ?? (this.groupNormalFont = new Font(StringResources.Decoder.GetString(928), 12F, FontStyle.Regular));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateGroupGridViewCellsAlarmFont(int RowsIndex, string CellName)
@@ -33,20 +36,20 @@ namespace TelbeTia
                 return;
             }
 
-            this.dgvDeviceInGroup.Rows[RowsIndex].Cells[CellName].Style.Font = new Font(StringResources.Decoder.GetString(928), 12F, FontStyle.Bold);
+            this.dgvDeviceInGroup.Rows[RowsIndex].Cells[CellName].Style.Font = this.groupAlarmFont ?? (this.groupAlarmFont = new Font(StringResources.Decoder.GetString(928), 12F, FontStyle.Bold));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateWarningGridViewCellsAlarmFont()
         {
             // This touches only the first warning row and does not marshal to the UI thread.
-            this.dgvWarning.Rows[0].Cells[StringResources.Decoder.GetString(69256)].Style.Font = new Font(StringResources.Decoder.GetString(928), 12F, FontStyle.Bold);
+            this.dgvWarning.Rows[0].Cells[StringResources.Decoder.GetString(69256)].Style.Font = this.groupAlarmFont ?? (this.groupAlarmFont = new Font(StringResources.Decoder.GetString(928), 12F, FontStyle.Bold));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateWarningGridViewCellsAlarmValueFont()
         {
-            this.dgvWarning.Rows[0].Cells[StringResources.Decoder.GetString(69290)].Style.Font = new Font(StringResources.Decoder.GetString(928), 12F, FontStyle.Bold);
+            this.dgvWarning.Rows[0].Cells[StringResources.Decoder.GetString(69290)].Style.Font = this.groupAlarmFont ?? (this.groupAlarmFont = new Font(StringResources.Decoder.GetString(928), 12F, FontStyle.Bold));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
