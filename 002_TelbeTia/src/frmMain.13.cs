@@ -51,6 +51,8 @@ namespace TelbeTia
                                 try
                                 {
                                     //Creates TcpClient and ModbusMaster
+                                    if (master_iKAN != null) master_iKAN.Dispose();
+                                    if (tcpClient_iKAN != null) tcpClient_iKAN.Close();
                                     tcpClient_iKAN = new TcpClient();
 
                                     IAsyncResult result = tcpClient_iKAN.BeginConnect(listiKAN[i].IP, listiKAN[i].TCPPort, null, null);
@@ -58,7 +60,7 @@ namespace TelbeTia
                                     // timeout marks the unit "Not Connected" and starts the
                                     // back-off; the first four show "Retry".
                                     result.AsyncWaitHandle.WaitOne(3000, true);
-                                    if (!result.IsCompleted)
+                                    if (!result.IsCompleted || !tcpClient_iKAN.Connected)
                                     {
                                         tcpClient_iKAN.Close();
                                         listiKAN[i].ErrorCount++;
@@ -74,6 +76,7 @@ namespace TelbeTia
                                             dgviKAN.Rows[listiKAN[i].StatusRowIndex].Cells[1].Value = Language.GetValue("L0336", "Retry"); ;
                                             dgviKAN.Rows[listiKAN[i].StatusRowIndex].Cells[1].Style.BackColor = Color.Red;
                                         }
+                                        continue;
                                     }
 
                                     master_iKAN = ModbusIpMaster.CreateIp(tcpClient_iKAN);
@@ -104,6 +107,7 @@ namespace TelbeTia
                                         }
                                     }
 
+                                    listiKAN[i].ErrorCount = 0;
                                     dgviKAN.Rows[listiKAN[i].StatusRowIndex].Cells[7].Value = Language.GetValue("L0337", "Updated");
                                 }
                                 catch (Exception)
@@ -242,6 +246,9 @@ namespace TelbeTia
                             {
                                 Console.WriteLine("Serial Port error: " + ex.Message);
                             }
+                            master = ModbusSerialMaster.CreateRtu(comPort);
+                            master.Transport.Retries = 0;   //don't have to do retries
+                            master.Transport.ReadTimeout = 300;
                         }
 
                         try
@@ -454,9 +461,9 @@ namespace TelbeTia
             }
 
             // This fires on the tick where the hour reaches iStartLogTime, counted from the
-            // previous tick's hour. If iStartLogTime is 0, hour_old can never be below it, so
-            // logging never starts from here.
-            if (DateTime.Now.Hour == iStartLogTime & hour_old < iStartLogTime)
+            // previous tick's hour. Comparing for inequality lets an iStartLogTime of 0 fire at
+            // the change from hour 23.
+            if (DateTime.Now.Hour == iStartLogTime & hour_old != iStartLogTime)
             {
                 projectRL = project;
                 for (int i = 0; i < listDevice.Count; i++)
