@@ -147,8 +147,8 @@ namespace TelbeTia
                                 whereStr = "((Warningdata like '%(" + Limit_TH.ToString() + "%')) ";
                         }
                     }
-                    // This block assigns whereStr and does not append to it, so when both
-                    // temperature boxes are checked, only the low-temperature condition is kept.
+                    // This block appends to whereStr, so when both temperature boxes are
+                    // checked, the high- and low-temperature conditions are joined with "or".
                     if (chkTempWarningL.Checked == true)
                     {
                         if ((listDevice[QuerySelectedIndex].Name.IndexOf("OTHS") >-1 ) || (listDevice[QuerySelectedIndex].Name.IndexOf("ONHS") > -1 ) ||
@@ -159,18 +159,18 @@ namespace TelbeTia
                             s = s + 1;
                             f = true;
                             if (TempUnit == "℉")
-                                whereStr = "((Warningdata like '%" + tempWaringL + Limit_TL.ToString() + "%')) ";
+                                whereStr = whereStr + (whereStr != "" ? "or " : "") + "((Warningdata like '%" + tempWaringL + Limit_TL.ToString() + "%')) ";
                             else
-                                whereStr = "((Warningdata like '%" + tempWaringL + Limit_TL.ToString() + "%'))";
+                                whereStr = whereStr + (whereStr != "" ? "or " : "") + "((Warningdata like '%" + tempWaringL + Limit_TL.ToString() + "%'))";
                         }
                         else
                         {
                             s = s + 1;
                             f = true;
                             if (TempUnit == "℉")
-                                whereStr = "((Warningdata like '%(" + ((((Limit_TL + 40) / 1.8) - 40).ToString()) + "%')) ";
+                                whereStr = whereStr + (whereStr != "" ? "or " : "") + "((Warningdata like '%(" + ((((Limit_TL + 40) / 1.8) - 40).ToString()) + "%')) ";
                             else
-                                whereStr = "((Warningdata like '%(" + Limit_TL.ToString() + "%')) ";
+                                whereStr = whereStr + (whereStr != "" ? "or " : "") + "((Warningdata like '%(" + Limit_TL.ToString() + "%')) ";
                         }
 
                     }
