@@ -2030,59 +2030,55 @@ namespace TelbeTia
                         lab.Rows[i].Cells[2].Style.BackColor = Color.Red;
                     }
 
-                    // CO is read through Convert.ToInt64 here. For a double cell value this rounds
-                    // to the nearest whole number, ties to even, so 8.5 is compared as 8 and 9.5
-                    // as 10. A string cell with a decimal point throws FormatException, and a
-                    // value outside the Int64 range throws OverflowException.
-                    if (Convert.ToInt64(lab.Rows[i].Cells[3].Value) >= Limit_COH && Convert.ToInt64(lab.Rows[i].Cells[3].Value) < Limit_COHH)
+                    // CO at column 3 is read as a double, so fractional readings are compared
+                    // without rounding.
+                    if (Convert.ToDouble(lab.Rows[i].Cells[3].Value) >= Limit_COH && Convert.ToDouble(lab.Rows[i].Cells[3].Value) < Limit_COHH)
                     {
                         lab.Rows[i].Cells[3].Style.BackColor = Color.Yellow;
                     }
-                    else if (Convert.ToInt64(lab.Rows[i].Cells[3].Value) >= Limit_COHH)
+                    else if (Convert.ToDouble(lab.Rows[i].Cells[3].Value) >= Limit_COHH)
                     {
                         lab.Rows[i].Cells[3].Style.BackColor = Color.Red;
                     }
 
-                    // PM25 at column 4, also rounded to a whole number before comparing. With
-                    // PM25H 35, a reading of 34.6 rounds to 35 and is yellow.
-                    if (Convert.ToInt64(lab.Rows[i].Cells[4].Value) >= Limit_PM25H && Convert.ToInt64(lab.Rows[i].Cells[4].Value) < Limit_PM25HH)
+                    // PM25 at column 4, also compared as a double. With PM25H 35, a reading of
+                    // 34.6 is not yellow.
+                    if (Convert.ToDouble(lab.Rows[i].Cells[4].Value) >= Limit_PM25H && Convert.ToDouble(lab.Rows[i].Cells[4].Value) < Limit_PM25HH)
                     {
                         lab.Rows[i].Cells[4].Style.BackColor = Color.Yellow;
                     }
-                    else if (Convert.ToInt64(lab.Rows[i].Cells[4].Value) >= Limit_PM25HH)
+                    else if (Convert.ToDouble(lab.Rows[i].Cells[4].Value) >= Limit_PM25HH)
                     {
                         lab.Rows[i].Cells[4].Style.BackColor = Color.Red;
                     }
-                    // Wind speed at column 5 has only high bands, also compared after rounding.
-                    // With WindSpeedH 10 and WindSpeedHH 20, 9.5 rounds to 10 and is yellow, while
-                    // 19.5 rounds to 20 and is red.
-                    if (Convert.ToInt64(lab.Rows[i].Cells[5].Value) >= Limit_WindSpeedH && Convert.ToInt64(lab.Rows[i].Cells[5].Value) < Limit_WindSpeedHH)
+                    // Wind speed at column 5 has only high bands, also compared as a double.
+                    // With WindSpeedH 10 and WindSpeedHH 20, 9.5 is not yellow, while 19.5 is
+                    // yellow.
+                    if (Convert.ToDouble(lab.Rows[i].Cells[5].Value) >= Limit_WindSpeedH && Convert.ToDouble(lab.Rows[i].Cells[5].Value) < Limit_WindSpeedHH)
                     {
                         lab.Rows[i].Cells[5].Style.BackColor = Color.Yellow;
                     }
-                    else if (Convert.ToInt64(lab.Rows[i].Cells[5].Value) >= Limit_WindSpeedHH)
+                    else if (Convert.ToDouble(lab.Rows[i].Cells[5].Value) >= Limit_WindSpeedHH)
                     {
                         lab.Rows[i].Cells[5].Style.BackColor = Color.Red;
                     }
 
-                    // The air-pressure pair uses a double for the lower yellow bound and the
-                    // rounded Int64 value for both upper comparisons. With AirPressureH 1000 and
-                    // AirPressureHH 1050, 1049.4 rounds to 1049 and is yellow, while 1049.6 rounds
-                    // to 1050 and is red.
-                    if ((Convert.ToDouble(lab.Rows[i].Cells[7].Value) >= Limit_AirPressureH && Convert.ToInt64(lab.Rows[i].Cells[7].Value) < Limit_AirPressureHH))
+                    // The air-pressure pair at column 7 is compared as a double. With
+                    // AirPressureH 1000 and AirPressureHH 1050, 1049.4 and 1049.6 are both
+                    // yellow, and 1050 is red.
+                    if ((Convert.ToDouble(lab.Rows[i].Cells[7].Value) >= Limit_AirPressureH && Convert.ToDouble(lab.Rows[i].Cells[7].Value) < Limit_AirPressureHH))
                     {
                         lab.Rows[i].Cells[7].Style.BackColor = Color.Yellow;
                     }
-                    else if (Convert.ToInt64(lab.Rows[i].Cells[7].Value) >= Limit_AirPressureHH)
+                    else if (Convert.ToDouble(lab.Rows[i].Cells[7].Value) >= Limit_AirPressureHH)
                     {
                         lab.Rows[i].Cells[7].Style.BackColor = Color.Red;
                     }
 
 
-                    // The sea-level pair mixes conversions: the lower bound is compared as a
-                    // double, the yellow upper bound after Int64 rounding, and the red test again
-                    // as a double. The two bands therefore do not share one boundary value.
-                    if ((Convert.ToDouble(lab.Rows[i].Cells[8].Value) >= Limit_SealevelH && Convert.ToInt64(lab.Rows[i].Cells[8].Value) < Limit_SealevelHH))
+                    // The sea-level pair at column 8 is compared as a double in every test, so
+                    // the yellow and red bands share one boundary value.
+                    if ((Convert.ToDouble(lab.Rows[i].Cells[8].Value) >= Limit_SealevelH && Convert.ToDouble(lab.Rows[i].Cells[8].Value) < Limit_SealevelHH))
                     {
                         lab.Rows[i].Cells[8].Style.BackColor = Color.Yellow;
                     }
@@ -2092,13 +2088,13 @@ namespace TelbeTia
                     }
 
 
-                    // Illuminance at column 9 is compared after rounding, with high bands only.
-                    // With IllumnH 10000, a reading of 9999.5 rounds to 10000 and is yellow.
-                    if (Convert.ToInt64(lab.Rows[i].Cells[9].Value) >= Limit_IllumnH && Convert.ToInt64(lab.Rows[i].Cells[9].Value) < Limit_IllumnHH)
+                    // Illuminance at column 9 is compared as a double, with high bands only.
+                    // With IllumnH 10000, a reading of 9999.5 is not yellow.
+                    if (Convert.ToDouble(lab.Rows[i].Cells[9].Value) >= Limit_IllumnH && Convert.ToDouble(lab.Rows[i].Cells[9].Value) < Limit_IllumnHH)
                     {
                         lab.Rows[i].Cells[9].Style.BackColor = Color.Yellow;
                     }
-                    else if (Convert.ToInt64(lab.Rows[i].Cells[9].Value) >= Limit_IllumnHH)
+                    else if (Convert.ToDouble(lab.Rows[i].Cells[9].Value) >= Limit_IllumnHH)
                     {
                         lab.Rows[i].Cells[9].Style.BackColor = Color.Red;
                     }
@@ -2151,8 +2147,8 @@ namespace TelbeTia
                 for (i = 0; i < lab.RowCount; i++)
                 {
 
-                    // Wind speed at column 2 is compared as a double, without the rounding used in
-                    // the Get(13900) branch. Here 19.5 stays yellow when WindSpeedHH is 20.
+                    // Wind speed at column 2 is compared as a double, as in the Get(13900)
+                    // branch. Here 19.5 stays yellow when WindSpeedHH is 20.
                     if ((Convert.ToDouble(lab.Rows[i].Cells[2].Value) >= Limit_WindSpeedH && Convert.ToDouble(lab.Rows[i].Cells[2].Value) < Limit_WindSpeedHH))
                     {
                         lab.Rows[i].Cells[2].Style.BackColor = Color.Yellow;
