@@ -178,10 +178,15 @@ namespace TelbeTia
         private void ClearCountTimerStart()
         {
             // A running timer is stopped before a new one is created so two timers never reset the
-            // counters side by side; the old instance is only stopped here, not disposed.
+            // counters side by side; the old instance is then unhooked and disposed.
             if (isClearTimerRunnung)
             {
                 ClearCountTimerStop();
+            }
+            if (Timer_ToClearAlarmCount != null)
+            {
+                Timer_ToClearAlarmCount.Elapsed -= new System.Timers.ElapsedEventHandler(Timer_ToClearAlarmCount_Tick);
+                Timer_ToClearAlarmCount.Dispose();
             }
             // Create a timer with the alarm trigger interval.
             Timer_ToClearAlarmCount = new System.Timers.Timer(iAlarmTriggerTime * 1000);
