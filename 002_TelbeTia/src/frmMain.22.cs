@@ -239,10 +239,10 @@ namespace TelbeTia
                     break;
 
                 case "HCHO2":
-                    Scale_UpDownSapn = ((ScaleRange)(plot_Illuminance.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
-                    Scale_Min_y = (((ScaleRange)(plot_Illuminance.YAxes[0] as PlotAxis).ScaleRange).Min);
-                    Scale_Max_y = (((ScaleRange)(plot_Illuminance.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_Illuminance.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y + Scale_UpDownSapn, Scale_Max_y + Scale_UpDownSapn);
+                    Scale_UpDownSapn = ((ScaleRange)(plot_HCHO.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
+                    Scale_Min_y = (((ScaleRange)(plot_HCHO.YAxes[0] as PlotAxis).ScaleRange).Min);
+                    Scale_Max_y = (((ScaleRange)(plot_HCHO.YAxes[0] as PlotAxis).ScaleRange).Max);
+                    (((ScaleRange)(plot_HCHO.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
                     break;
             }
         }
