@@ -150,7 +150,7 @@ namespace TelbeTia
                     Scale_UpDownSapn = ((ScaleRange)((PlotAxis)plot_Illuminance.YAxes[0]).ScaleRange).Span / 8.0;
                     Scale_Min_y = ((ScaleRange)((PlotAxis)plot_Illuminance.YAxes[0]).ScaleRange).Min;
                     Scale_Max_y = ((ScaleRange)((PlotAxis)plot_Illuminance.YAxes[0]).ScaleRange).Max;
-                    ((ScaleRange)((PlotAxis)plot_Illuminance.YAxes[0]).ScaleRange).SetMinMax(Scale_Min_y + Scale_UpDownSapn, Scale_Max_y + Scale_UpDownSapn);
+                    ((ScaleRange)((PlotAxis)plot_Illuminance.YAxes[0]).ScaleRange).SetMinMax(Scale_Min_y, Scale_Max_y + Scale_UpDownSapn);
                     break;
             }
         }
