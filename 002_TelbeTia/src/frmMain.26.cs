@@ -416,11 +416,14 @@ namespace TelbeTia
 		public void ErrorLog_Add(string logmessage,string time)
 		{
 			// Invoke runs UpdateErrorLogGridView on the UI thread and blocks until it finishes.
-			// The message and time are then written into row 0, so that callback is expected to
-			// leave the newest entry there.
-			dgvErrorLog.Invoke(new UpdateErrorLogGridViewCallback(UpdateErrorLogGridView));
-			dgvErrorLog.Rows[0].Cells[0].Value = logmessage;
-			dgvErrorLog.Rows[0].Cells[1].Value = time;
+			// The message and time are then written into row 0 on the same thread, so that
+			// callback is expected to leave the newest entry there.
+			dgvErrorLog.Invoke(new Action(() =>
+			{
+				UpdateErrorLogGridView();
+				dgvErrorLog.Rows[0].Cells[0].Value = logmessage;
+				dgvErrorLog.Rows[0].Cells[1].Value = time;
+			}));
 		}
 
 		private void tsbSetting_ButtonClick(object sender, EventArgs e)
