@@ -53,8 +53,8 @@ namespace TelbeTia
             // "℃". Any other type gets them only when Unit is not "℃".
             if (Unit == "℃" && DevType != "A2101" && DevType != "A2203")
             {
-                lstMyTextboards[DevNum].TempUnit = Language.GetValue("lbTempName", "烧蚀度");
-                lstMyTextboards[DevNum].DewPointUnit = Language.GetValue("lbTempName", "烧蚀度");
+                lstMyTextboards[DevNum].TempUnit = Language.GetValue("lbTempName", "摄氏度");
+                lstMyTextboards[DevNum].DewPointUnit = Language.GetValue("lbTempName", "摄氏度");
             }
             else
             {
