@@ -24,7 +24,7 @@ namespace TelbeTia
             frmAS.Text = Language.GetValue("AlarmSetting", "AlarmSetting-0");
             frmAS.chbHighAlarmTriggerSound.Text = Language.GetValue("AlarmSetting", "AlarmSetting-1");
             frmAS.chbHighHighAlarmTriggerSound.Text = Language.GetValue("AlarmSetting", "AlarmSetting-2");
-            frmAS.lbAlarmTime.Text = Language.GetValue("ColumnsCheck", "AlarmSetting-3");
+            frmAS.lbAlarmTime.Text = Language.GetValue("AlarmSetting", "AlarmSetting-3");
             frmAS.lbAlarmUnit.Text = Language.GetValue("AlarmSetting", "AlarmSetting-4");
             frmAS.lbHighAlarm.Text = Language.GetValue("AlarmSetting", "AlarmSetting-5");
             // The two high-alarm labels share one key, so both always show the same caption.
