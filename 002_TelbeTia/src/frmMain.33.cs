@@ -184,6 +184,7 @@ namespace TelbeTia
                         {
                             Console.WriteLine(/*"Port Error: "*/"CQrPqdBx//FDFAE/IWm1IA==" + e.Message);
                         }
+                        if (comPortTime == null) continue;
                         // The master is created even if opening the port failed above. Any failure
                         // then shows up in the write, where the empty catch swallows it.
                         master = ModbusSerialMaster.CreateRtu(comPortTime);
@@ -227,7 +228,7 @@ namespace TelbeTia
                         // Waits at most one second for the TCP connect on port 502. Devices that
                         // don't connect in time are closed and skipped without being written to.
                         ar.AsyncWaitHandle.WaitOne(1000, true);
-                        if (!ar.IsCompleted)
+                        if (!ar.IsCompleted || !cl.Connected)
                         {
                             cl.Close();
                             continue;
