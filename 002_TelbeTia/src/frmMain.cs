@@ -362,7 +362,7 @@ namespace TelbeTia
                     #endregion
             }
 
-            // "h" is added twice, so it appears twice in the trend selector.
+            // Each trend is added once to the trend selector.
             uCheckComboBox_Trend.AddItems("t");
             uCheckComboBox_Trend.AddItems("h");
             uCheckComboBox_Trend.AddItems("co");
@@ -374,7 +374,7 @@ namespace TelbeTia
             uCheckComboBox_Trend.AddItems("nh3");
             uCheckComboBox_Trend.AddItems("o2");
             uCheckComboBox_Trend.AddItems("tvoc");
-            uCheckComboBox_Trend.AddItems("h");
+            uCheckComboBox_Trend.AddItems("hcho");
             uCheckComboBox_Trend.AddItems("ws");
             uCheckComboBox_Trend.AddItems("wd");
             uCheckComboBox_Trend.AddItems("ap");
