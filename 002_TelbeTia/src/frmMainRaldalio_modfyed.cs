@@ -66,7 +66,7 @@ namespace TelbeTia
 				for (int i = 0; i < lab.Rows.Count; i++)
 				{
 					//Write Date to csv file
-					csvFile = Convert.ToDateTime(lab.Rows[i].Cells[1].Value).ToString("dd/MM/yyyy,HH:mm:ss", numinfo_export);
+					csvFile = Convert.ToDateTime(lab.Rows[i].Cells[1].Value).ToString("dd/MM/yyyy HH:mm:ss", numinfo_export);
 					// 從第(2)格cell(即時溫度值開始)：2
 					for (int j = 2; j < lab.Columns.Count; j++) csvFile += csvfile_sparator + lab.Rows[i].Cells[j].Value;
 					tw.WriteLine(csvFile);

@@ -157,7 +157,7 @@ namespace TelbeTia.Tests
             string[] lines = File.ReadAllLines(csv);
             File.Delete(csv);
             Assert.Equal(18, lines.Length);
-            Assert.StartsWith(t0.ToString("dd/MM/yyyy,HH:mm:ss"), lines[1]);
+            Assert.StartsWith(t0.ToString("dd/MM/yyyy HH:mm:ss"), lines[1]);
 
             Click(form, "btExportTrend_Click");
             frmQueryTrend trend = Application.OpenForms.OfType<frmQueryTrend>().Single();
