@@ -255,6 +255,7 @@ namespace TelbeTia
                         catch (Exception ex)
                         {
                             String iError = ex.ToString();
+                            conn_avr.Close();
                         }
 
                         //对要添加的装置，进行基础配置
@@ -313,7 +314,7 @@ namespace TelbeTia
 
                         try
                         {
-                            master.Dispose();
+                            if (master != null) master.Dispose();
                             myTcpClient.Close();
                         }
                         catch (Exception ex)
@@ -444,6 +445,7 @@ namespace TelbeTia
                     catch (Exception ex)
                     {
                         String iError = ex.ToString();
+                        conn_avr.Close();
                     }
 
                     DateTime timeSet = new DateTime();
@@ -576,9 +578,8 @@ namespace TelbeTia
                     try
                     {
                         // mCOM only exists in the Modbus TCP branch. For other protocols it is
-                        // null, and the Dispose call is skipped or its exception is swallowed. The
-                        // port itself is always closed.
-                        if (protocol != iADefault.iADefault_Protocol_Modbus_RTU)
+                        // null, and the Dispose call is skipped. The port itself is always closed.
+                        if (protocol != iADefault.iADefault_Protocol_Modbus_RTU && mCOM != null)
                             mCOM.Dispose();
                         if (comPort != null)
                         {
@@ -665,6 +666,7 @@ namespace TelbeTia
                     catch (Exception ex)
                     {
                         String iError = ex.ToString();
+                        conn_avr.Close();
                     }
 
                     //对要添加的装置，进行基础配置
@@ -712,7 +714,7 @@ namespace TelbeTia
 
                     try
                     {
-                        master.Dispose();
+                        if (master != null) master.Dispose();
                         myTcpClient.Close();
                     }
                     catch (Exception ex)
