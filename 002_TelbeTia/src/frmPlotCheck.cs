@@ -125,10 +125,12 @@ namespace TelbeTia
             string IsChecked = "N";
             string val = "";
 
-            // Every column is written back, not only the listed ones; a series flagged neither Y
-            // nor N is written as "N" unless its translated text equals a ticked item.
+            // Only the listed columns, flagged Y or N, are written back; a series flagged neither
+            // keeps its flag.
             for (int i = 0; i < PlotMembers.GetLength(1); i++)
             {
+                if (PlotMembers[1, i] != "Y" && PlotMembers[1, i] != "N")
+                    continue;
                 IsChecked = "N";
                 val = Language.GetValue(sLngPath, PlotMembers[0, i]);
                 for (int j = 0; j < chbPlotsCheck.Items.Count; j++)
