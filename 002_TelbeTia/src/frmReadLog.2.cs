@@ -128,11 +128,15 @@ namespace TelbeTia
 
                     }
 
-                    // Closed only on success. The per-device MySQL work below goes through a
-                    // separate DatabaseMySQL object rather than this connection.
+                    // Also closed in the finally below when a failure occurs. The per-device MySQL
+                    // work below goes through a separate DatabaseMySQL object rather than this connection.
                     conn.Close();
                 }
                 catch (Exception) { }
+                finally
+                {
+                    conn.Close();
+                }
             }
 
             // Carries the most recently decoded record time. The DL313 paths also use it as a
@@ -143,8 +147,8 @@ namespace TelbeTia
             // remains in it.
             log_100T = new List<string>();
 
-            // Declared outside the device loop, so a value computed for one device stays in place
-            // until a later DL313 resume recomputes it.
+            // Declared outside the device loop and reset at the start of each device, so a value
+            // computed for one device does not carry over to the next.
             int rd_start = 0;
             //LIST 의 개수만큼 반복하여 설비정보 읽기 (시간, 온도, 습도)
             for (int dIndex = 0; dIndex < listIP.Count; dIndex++)
@@ -157,6 +161,7 @@ namespace TelbeTia
                 Retry2 = 0;
                 finish = false;
                 Retry = 0;
+                rd_start = 0;
                 time_errorlog = "";
                 ErrorCount_openCOM = 0;
                 // SetDeviceCount receives this device's index, and SetDataCount is given zero
@@ -254,7 +259,7 @@ namespace TelbeTia
                         catch (Exception e)
                         {
                             System.Console.WriteLine("시리얼 포트 이용중 이상이 생겼습니다:" + e.Message);
-                            if (ErrorCount_openCOM == 9)
+                            if (ErrorCount_openCOM == 8)
                             {
                                 time_errorlog = System.DateTime.Now.ToString();
                                 fm.ErrorLog_Add(listAlias[dIndex].ToString() + " : " + listName[dIndex].ToString() + " " + listIP[dIndex].ToString() + " " + Language.GetValue("aM_Failed", "Init_COM"), time_errorlog);
@@ -317,7 +322,7 @@ namespace TelbeTia
                         catch (Exception e)
                         {
                             System.Console.WriteLine("시리얼 포트 이용중 이상이 생겼습니다:" + e.Message);
-                            if (ErrorCount_openCOM == 9)
+                            if (ErrorCount_openCOM == 8)
                             {
                                 time_errorlog = System.DateTime.Now.ToString();
                                 fm.ErrorLog_Add(listAlias[dIndex].ToString() + " : " + listName[dIndex].ToString() + " " + listIP[dIndex].ToString() + " " + Language.GetValue("aM_Failed", "Init_COM"), time_errorlog);
@@ -794,10 +799,10 @@ namespace TelbeTia
                                                     Console.WriteLine("LAST:" + last.ToString());
                                                     if ((yearIndex == 0) && (Update_MDB))
                                                     {
-                                                        // The local call takes the set temperature before
-                                                        // the surface temperature, matching the register
-                                                        // order of this model.
-                                                        db.AddData_DL303(mac1, last, strTset, strTempSur, strHumi, strTemp, strTdew);
+                                                        // The local call takes the surface temperature
+                                                        // before the set temperature, the same order as
+                                                        // the CL203 call to this method.
+                                                        db.AddData_DL303(mac1, last, strTempSur, strTset, strHumi, strTemp, strTdew);
                                                     }
                                                     if ((yearIndex == 1) && (Update_MySQL))
                                                     {
@@ -4448,8 +4453,8 @@ namespace TelbeTia
                                                     double Wv1 = mbdata[i * 14] / 100.0;
                                                     double Wv2 = mbdata[i * 14 + 1];
                                                     double Wv3 = mbdata[i * 14 + 2] / 10.0;
-                                                    double Wv4 = mbdata[i * 14 + 3] / 100;
-                                                    double Wv5 = mbdata[i * 14 + 4] / 10;
+                                                    double Wv4 = mbdata[i * 14 + 3] / 100.0;
+                                                    double Wv5 = mbdata[i * 14 + 4] / 10.0;
                                                     // Humidity and temperature follow the five W
                                                     // registers.
                                                     double Humi = mbdata[i * 14 + 5] / 100.0;
@@ -4568,8 +4573,8 @@ namespace TelbeTia
                                                     double Wv1 = mbdata[i * 23] / 100.0;
                                                     double Wv2 = mbdata[i * 23 + 1];
                                                     double Wv3 = mbdata[i * 23 + 2] / 10.0;
-                                                    double Wv4 = mbdata[i * 23 + 3] / 100;
-                                                    double Wv5 = mbdata[i * 23 + 4] / 10;
+                                                    double Wv4 = mbdata[i * 23 + 3] / 100.0;
+                                                    double Wv5 = mbdata[i * 23 + 4] / 10.0;
                                                     double Temp_Act = mbdata[i * 23 + 5];
                                                     double Humi = mbdata[i * 23 + 6] / 100.0;
                                                     double Temp;
