@@ -16,6 +16,8 @@ namespace TelbeTia
 {
     public partial class frmReadLog : Form
     {
+        private ToolTip hoverToolTip;
+
         #region 適用100T X台的部分
         private string Read100TLogComm(string buffer, int lognum)
         {            
@@ -342,7 +344,7 @@ namespace TelbeTia
                 {
                     // The slave ID is the part of the stored name after the first underscore, read
                     // as hex. For example, "…_1A" gives slave 26. A value above 0xFF makes
-                    // Convert.ToByte throw, and the catch below only writes it to the console.
+                    // Convert.ToByte throw, and the catch below reports it to the user.
                     string temp = listMAC[index].Substring(listMAC[index].IndexOf("_") + "_".Length);
                     slaveId = Convert.ToByte(Convert.ToInt32(temp, 16));
 
@@ -359,10 +361,13 @@ namespace TelbeTia
                 catch (Exception xcpt)
                 {
                     Console.WriteLine("Open COM error!" + xcpt.Message);
+                    if (comPort != null) comPort.Dispose();
+                    MessageBox.Show(Language.GetValue("frmRdLog", "Message54"), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
-                // The RTU master is created even if opening the port failed above, so the Modbus
-                // read below is what reports the error to the user.
+                // The RTU master is created only after the port setup above succeeded; a failure
+                // there has already been reported to the user.
                 master = ModbusSerialMaster.CreateRtu(comPort);
                 master.Transport.Retries = 0;   //don't have to do retries
                 master.Transport.ReadTimeout = 300;
@@ -439,9 +444,8 @@ namespace TelbeTia
                 {
                     try
                     {
-                        // If this read fails the exception is swallowed and the label shows 0, so
-                        // a device with no records and a device that did not answer look the same
-                        // here.
+                        // If this read fails the exception is passed on to the outer catch, which
+                        // shows the error message instead of a record count.
                         register = master.ReadHoldingRegisters(slaveId, 870, 2);                           
                         // Register 870 holds the low word of the record count and 871 the high
                         // word, so with register[0]=0x0010 and register[1]=0x0001 the count is
@@ -451,6 +455,7 @@ namespace TelbeTia
                     }
                     catch (Exception xcpt1)
                     {
+                        throw;
                     }
                 }
                 labRecords.Text = countRecords.ToString();
@@ -509,6 +514,9 @@ namespace TelbeTia
                 catch (Exception xcpt)
                 {
                     Console.WriteLine("Open COM error!" + xcpt.Message);
+                    if (comPort != null) comPort.Dispose();
+                    MessageBox.Show(Language.GetValue("frmRdLog", "Message54"), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 master = ModbusSerialMaster.CreateRtu(comPort);
@@ -585,7 +593,7 @@ namespace TelbeTia
                     }   
                     catch (Exception xcpt1)
                     {
-
+                        throw;
                     }
                 }
             }
@@ -611,9 +619,10 @@ namespace TelbeTia
 
         private void pictureBox1_MouseHover(object sender, EventArgs e)
         {
-            ToolTip t = new ToolTip();
-            // A new ToolTip is created on every hover and attached to pBtipReadRecord, not to the
-            // control that raised the event.
+            if (hoverToolTip == null) hoverToolTip = new ToolTip();
+            ToolTip t = hoverToolTip;
+            // One ToolTip is created on the first hover and reused; it is attached to
+            // pBtipReadRecord, not to the control that raised the event.
             t.AutoPopDelay = 5000;
             t.InitialDelay = 500;
             t.ReshowDelay = 500;
@@ -633,6 +642,7 @@ namespace TelbeTia
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && hoverToolTip != null) hoverToolTip.Dispose();
             if (disposing && (components != null))
             {
                 components.Dispose();
