@@ -255,14 +255,16 @@ namespace TelbeTia
                 string[] ports = SerialPort.GetPortNames();
                 List<string> names = new List<string>(ports);
                 // Ports are ordered numerically rather than as text, so COM10 follows COM9 instead
-                // of COM1. The first three characters are cut off and the rest is parsed, so any
-                // port name that is not "COM" followed by digits makes Convert.ToInt32 throw.
+                // of COM1. Port names that are not "COM" followed by digits are placed after those
+                // and ordered as text.
                 names.Sort(delegate(string name1, string name2)
                 {
-                    // Remove(0, 3) throws if a port name is shorter than three characters.
-                    int port1 = System.Convert.ToInt32(name1.Remove(0, 3));
-                    int port2 = System.Convert.ToInt32(name2.Remove(0, 3));
-                    return port1 - port2;
+                    int port1 = 0, port2 = 0;
+                    bool num1 = name1.StartsWith("COM") && int.TryParse(name1.Substring(3), out port1);
+                    bool num2 = name2.StartsWith("COM") && int.TryParse(name2.Substring(3), out port2);
+                    if (num1 && num2) return port1.CompareTo(port2);
+                    if (num1 != num2) return num1 ? -1 : 1;
+                    return string.CompareOrdinal(name1, name2);
                 });
                 // The list is rebuilt each time the RTU tab is opened, and the else branch below
                 // empties it when the user leaves. Without that clear, every visit would append
@@ -376,8 +378,8 @@ namespace TelbeTia
                             {
                                 TelbeTia.USearch.MODULE_INFO infoo = new TelbeTia.USearch.MODULE_INFO();
                                 TelbeTia.USearch.MODULE_INFO infooTmp = infoo;
-                                // If no module matched, nowIndex is still 0. The values written
-                                // back are then the dev_ fields as they were before the search.
+                                // If no module matched, nowIndex is still 0 and nothing is
+                                // written back.
                                 TelbeTia.USearch.USearch_GetModuleInfoEx(nowIndex, ref infooTmp);
                                 infooTmp.szIP = ip;
                                 infooTmp.szMask = mask;
@@ -386,7 +388,7 @@ namespace TelbeTia
                                 infooTmp.szMac = mac;
                                 // Setting the module configuration writes IP, mask, gateway, alias
                                 // and MAC back to the device at nowIndex.
-                                TelbeTia.USearch.USearch_ConfigModuleEx(nowIndex, infooTmp);
+                                if (nowIndex > 0) TelbeTia.USearch.USearch_ConfigModuleEx(nowIndex, infooTmp);
                             }
                             catch (Exception exc)
                             {
@@ -456,7 +458,7 @@ namespace TelbeTia
                     // Only this path sets iDhcp to 0 before writing the configuration back to the
                     // module.
                     infooTmp.iDhcp = 0;
-                    TelbeTia.USearch.USearch_ConfigModuleEx(nowIndex, infooTmp);
+                    if (flag) TelbeTia.USearch.USearch_ConfigModuleEx(nowIndex, infooTmp);
                 }
                 catch (Exception exc)
                 {
