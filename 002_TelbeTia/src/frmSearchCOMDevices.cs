@@ -123,6 +123,7 @@ namespace TelbeTia
         private void btnSearch_Click(object sender, EventArgs e)
         {
             cbCOMDev.Items.Clear();
+            cbCOMDev.SelectionMode = SelectionMode.One;
             listSearchedDev.Clear();
             listSearchedDevM.Clear();
             
@@ -165,6 +166,8 @@ namespace TelbeTia
             int inputData = 0;
             cmdTimeout = int.Parse(txtTimeout.Text);
             comPort.Open();
+            try
+            {
             
             string theCOMPort = comPort.PortName;
             string m_response = string.Empty;
@@ -288,7 +291,7 @@ namespace TelbeTia
 
                 // Five-byte probe: slave address, function 0x04, one data byte 0x02, then two CRC
                 // bytes. Convert.ToByte throws for slave IDs above 255, which ends the whole
-                // search with the port left open.
+                // search.
                 byte[] mensaje = { Convert.ToByte(inputData.ToString()), Convert.ToByte("04", 16), Convert.ToByte("02", 16), 0x00, 0x00 };
                 int CRC = CalculateCRC(mensaje, 3);
                 // The CRC goes on the wire low byte first, as RTU expects: a CRC of 0x1234 puts
@@ -555,8 +558,12 @@ namespace TelbeTia
                 cbCOMDev.Items.Add(noDeviceMsg);
                 cbCOMDev.SelectionMode = SelectionMode.None;
             }
+            }
+            finally
+            {
             comPort.Close();
             Cursor = Cursors.Default;
+            }
         }
         
         /// <summary>
@@ -795,6 +802,7 @@ namespace TelbeTia
                             catch (Exception ee)
                             {
                                 string aa = ee.ToString();
+                                if (Conn != null) Conn.Close();
                             }
                             #endregion
                             DateTime aCur = new DateTime();
@@ -916,11 +924,12 @@ namespace TelbeTia
                     #endregion
 
                     #region add milarex
-                    // Adds the first listSearchedDevM entry with a key parsed from the current
-                    // checked line, whether or not that line came from this list.
+                    // Adds the listSearchedDevM entry whose text matches the current checked line,
+                    // with a key parsed from that line.
                     for (int j = 0; j < listSearchedDevM.Count; j++)
                     {
                         string sDevM = cbCOMDev.CheckedItems[i].ToString();
+                        if (!sDevM.StartsWith(listSearchedDevM[j].Alias.Replace(" [:", " [" + listSearchedDevM[j].COMPort + ":") + "]")) continue;
                         // The model here is the fixed three characters after index 3 of the list
                         // text.
                         string strIP = sDevM.Substring(3, 3);
