@@ -80,7 +80,7 @@ namespace TelbeTia
                 {
                     for (int iSearch = 0; iSearch < listDeviceProperty.Count; iSearch++)
                     {
-                        if (listDeviceProperty[iSearch].IP == clbIP.CheckedItems[i].ToString().Substring(0, listDeviceProperty[iSearch].IP.Length))
+                        if (clbIP.CheckedItems[i].ToString().StartsWith(listDeviceProperty[iSearch].IP + ":", StringComparison.Ordinal))
                         {
                             DirectoryName = App.app.Path + "\\" + listDeviceProperty[iSearch].MAC.Replace(":", "").Replace("-", "") + ".accdb";
                             DeviceDataTable = "Device" + listDeviceProperty[iSearch].MAC.Replace(":", "").Replace("-", "");
@@ -95,8 +95,8 @@ namespace TelbeTia
                                     sCommand = sConn.CreateCommand();
                                     // The first Type=2 row in table order becomes the start of the
                                     // imported range. The second query sorts by logTime DESC to
-                                    // find the end. Column 1 is read as the time, while column 0
-                                    // is the one checked for null.
+                                    // find the end. Column 1 is read as the time and is also the
+                                    // one checked for null.
                                     sCommand.CommandText = "Select TOP 1 * From " + quotedTable + " Where Type=2";
                                     sReader = sCommand.ExecuteReader();
                                     // When no Type=2 row exists, the connection is closed here and
@@ -106,7 +106,7 @@ namespace TelbeTia
                                     if (sReader.HasRows)
                                     {
                                         sReader.Read();
-                                        if (!sReader.IsDBNull(0))
+                                        if (!sReader.IsDBNull(1))
                                             devQueryStart = sReader.GetDateTime(1);
                                         isAccess = true;
                                     }
@@ -126,7 +126,7 @@ namespace TelbeTia
                                         if (sReader.HasRows)
                                         {
                                             sReader.Read();
-                                            if (!sReader.IsDBNull(0))
+                                            if (!sReader.IsDBNull(1))
                                                 devQueryEnd = sReader.GetDateTime(1);
                                         }
                                         sReader.Close();
@@ -146,6 +146,7 @@ namespace TelbeTia
                             catch (Exception ex)
                             {
                                 string Err = ex.ToString();
+                                if (sConn != null) sConn.Close();
                             }
 
                             DateTime date = new DateTime();
@@ -203,7 +204,7 @@ namespace TelbeTia
 
                                 try
                                 {
-                                    m_com.Dispose();
+                                    if (m_com != null) m_com.Dispose();
                                     client.Close();
                                 }
                                 catch (System.Exception)
@@ -236,7 +237,7 @@ namespace TelbeTia
                     // so this loop finds no match.
                     for (int iSearch = 0; iSearch < listiKANProperty.Count; iSearch++)
                     {
-                        if (listiKANProperty[iSearch].IP == clbIP.CheckedItems[i].ToString().Substring(0, listiKANProperty[iSearch].IP.Length))
+                        if (clbIP.CheckedItems[i].ToString().StartsWith(listiKANProperty[iSearch].IP + ":", StringComparison.Ordinal))
                         {
                             if (listiKANProperty[iSearch].Group != null)
                                 project.AddiKAN(listiKANProperty[iSearch].MAC, listiKANProperty[iSearch].IP, listiKANProperty[iSearch].Mask, listiKANProperty[iSearch].Gateway,
@@ -366,6 +367,9 @@ namespace TelbeTia
                     oldgroup = listDeviceProperty[num].Group;
                 else
                     oldgroup = "default";
+                string oldmask = listDeviceProperty[num].Mask;
+                string oldgate = listDeviceProperty[num].Gateway;
+                string oldgroupvalue = listDeviceProperty[num].Group;
 
                 listDeviceProperty[num].IP = frmDevicePropertyV2.IP;
                 listDeviceProperty[num].Mask = frmDevicePropertyV2.Mask;
@@ -378,8 +382,8 @@ namespace TelbeTia
                 {
                     Thread.Sleep(200);
                 }
-                // If nothing matches, counterr2 stays 0. The config call at index 0 then goes to
-                // the native side as it stands.
+                // If nothing matches, counterr2 stays 0. The edit is then undone and no config
+                // call is made.
                 int counterr = USearch.USearch_GetCount();
                 int counterr2 = 0;
 
@@ -391,6 +395,7 @@ namespace TelbeTia
                 {
                     USearch.MODULE_INFO minfoo = new USearch.MODULE_INFO();
                     USearch.USearch_GetModuleInfoEx(i, ref minfoo);
+                    if (minfoo.szIP != oldip) continue;
                     if (minfoo.szName.IndexOf("IR-53072") >= 0)
                     {
                         if (minfoo.szIP.IndexOf(oldip) >= 0)
@@ -657,6 +662,19 @@ namespace TelbeTia
                     }
                 }
 
+                if (counterr2 == 0)
+                {
+                    listDeviceProperty[num].IP = oldip;
+                    listDeviceProperty[num].Mask = oldmask;
+                    listDeviceProperty[num].Gateway = oldgate;
+                    listDeviceProperty[num].Alias = olddevname;
+                    listDeviceProperty[num].Group = oldgroupvalue;
+                    USearch.USearch_Close();
+                    frmDevicePropertyV2.Dispose();
+                    this.Cursor = Cursors.Default;
+                    return;
+                }
+
                 // These values were already overwritten with the edited values above, so they are
                 // the new settings sent to the module.
                 string sip = listDeviceProperty[num].IP;
@@ -684,7 +702,12 @@ namespace TelbeTia
                     // The list text is rebuilt by replacing the old IP, alias and group text with
                     // the new ones. Any other place where the old text appears inside the string
                     // is replaced too.
-                    clbIP.Items[deviceindex] = oldinfo.Replace(oldip, listDeviceProperty[num].IP).Replace(olddevname, listDeviceProperty[num].Alias).Replace(": " + oldgroup, ": " + listDeviceProperty[num].Group);
+                    string newinfo = oldinfo.Replace(oldip, listDeviceProperty[num].IP);
+                    if (!string.IsNullOrEmpty(olddevname))
+                        newinfo = newinfo.Replace(olddevname, listDeviceProperty[num].Alias);
+                    else
+                        newinfo = newinfo + listDeviceProperty[num].Alias;
+                    clbIP.Items[deviceindex] = newinfo.Replace(": " + oldgroup, ": " + listDeviceProperty[num].Group);
                 }
                 catch (Exception)
                 {
