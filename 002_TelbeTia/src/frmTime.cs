@@ -95,9 +95,16 @@ namespace TelbeTia
         /// </summary>
         public void SetDeviceCount(int index)
         {
+            if (lbDeviceCount.IsDisposed) return;
             if (lbDeviceCount.InvokeRequired)
             {
-                lbDeviceCount.Invoke(new Action<int>(SetDeviceCount), new object[] { index });
+                try
+                {
+                    lbDeviceCount.Invoke(new Action<int>(SetDeviceCount), new object[] { index });
+                }
+                catch (InvalidOperationException)
+                {
+                }
             }
             else
             {
@@ -115,6 +122,7 @@ namespace TelbeTia
         private void StartTiming()
         {
             threadTime = new Thread(SetTime);
+            threadTime.IsBackground = true;
             threadTime.Start();
         }
         /// <summary>
@@ -206,9 +214,10 @@ namespace TelbeTia
                         catch (Exception ex)
                         {
                             System.Console.WriteLine(("ERROR:") + ex.Message);
+                            if (comPort != null) comPort.Dispose();
+                            continue;
                         }
-                        // Runs even when the try failed, so the master can be built on a null or
-                        // closed port.
+                        // Reached only when the port was opened.
                         master = Modbus.Device.ModbusSerialMaster.CreateRtu(comPort);
                         // No retries and a 300 ms read timeout keep one silent device from
                         // stalling the whole list.
@@ -241,7 +250,10 @@ namespace TelbeTia
                         catch (Exception ex)
                         {
                             System.Console.WriteLine(("ERROR:") + ex.Message);
+                            if (comPort != null) comPort.Dispose();
+                            continue;
                         }
+                        master = Modbus.Device.ModbusSerialMaster.CreateAscii(comPort);
                         #endregion
                     }
                     else
@@ -254,6 +266,16 @@ namespace TelbeTia
                         result.AsyncWaitHandle.WaitOne(1000, true);
                         if (!result.IsCompleted)
                         {
+                            client.Close();
+                            continue;
+                        }
+                        try
+                        {
+                            client.EndConnect(result);
+                        }
+                        catch (Exception ex)
+                        {
+                            System.Console.WriteLine(("ERROR:") + ex.Message);
                             client.Close();
                             continue;
                         }
@@ -310,8 +332,8 @@ namespace TelbeTia
 
                     }
                     #region 無論對時成不成功都釋放Master
-                    // The ASCII branch never creates a master, so Dispose is not called for it.
-                    if (listProtocol[i] != "ModbusASCII") master.Dispose();
+                    // Dispose is called for whichever master was created.
+                    if (master != null) master.Dispose();
                     #endregion
                     if (client != null) client.Close();
                     // The serial port is closed and disposed after every device, so each device

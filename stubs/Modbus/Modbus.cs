@@ -1,5 +1,5 @@
 // Modbus client replacement for the program's Modbus.Device calls, written from those calls and the public
-// Modbus specification: MBAP frames over a TcpClient's stream, RTU frames with CRC-16 over a SerialPort,
+// Modbus specification: MBAP frames over a TcpClient's stream, RTU frames with CRC-16 or ASCII frames with LRC over a SerialPort,
 // function codes 01/03/04/05/06/16, exception responses raised as SlaveException, Transport.ReadTimeout and
 // Transport.Retries honoured.
 using System;
@@ -138,10 +138,13 @@ namespace Modbus.Device
     public class ModbusSerialMaster : ModbusMaster
     {
         readonly SerialPort port;
+        readonly bool ascii;
 
-        ModbusSerialMaster(SerialPort port) { this.port = port; }
+        ModbusSerialMaster(SerialPort port, bool ascii) { this.port = port; this.ascii = ascii; }
 
-        public static ModbusSerialMaster CreateRtu(SerialPort serialPort) => new ModbusSerialMaster(serialPort);
+        public static ModbusSerialMaster CreateRtu(SerialPort serialPort) => new ModbusSerialMaster(serialPort, false);
+
+        public static ModbusSerialMaster CreateAscii(SerialPort serialPort) => new ModbusSerialMaster(serialPort, true);
 
         static ushort Crc(byte[] b, int n)
         {
@@ -158,6 +161,7 @@ namespace Modbus.Device
         {
             if (port == null || !port.IsOpen) throw new InvalidOperationException("Serial port is not open");
             port.ReadTimeout = Transport.ReadTimeout;
+            if (ascii) return ExchangeAscii(slave, pdu);
             byte[] f = new byte[pdu.Length + 3];
             f[0] = slave; pdu.CopyTo(f, 1);
             ushort crc = Crc(f, f.Length - 2);
@@ -173,6 +177,32 @@ namespace Modbus.Device
             byte[] res = new byte[n - 3];
             Array.Copy(r, 1, res, 0, res.Length);
             return res;
+        }
+
+        // ASCII frame: ':', then address, PDU and LRC (the negated byte sum) as hex digits, then CR LF.
+        byte[] ExchangeAscii(byte slave, byte[] pdu)
+        {
+            byte[] f = new byte[pdu.Length + 2];
+            f[0] = slave; pdu.CopyTo(f, 1);
+            f[f.Length - 1] = Lrc(f, f.Length - 1);
+            port.DiscardInBuffer();
+            port.Write(":" + BitConverter.ToString(f).Replace("-", "") + "\r\n");
+            string line = port.ReadTo("\n").TrimEnd('\r');
+            line = line.Substring(Math.Max(0, line.IndexOf(':')));
+            if (!line.StartsWith(":") || line.Length < 7 || line.Length % 2 == 0) throw new IOException("Bad ASCII response");
+            byte[] r = new byte[(line.Length - 1) / 2];
+            for (int i = 0; i < r.Length; i++) r[i] = Convert.ToByte(line.Substring(1 + 2 * i, 2), 16);
+            if (r[0] != slave || Lrc(r, r.Length - 1) != r[r.Length - 1]) throw new IOException("Bad ASCII response (slave or LRC)");
+            byte[] res = new byte[r.Length - 2];
+            Array.Copy(r, 1, res, 0, res.Length);
+            return res;
+        }
+
+        static byte Lrc(byte[] b, int n)
+        {
+            byte sum = 0;
+            for (int i = 0; i < n; i++) sum += b[i];
+            return (byte)-sum;
         }
 
         public override void Dispose() { if (port != null && port.IsOpen) port.Close(); }
