@@ -23,6 +23,7 @@ namespace TelbeTia
         StopBits iKANStopBit;
         Modbus.Device.ModbusIpMaster master;
         TcpClient iKANClient;
+        readonly object ioLock = new object();
         string[] fl;
         string[] fl_dec;
         double[] Float_dgv;
@@ -97,6 +98,8 @@ namespace TelbeTia
         {
             // Modbus TCP on port 502. The connection is opened on the polling thread, not on the
             // UI thread.
+            try
+            {
             iKANClient = new TcpClient(iKANIP, 502);
             master = Modbus.Device.ModbusIpMaster.CreateIp(iKANClient);
             while (true)
@@ -104,7 +107,8 @@ namespace TelbeTia
                 // Polls once per second: decimal settings first, then both float blocks, so every
                 // row is formatted with the settings from the same pass.
                 System.Threading.Thread.Sleep(1000);
-                float_de = master.ReadHoldingRegisters(1024, 64);
+                string[] cells = new string[64];
+                lock (ioLock) float_de = master.ReadHoldingRegisters(1024, 64);
 
                 for (int i = 0; i < 64; i++)
                 {
@@ -117,20 +121,30 @@ namespace TelbeTia
                 #region low
                 // Registers 128..191 hold floats for addresses 0..62. Registers 192..255 hold
                 // addresses 64..126.
-                float_low = master.ReadHoldingRegisters(128, 64);
+                lock (ioLock) float_low = master.ReadHoldingRegisters(128, 64);
                 ReadFloat_Low(float_low, actl);
                 for (int i = 0; i < 32; i++)
-                    dgvFloat.Rows[i].Cells[1].Value = actl[i].ToString("N" + fl_dec[i]);
+                    cells[i] = actl[i].ToString("N" + fl_dec[i]);
 
                 #endregion
                 #region high
-                float_high = master.ReadHoldingRegisters(192, 64);
+                lock (ioLock) float_high = master.ReadHoldingRegisters(192, 64);
                 ReadFloat_High(float_high, acth);
                 // acth is indexed from 0, so row i reads acth[i - 32]. fl_dec still uses the row
                 // index.
                 for (int i = 32; i < 64; i++)
-                    dgvFloat.Rows[i].Cells[1].Value = acth[i - 32].ToString("N" + fl_dec[i]);
+                    cells[i] = acth[i - 32].ToString("N" + fl_dec[i]);
                 #endregion
+                this.BeginInvoke((MethodInvoker)delegate
+                {
+                    for (int i = 0; i < 64; i++)
+                        dgvFloat.Rows[i].Cells[1].Value = cells[i];
+                });
+            }
+            }
+            catch (Exception)
+            {
+                // Polling ends when the device cannot be reached or a read fails.
             }
         }
 
@@ -139,10 +153,13 @@ namespace TelbeTia
         /// </summary>
         private void frmiKANFloat_FormClosing(object sender, FormClosingEventArgs e)
         {
+            lock (ioLock)
+            {
             if (master != null)
                 master.Dispose();
             if (iKANClient != null)
                 iKANClient.Close();
+            }
             if(FloatTh.IsAlive)
             FloatTh.Abort();
         }
@@ -208,11 +225,8 @@ namespace TelbeTia
                 //Float
                 byte[] binarydata = BitConverter.GetBytes(f);
                 UInt32 reversebinaryvalue = BitConverter.ToUInt32(binarydata, 0);
-                string hexRep = reversebinaryvalue.ToString("X");
-                // ToString("X") gives "0" for zero. The swap below indexes eight characters, so
-                // the zero case is written out in full.
-                if (hexRep == "0")
-                { hexRep = "00000000"; }
+                string hexRep = reversebinaryvalue.ToString("X").PadLeft(8, '0');
+                // The swap below indexes eight characters, so the text is padded to eight.
                 // Swaps the halves so the low word goes to the even register, matching the read
                 // side. Example: 1.0 is "3F800000". After the swap it is "00003F80", so 0x0000
                 // goes to the even register and 0x3F80 to the odd one.
@@ -241,10 +255,15 @@ namespace TelbeTia
                 d = Convert.ToUInt32(float2, 16);
                 ushort fhex = (ushort)c;
                 ushort fhex2 = (ushort)d;
+                lock (ioLock)
+                {
+                if (master == null)
+                    return;
                 master.WriteSingleRegister(value, fhex);
                 master.WriteSingleRegister(value2, fhex2);
                 // This overload addresses slave unit 1.
                 master.WriteSingleRegister(1, de, dec);
+                }
 
             }
             else
