@@ -21,6 +21,7 @@ namespace TelbeTia
         ModbusIpMaster master;
 
         TcpClient iKANClient;
+        readonly object ioLock = new object();
         ushort[] INT;
         ushort[] fl_dec;
         double[] Float_dgv;
@@ -76,6 +77,11 @@ namespace TelbeTia
 
         private void btWriteINT_Click(object sender, EventArgs e)
         {
+            if (master == null)
+            {
+                MessageBox.Show("Device is not connected.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             ushort m = 0;
             convert_result = UInt16.TryParse(tbValue.Text.ToString(), out m);
             if (convert_result)
@@ -84,7 +90,7 @@ namespace TelbeTia
                 // accepted the same text, limiting the value to 0..65535.
                 ushort ivalue = Convert.ToUInt16(tbValue.Text);
                 ushort adr = Convert.ToUInt16(cbAddress.SelectedItem);
-                master.WriteSingleRegister(adr, ivalue);
+                lock (ioLock) master.WriteSingleRegister(adr, ivalue);
             }
             else
                 MessageBox.Show("Value is not a number.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -95,8 +101,18 @@ namespace TelbeTia
             // Port 502 is the standard Modbus TCP port. The connection is opened on this worker
             // thread, so a slow or failed connect does not block the form; a failure here throws
             // on this thread.
-            iKANClient = new TcpClient(iKANIP, 502);
+            try
+            {
+                iKANClient = new TcpClient(iKANIP, 502);
+            }
+            catch (SocketException ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             master = ModbusIpMaster.CreateIp(iKANClient);
+            try
+            {
             while (true)
             {
                 // The one-second wait comes before each read, so the table first fills about a
@@ -104,11 +120,25 @@ namespace TelbeTia
                 Thread.Sleep(1000);
                 // Reads registers 0 through 63 in one request, matching the 64 rows created in
                 // Load.
-                INT = master.ReadHoldingRegisters(0, 64);
-                for (int i = 0; i < 64; i++)
+                lock (ioLock) INT = master.ReadHoldingRegisters(0, 64);
+                ushort[] values = INT;
+                BeginInvoke((MethodInvoker)delegate
                 {
-                    dgviKANINT.Rows[i].Cells[1].Value = INT[i];
-                }
+                    for (int i = 0; i < 64; i++)
+                    {
+                        dgviKANINT.Rows[i].Cells[1].Value = values[i];
+                    }
+                });
+            }
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+            catch (System.IO.IOException)
+            {
+            }
+            catch (InvalidOperationException)
+            {
             }
         }
     }
