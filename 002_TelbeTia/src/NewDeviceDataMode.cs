@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TelbeTia
 {
     /// <summary>
-    /// The data step of tsb_AddDevice_Click (FrmMain.7.cs): asks for a Modbus device's IP and
+    /// The data step of tsb_AddDevice_Click (frmMain.ToolbarAndBoards.cs): asks for a Modbus device's IP and
     /// name; GetAddDevice gives that device after OK, else null.
     /// </summary>
     class NewDeviceDataMode : Form

@@ -1,7 +1,7 @@
 namespace TelbeTia
 {
     /// <summary>
-    /// What tsb_AddDevice_Click (FrmMain.7.cs) learns from its naming step: whether a device is to
+    /// What tsb_AddDevice_Click (frmMain.ToolbarAndBoards.cs) learns from its naming step: whether a device is to
     /// be added and which kind (1: a Modbus device, which opens NewDeviceDataMode).
     /// </summary>
     class NewDeviceMessage

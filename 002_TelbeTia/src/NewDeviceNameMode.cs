@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TelbeTia
 {
     /// <summary>
-    /// The naming step of tsb_AddDevice_Click (FrmMain.7.cs): asks for a name and puts it into
+    /// The naming step of tsb_AddDevice_Click (frmMain.ToolbarAndBoards.cs): asks for a name and puts it into
     /// the text box the caller gives.
     /// </summary>
     class NewDeviceNameMode : Form

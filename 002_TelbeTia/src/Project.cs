@@ -601,8 +601,8 @@ namespace TelbeTia
             return true;
         }
 
-        // tsb_AddDevice_Click (FrmMain.7.cs) adds and changes devices by IP, under the keys
-        // ReadAllDevice (frmMain.4.cs) reads.
+        // tsb_AddDevice_Click (frmMain.ToolbarAndBoards.cs) adds and changes devices by IP, under the keys
+        // ReadAllDevice (frmMain.ReadAllDevice.cs) reads.
         public bool ExistDevice(string ip)
         {
             return GetDeviceMAC().Exists(k => GetDevice(k, "IP") == ip);

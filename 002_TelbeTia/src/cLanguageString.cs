@@ -2,7 +2,7 @@ namespace iA_Util
 {
     /// <summary>
     /// Language sections, keys and caption parts of frmNewDevices. frmMain's copies of its caption
-    /// setters (frmMain.32.cs) end captions with ":" and frmMain.11.cs starts the group lists with
+    /// setters (frmMain.LanguageDeviceDialogs.cs) end captions with ":" and frmMain.DeviceButtonsAndGrids.cs starts the group lists with
     /// " "; the rest hold their own names.
     /// </summary>
     static class cLanguageString

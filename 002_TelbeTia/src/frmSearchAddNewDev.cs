@@ -16,7 +16,7 @@ namespace TelbeTia
         public bool dev_tGW = false;
         public StreamWriter log;
         public int ModuleLimits;
-        /// <summary>Language section of the device web-page messages in frmMain.11.cs.</summary>
+        /// <summary>Language section of the device web-page messages in frmMain.DeviceButtonsAndGrids.cs.</summary>
         public static string sTestStrLocation = "sTestStrLocation";
         private List<DeviceProperty> listDevice;
         CheckedListBox cbIP_new = new CheckedListBox();
