@@ -128,7 +128,7 @@ namespace TelbeTia
                     // could let the first change alter the span used by the second.
                     Scale_Min_y = (((ScaleRange)(plot_T.YAxes[0] as PlotAxis).ScaleRange).Min);
                     Scale_Max_y = (((ScaleRange)(plot_T.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_T.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
+                    ((ScaleRange)(plot_T.YAxes[0] as PlotAxis).ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
 
                     break;
 
@@ -136,59 +136,59 @@ namespace TelbeTia
                     Scale_UpDownSapn = ((ScaleRange)(plot_H.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
                     Scale_Min_y = (((ScaleRange)(plot_H.YAxes[0] as PlotAxis).ScaleRange).Min);
                     Scale_Max_y = (((ScaleRange)(plot_H.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_H.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
+                    ((ScaleRange)(plot_H.YAxes[0] as PlotAxis).ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
                     break;
                 case "co":
                     Scale_UpDownSapn = ((ScaleRange)(plot_co.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
                     Scale_Min_y = (((ScaleRange)(plot_co.YAxes[0] as PlotAxis).ScaleRange).Min);
                     Scale_Max_y = (((ScaleRange)(plot_co.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_co.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
+                    ((ScaleRange)(plot_co.YAxes[0] as PlotAxis).ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
                     break;
                 case "CO2":
                     Scale_UpDownSapn = ((ScaleRange)(plot_co2.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
                     Scale_Min_y = (((ScaleRange)(plot_co2.YAxes[0] as PlotAxis).ScaleRange).Min);
                     Scale_Max_y = (((ScaleRange)(plot_co2.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_co2.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
+                    ((ScaleRange)(plot_co2.YAxes[0] as PlotAxis).ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
                     break;
 
                 case "PM2.5":
                     Scale_UpDownSapn = ((ScaleRange)(plot_pm25.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
                     Scale_Min_y = (((ScaleRange)(plot_pm25.YAxes[0] as PlotAxis).ScaleRange).Min);
                     Scale_Max_y = (((ScaleRange)(plot_pm25.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_pm25.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
+                    ((ScaleRange)(plot_pm25.YAxes[0] as PlotAxis).ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
                     break;
                 case "H2S":
                     Scale_UpDownSapn = ((ScaleRange)(plot_H2S.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
                     Scale_Min_y = (((ScaleRange)(plot_H2S.YAxes[0] as PlotAxis).ScaleRange).Min);
                     Scale_Max_y = (((ScaleRange)(plot_H2S.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_H2S.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
+                    ((ScaleRange)(plot_H2S.YAxes[0] as PlotAxis).ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
                     break;
                 case "TVOC":
                     Scale_UpDownSapn = ((ScaleRange)(plot_TVOC.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
                     Scale_Min_y = (((ScaleRange)(plot_TVOC.YAxes[0] as PlotAxis).ScaleRange).Min);
                     Scale_Max_y = (((ScaleRange)(plot_TVOC.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_TVOC.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
+                    ((ScaleRange)(plot_TVOC.YAxes[0] as PlotAxis).ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
                     break;
 
                 case "O2":
                     Scale_UpDownSapn = ((ScaleRange)(plot_O2.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
                     Scale_Min_y = (((ScaleRange)(plot_O2.YAxes[0] as PlotAxis).ScaleRange).Min);
                     Scale_Max_y = (((ScaleRange)(plot_O2.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_O2.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
+                    ((ScaleRange)(plot_O2.YAxes[0] as PlotAxis).ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
                     break;
 
                 case "NH3":
                     Scale_UpDownSapn = ((ScaleRange)(plot_NH3.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
                     Scale_Min_y = (((ScaleRange)(plot_NH3.YAxes[0] as PlotAxis).ScaleRange).Min);
                     Scale_Max_y = (((ScaleRange)(plot_NH3.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_NH3.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
+                    ((ScaleRange)(plot_NH3.YAxes[0] as PlotAxis).ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
                     break;
 
                 case "HCHO":
                     Scale_UpDownSapn = ((ScaleRange)(plot_HCHO.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
                     Scale_Min_y = (((ScaleRange)(plot_HCHO.YAxes[0] as PlotAxis).ScaleRange).Min);
                     Scale_Max_y = (((ScaleRange)(plot_HCHO.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_HCHO.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
+                    ((ScaleRange)(plot_HCHO.YAxes[0] as PlotAxis).ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
                     break;
 
                 case "WS":
@@ -198,7 +198,7 @@ namespace TelbeTia
                     Scale_UpDownSapn = ((ScaleRange)(plot_WindSpeed.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
                     Scale_Min_y = (((ScaleRange)(plot_WindSpeed.YAxes[0] as PlotAxis).ScaleRange).Min);
                     Scale_Max_y = (((ScaleRange)(plot_WindSpeed.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_WindSpeed.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
+                    ((ScaleRange)(plot_WindSpeed.YAxes[0] as PlotAxis).ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
                     break;
 
                 case "WD":
@@ -207,42 +207,42 @@ namespace TelbeTia
                     Scale_UpDownSapn = ((ScaleRange)(plot_WindDirection.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
                     Scale_Min_y = (((ScaleRange)(plot_WindDirection.YAxes[0] as PlotAxis).ScaleRange).Min);
                     Scale_Max_y = (((ScaleRange)(plot_WindDirection.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_WindDirection.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
+                    ((ScaleRange)(plot_WindDirection.YAxes[0] as PlotAxis).ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
                     break;
 
                 case "NA":
                     Scale_UpDownSapn = ((ScaleRange)(plot_AirPressure.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
                     Scale_Min_y = (((ScaleRange)(plot_AirPressure.YAxes[0] as PlotAxis).ScaleRange).Min);
                     Scale_Max_y = (((ScaleRange)(plot_AirPressure.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_AirPressure.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
+                    ((ScaleRange)(plot_AirPressure.YAxes[0] as PlotAxis).ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
                     break;
 
                 case "PIRA":
                     Scale_UpDownSapn = ((ScaleRange)(plot_PreInt.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
                     Scale_Min_y = (((ScaleRange)(plot_PreInt.YAxes[0] as PlotAxis).ScaleRange).Min);
                     Scale_Max_y = (((ScaleRange)(plot_PreInt.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_PreInt.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
+                    ((ScaleRange)(plot_PreInt.YAxes[0] as PlotAxis).ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
                     break;
 
                 case "AP":
                     Scale_UpDownSapn = ((ScaleRange)(plot_AccumPreci.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
                     Scale_Min_y = (((ScaleRange)(plot_AccumPreci.YAxes[0] as PlotAxis).ScaleRange).Min);
                     Scale_Max_y = (((ScaleRange)(plot_AccumPreci.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_AccumPreci.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
+                    ((ScaleRange)(plot_AccumPreci.YAxes[0] as PlotAxis).ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
                     break;
 
                 case "LUX":
                     Scale_UpDownSapn = ((ScaleRange)(plot_Illuminance.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
                     Scale_Min_y = (((ScaleRange)(plot_Illuminance.YAxes[0] as PlotAxis).ScaleRange).Min);
                     Scale_Max_y = (((ScaleRange)(plot_Illuminance.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_Illuminance.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
+                    ((ScaleRange)(plot_Illuminance.YAxes[0] as PlotAxis).ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
                     break;
 
                 case "HCHO2":
                     Scale_UpDownSapn = ((ScaleRange)(plot_HCHO.YAxes[0] as PlotAxis).ScaleRange).Span / 8.0;
                     Scale_Min_y = (((ScaleRange)(plot_HCHO.YAxes[0] as PlotAxis).ScaleRange).Min);
                     Scale_Max_y = (((ScaleRange)(plot_HCHO.YAxes[0] as PlotAxis).ScaleRange).Max);
-                    (((ScaleRange)(plot_HCHO.YAxes[0] as PlotAxis).ScaleRange) as ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
+                    ((ScaleRange)(plot_HCHO.YAxes[0] as PlotAxis).ScaleRange).SetMinMax(Scale_Min_y - Scale_UpDownSapn, Scale_Max_y - Scale_UpDownSapn);
                     break;
             }
         }
