@@ -312,9 +312,9 @@ namespace TelbeTia
                                         USearch.USearch_GetModuleInfoEx(index, ref mi);
                                         if (mi.szIP != backupIP) continue;
 
-                                        // Each check pairs a name substring with the pre-edit IP
-                                        // as a substring of the module's IP. A shorter address can
-                                        // therefore match a longer one that starts with it.
+                                        // Only the module at the pre-edit IP itself is checked, so a
+                                        // longer address that starts with it is not taken; each check
+                                        // then pairs a name substring with that IP.
                                         if (mi.szName.IndexOf(Cry2.ptkk90keSdi("dcpO+I")) >= 0 && mi.szIP.IndexOf(backupIP) >= 0)
                                         {
                                             offset = index;
