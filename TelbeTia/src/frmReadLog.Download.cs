@@ -128,13 +128,12 @@ namespace TelbeTia
 
                     }
 
-                    // Also closed in the finally below when a failure occurs. The per-device MySQL
-                    // work below goes through a separate DatabaseMySQL object rather than this connection.
-                    conn.Close();
                 }
                 catch (Exception) { }
                 finally
                 {
+                    // Closed whether or not the list was registered. The per-device MySQL work
+                    // below goes through a separate DatabaseMySQL object rather than this connection.
                     conn.Close();
                 }
             }
