@@ -391,7 +391,8 @@ namespace TelbeTia
                 // name.
                 cbHighAlarmSound.SelectedItem = temp;
 
-                // If "alarm_sound.wav" is also missing from the folder, SelectedItem stays null.
+                // If "alarm_sound.wav" is also missing from the folder, SelectedItem stays null,
+                // which is read below and on OK as an empty name.
                 if (cbHighAlarmSound.SelectedItem == null)
                     cbHighAlarmSound.SelectedItem = "alarm_sound.wav";
 
@@ -411,7 +412,7 @@ namespace TelbeTia
 
             // Preloads the player with the high-limit sound. The preview handlers set
             // SoundLocation again before every play.
-            AlarmPlayer.SoundLocation = App.app.Path + "AlarmSoundFile\\" + cbHighAlarmSound.SelectedItem.ToString();
+            AlarmPlayer.SoundLocation = App.app.Path + "AlarmSoundFile\\" + Convert.ToString(cbHighAlarmSound.SelectedItem);
         }
 
         /// <summary>
@@ -1045,8 +1046,8 @@ namespace TelbeTia
                                                                                                                                                                                                                                         // from 20 to 3600, since only those reach this
                                                                                                                                                                                                                                         // point.
                                                                                                                                                                                                                                         project.SetSystem("警報持續時間", tbAlarmTime.Text);
-                                                                                                                                                                                                                                        project.SetSystem("高限警報音", cbHighAlarmSound.SelectedItem.ToString());
-                                                                                                                                                                                                                                        project.SetSystem("高高限警報音", cbHighHighAlarmSound.SelectedItem.ToString());
+                                                                                                                                                                                                                                        project.SetSystem("高限警報音", Convert.ToString(cbHighAlarmSound.SelectedItem));
+                                                                                                                                                                                                                                        project.SetSystem("高高限警報音", Convert.ToString(cbHighHighAlarmSound.SelectedItem));
 
                                                                                                                                                                                                                                         // The flags are stored as "是" or "不是".
                                                                                                                                                                                                                                         // frmAlarmSetting_Load treats only "是" as checked.

@@ -177,10 +177,9 @@ namespace TelbeTia
                 if (TempUnit_load == "Fah")
                 {
                     str = project.GetSystem("Temp_Set_Point");
-                    // The defaults 20.0 and 30.0 used when a value is empty are Celsius figures.
-                    // They are passed through the Fahrenheit-to-Celsius formula as if they were
-                    // Fahrenheit, giving about -6.67 and -1.11.
-                    if (str == "") str = "20.0";
+                    // The defaults used when a value is empty are the Fahrenheit figures 68.0 and
+                    // 86.0, so they convert to 20.0 and 30.0.
+                    if (str == "") str = "68.0";
                     // Converts Fahrenheit to Celsius by way of the point where both scales meet at
                     // -40: (F + 40) / 1.8 - 40. For example, 68.0 gives (108 / 1.8) - 40 = 20.0.
                     // The result is stored as text with one to two decimals, such as "20.0" or
@@ -189,7 +188,7 @@ namespace TelbeTia
                     project.SetSystem("Temp_Set_Point", str);
 
                     str = project.GetSystem("Temp_High_Alarm_Point");
-                    if (str == "")  str = "30.0";
+                    if (str == "")  str = "86.0";
                     str = (((System.Convert.ToDouble(str) + 40.0d) / 1.8) - 40.0d).ToString("0.0#");
                     project.SetSystem("Temp_High_Alarm_Point", str);
                 }
@@ -201,16 +200,15 @@ namespace TelbeTia
                 if (TempUnit_load == "Celsius")
                 {
                     str = project.GetSystem("Temp_Set_Point");
-                    if (str == "") str = "68.0";
+                    if (str == "") str = "20.0";
                     // Converts Celsius to Fahrenheit the same way: (C + 40) * 1.8 - 40. For
-                    // example, 20.0 gives 60 * 1.8 - 40 = 68.0 and 30.0 gives 86.0. The
-                    // empty-value defaults 68.0 and 86.0 are already in Fahrenheit, so converting
-                    // them yields about 154.4 and 186.8.
+                    // example, the empty-value defaults 20.0 and 30.0 give 60 * 1.8 - 40 = 68.0
+                    // and 86.0.
                     str = (((System.Convert.ToDouble(str) + 40.0d) * 1.8) - 40.0d).ToString("0.0#");
                     project.SetSystem("Temp_Set_Point", str);
 
                     str = project.GetSystem("Temp_High_Alarm_Point");
-                    if (str == "") str = "86.0";
+                    if (str == "") str = "30.0";
                     str = (((System.Convert.ToDouble(str) + 40.0d) * 1.8) - 40.0d).ToString("0.0#");
                     project.SetSystem("Temp_High_Alarm_Point", str);
                 }

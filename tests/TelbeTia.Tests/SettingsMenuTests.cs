@@ -78,6 +78,22 @@ namespace TelbeTia.Tests
                 Drive(() => Call(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(2, -1, 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0))),
                     f => { F<CheckBox>(f, "chbVisibleCO2").Checked = true; Click(f, "btOK"); });
                 Assert.Equal("yes", Disk().GetSystem("Column_CO2_Visible"));
+                // Set points never set convert from the defaults of the unit they were in: 20 and 30 °C, 68 and 86 °F.
+                Action<int> unit = i => Drive(() => Call(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(2, -1, 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0))),
+                    f => { F<ComboBox>(f, "cbTempUnit").SelectedIndex = i; Click(f, "btOK"); });
+                unit(1);
+                Assert.Equal(new[] { "68.0", "86.0" }, new[] { "Temp_Set_Point", "Temp_High_Alarm_Point" }.Select(Disk().GetSystem));
+                F<Project>(form, "project").SetSystem("Temp_Set_Point", ""); F<Project>(form, "project").SetSystem("Temp_High_Alarm_Point", "");
+                unit(0);
+                Assert.Equal(new[] { "20.0", "30.0" }, new[] { "Temp_Set_Point", "Temp_High_Alarm_Point" }.Select(Disk().GetSystem));
+
+                // Without the sound files the dialog still opens and saves no sound.
+                string folder = App.app.Path + "AlarmSoundFile";
+                Directory.Move(folder, folder + ".away");
+                Directory.CreateDirectory(folder);
+                try { Assert.Empty(Drive(() => Call(form, "ToolStripMenuItemAlarm_Click"), f => { F<TextBox>(f, "tbAlarmTime").Text = "30"; Click(f, "btOK"); })); }
+                finally { Directory.Delete(folder); Directory.Move(folder + ".away", folder); }
+                Assert.Equal("", Disk().GetSystem("高限警報音"));
             }
             finally { Stop(form); }
         }
