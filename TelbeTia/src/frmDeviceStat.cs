@@ -154,11 +154,12 @@ namespace TelbeTia
 
         private void frmDeviceStat_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The Modbus masters and the socket are released before the thread is aborted, so a
-            // read in progress fails and ends in the empty catch.
+            // The Modbus masters, the socket and the serial port are released before the thread is
+            // aborted, so a read in progress fails and ends in the empty catch.
             if (master != null) master.Dispose();
             if (masterRtu != null) masterRtu.Dispose();
             if (Client != null) Client.Close();
+            if (comPort != null) comPort.Close();
             if (DevTh.IsAlive) DevTh.Abort();
             // The flag is set after Abort, so it only matters if the thread survived the abort.
             bThreadAbort = true;
@@ -494,16 +495,15 @@ namespace TelbeTia
                 Thread.Sleep(200);
                 try
                 {
-                    // The "100T" match also catches every name containing "D100T", so the D100T
-                    // branch below is only reached for names that hold "D100T" without "100T",
-                    // which is none; any D100T device is read with the six-register layout.
-                    if (DevName.IndexOf("100T") >= 0)
+                    // A name holding "D100T" also holds "100T", so it is left to the D100T branch
+                    // below and its five-register layout.
+                    if (DevName.IndexOf("100T") >= 0 && DevName.IndexOf("D100T") < 0)
                     {
                         {
-                            // Both branches read through the TCP master; on the serial protocols
-                            // master stays null, the call throws, and the empty catch turns every
-                            // poll into a silent no-op.
-                            ushort[] inputRegisters = master.ReadInputRegisters(slaveID, (ushort)0, (ushort)6);
+                            // Both branches read through the TCP master, or on the 100T protocol
+                            // through the RTU master; the D100T protocol builds no master, so there
+                            // the call throws into the empty catch.
+                            ushort[] inputRegisters = (master ?? masterRtu).ReadInputRegisters(slaveID, (ushort)0, (ushort)6);
                             CO = inputRegisters[0]; CO2 = inputRegisters[1];
                             // Registers 3 and 5 are two's-complement hundredths: a raw value of
                             // 32767 or more is read as negative, so 65535 reads as -0.00 and 65036
@@ -543,7 +543,7 @@ namespace TelbeTia
                     }
                     else if(DevName.IndexOf("D100T") >= 0)
                     {
-                        ushort[] inputRegisters = master.ReadInputRegisters(slaveID, (ushort)0, (ushort)5);
+                        ushort[] inputRegisters = (master ?? masterRtu).ReadInputRegisters(slaveID, (ushort)0, (ushort)5);
                         CO2 = inputRegisters[0];
                         Humidity = inputRegisters[1] / 100.0;
                         if (inputRegisters[2] >= 32767)

@@ -91,18 +91,19 @@ namespace TelbeTia
             }
             m.Transport.Retries = 0;
             m.Transport.ReadTimeout = TimeOut;
-            // ReadDevice's only decoded layout; its "D100T" branch is never reached, because every
-            // such name also holds "100T". Other models are only connected to.
+            // ReadDevice's two decoded layouts: six registers from CO, or for a name holding
+            // "D100T" five from CO2 (o = -1). Other models are only connected to.
             if (d.Name.IndexOf("100T") >= 0)
             {
-                ushort[] r = m.ReadInputRegisters(d.SlaveID, (ushort)0, (ushort)6);
-                d.CO_Old = d.CO; d.CO = r[0]; d.CO_Max = Math.Max(d.CO_Max, d.CO);
-                d.CO2_Old = d.CO2; d.CO2 = r[1]; d.CO2_Max = Math.Max(d.CO2_Max, d.CO2);
-                d.H_Old = d.H; d.H = r[2] / 100.0; d.H_Max = Math.Max(d.H_Max, d.H);
+                int o = d.Name.IndexOf("D100T") >= 0 ? -1 : 0;
+                ushort[] r = m.ReadInputRegisters(d.SlaveID, (ushort)0, (ushort)(6 + o));
+                if (o == 0) { d.CO_Old = d.CO; d.CO = r[0]; d.CO_Max = Math.Max(d.CO_Max, d.CO); }
+                d.CO2_Old = d.CO2; d.CO2 = r[1 + o]; d.CO2_Max = Math.Max(d.CO2_Max, d.CO2);
+                d.H_Old = d.H; d.H = r[2 + o] / 100.0; d.H_Max = Math.Max(d.H_Max, d.H);
                 d.H_min = d.H_Old <= -100 ? d.H : Math.Min(d.H_min, d.H);
-                d.T_Old = d.T; d.T = Signed(r[3]); d.T_Max = Math.Max(d.T_Max, d.T);
+                d.T_Old = d.T; d.T = Signed(r[3 + o]); d.T_Max = Math.Max(d.T_Max, d.T);
                 d.T_min = d.T_Old <= -100 ? d.T : Math.Min(d.T_min, d.T);
-                d.PreInt_Old = d.PreInt; d.PreInt = Signed(r[5]); d.PreInt_Max = Math.Max(d.PreInt_Max, d.PreInt);
+                d.PreInt_Old = d.PreInt; d.PreInt = Signed(r[5 + o]); d.PreInt_Max = Math.Max(d.PreInt_Max, d.PreInt);
                 d.PreInt_min = d.PreInt_Old <= -100 ? d.PreInt : Math.Min(d.PreInt_min, d.PreInt);
             }
         }

@@ -263,5 +263,32 @@ namespace TelbeTia.Tests
             }
             finally { Stop(form); sim.Stop(); }
         }
+
+        [Fact]
+        public void DeviceStatisticsReadsASerialD100TAndFreesItsPort()
+        {
+            Module sim = Sim("127.0.0.47", "D100T", "/dev/ttyUSB47");
+            sim.Set("i0=800"); sim.Set("i1=5000"); sim.Set("i2=2512"); sim.Set("i4=150"); // CO2, humidity, temperature, -, intensity
+            try
+            {
+                // The "100T" protocol reads over Modbus RTU, with the D100T's five-register layout.
+                var stat = new frmDeviceStat();
+                stat.AddDev("/dev/ttyUSB47", "ID:01", "Serial", "D100T", 1, "100T", 9600, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One, false);
+                stat.Show();
+                var values = F<DataGridView>(stat, "dgvCL200");
+                Wait(() => values.Rows[4].Cells[1].Value != null);
+                Assert.Equal(new object[] { "25.1", "50.0", "1.5", "800" }, new[] { 0, 1, 2, 4 }.Select(r => values.Rows[r].Cells[1].Value));
+                stat.Close();
+
+                // The "D100T" protocol opens the port itself; closing the screen closes it.
+                stat = new frmDeviceStat();
+                stat.AddDev("/dev/ttyUSB47", "ID:01", "Serial", "D100T", 1, "D100T", 9600, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One, false);
+                stat.Show();
+                Wait(() => F<System.IO.Ports.SerialPort>(stat, "comPort")?.IsOpen == true);
+                stat.Close();
+                Assert.False(F<System.IO.Ports.SerialPort>(stat, "comPort").IsOpen);
+            }
+            finally { sim.Stop(); }
+        }
     }
 }

@@ -23,8 +23,8 @@ namespace TelbeTia.Tests
 
         public PollingAndAlarmTests()
         {
-            // registers 0-5: CO, CO2, humidity*100, temperature*100, -, precipitation intensity*100
-            sims = new[] { new ushort[] { 5, 600, 4500, 2512, 0, 100 }, new ushort[] { 3, 1500, 5000, 2350, 0, 50 } }.Select((r, k) =>
+            // registers 0-5: CO, CO2, humidity*100, temperature*100, -, precipitation intensity*100; the D100T has no CO register
+            sims = new[] { new ushort[] { 5, 600, 4500, 2512, 0, 100 }, new ushort[] { 1500, 5000, 2350, 0, 50 } }.Select((r, k) =>
             {
                 var m = new Module { Address = IPAddress.Parse("127.0.0." + (61 + k)), UdpPort = 0 };
                 r.CopyTo(m.Input, 0);
@@ -54,7 +54,7 @@ namespace TelbeTia.Tests
             Wait(() => count.Text == "Device: 2/3");
             Assert.Equal("Device: 2/3", count.Text);
             Assert.Equal(new[] { 25.12, 45, 600, 5, 1 }, new[] { devices[0].T, devices[0].H, devices[0].CO2, devices[0].CO, devices[0].PreInt });
-            Assert.Equal(new[] { 23.5, 50, 1500, 3, 0.5 }, new[] { devices[1].T, devices[1].H, devices[1].CO2, devices[1].CO, devices[1].PreInt });
+            Assert.Equal(new[] { 23.5, 50, 1500, -100, 0.5 }, new[] { devices[1].T, devices[1].H, devices[1].CO2, devices[1].CO, devices[1].PreInt });
             DataGridView group = StartTests.Field<DataGridView>(form, "dgvDeviceInGroup");
             Assert.Equal("1500", group.Rows[1].Cells["dgvDeviceInGroupCO2"].Value);
             Assert.Equal(23.5, StartTests.Field<List<Textboard3>>(form, "lstMyTextboards")[1].TempValue);
