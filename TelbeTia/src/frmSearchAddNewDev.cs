@@ -571,7 +571,7 @@ namespace TelbeTia
 
                     TelbeTia.USearch.USearch_GetModuleInfoEx(index, ref infoo);
                     
-                    if (infoo.szIP.Length == txtIP.Text.Length && infoo.szIP == txtIP.Text.Substring(0, infoo.szIP.Length) && infoo.szName.IndexOf(cbBType.SelectedItem.ToString()) >= 0)
+                    if (infoo.szIP.Length == txtIPaddrGateway.Text.Length && infoo.szIP == txtIPaddrGateway.Text.Substring(0, infoo.szIP.Length) && infoo.szName.IndexOf(cbBGatewayModule.SelectedItem.ToString()) >= 0)
                     {
                         dev_mac = infoo.szMac;
                         dev_gateway = infoo.szGate;

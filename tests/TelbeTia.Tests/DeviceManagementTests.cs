@@ -164,6 +164,31 @@ namespace TelbeTia.Tests
         }
 
         [Fact]
+        public void AddByGatewaySearchesTheGatewayTabsAddressAndModule()
+        {
+            Module sim = Sim("127.0.0.88", "G-8828S");
+            Environment.SetEnvironmentVariable("USEARCH_ADDRESS", "127.0.0.88");
+            // Closes a "Device Not Found!" box, so that a failed search ends the test instead of waiting.
+            var boxes = new System.Windows.Forms.Timer { Interval = 200 };
+            boxes.Tick += (s, e) => { foreach (Form b in Application.OpenForms.Cast<Form>().Where(f => f.GetType().DeclaringType == typeof(MessageBox)).ToArray()) b.Close(); };
+            boxes.Start();
+            try
+            {
+                var frm = new frmSearchAddNewDev { log = StreamWriter.Null };
+                When<frmSearchAddNewDev>(f => true, f =>
+                {
+                    f.tabControl1.SelectedIndex = 2;
+                    f.txtIPaddrGateway.Text = "127.0.0.88"; f.cbBGatewayModule.SelectedItem = "G-8828S";
+                    f.txtSlaveIDGateway.Text = "1"; f.txtAliasGateway.Text = "Gate"; f.txtTCPPortGateway.Text = "502";
+                    f.btnOK.PerformClick();
+                });
+                Assert.Equal(DialogResult.OK, frm.ShowDialog());
+                Assert.Equal("00-0D-E0-00-00-88", frm.dev_mac);
+            }
+            finally { boxes.Dispose(); sim.Stop(); }
+        }
+
+        [Fact]
         public void DeleteRemovesModule()
         {
             frmMain form = StartTests.Start("data/DeviceManagement.xml");
