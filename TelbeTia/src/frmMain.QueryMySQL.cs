@@ -115,6 +115,7 @@ namespace TelbeTia
                 {
                     MessageBox.Show("该设备无数据", "未选择设备");
                     this.Cursor = Cursors.Default;
+                    mySQLconn.Close();
                 }
                 else
                 {
@@ -384,8 +385,14 @@ namespace TelbeTia
                         }
                         mySQLconn.Close();
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        // A failed query closes its connection and shows why, leaving the grid as
+                        // it was without relabelling it.
+                        mySQLconn.Close();
+                        MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        this.Cursor = Cursors.Default;
+                        return;
                     }
                     // Query time is measured from the start of the click to the end of filling.
                     // Render time covers only QueryColor.
@@ -625,13 +632,13 @@ namespace TelbeTia
                             lab.Columns[3].HeaderText = Language.GetValue("Query", "二氧化碳");
                             lab.Columns[4].HeaderText = Language.GetValue("Query", "湿度");
                             lab.Columns[5].HeaderText = Language.GetValue("Query", "电池电量");
-                            // In the translated branch the columns after humidity for "0049"
-                            // devices are labelled differently from the untranslated branch. Both
-                            // assume the same table width, with the isC column at index 17.
-                            lab.Columns[6].HeaderText = Language.GetValue("Query", "烟感浓度");
-                            lab.Columns[7].HeaderText = Language.GetValue("Query", "烟感报警");
-                            lab.Columns[8].HeaderText = Language.GetValue("Query", "烟感动作");
-                            lab.Columns[9].HeaderText = Language.GetValue("Query", "预烟感浓度");
+                            // The columns after battery are labelled as in the untranslated
+                            // branch. Both assume the same table width, with the isC column at
+                            // index 17.
+                            lab.Columns[6].HeaderText = Language.GetValue("Query", "信号");
+                            lab.Columns[7].HeaderText = Language.GetValue("Query", "烟感浓度");
+                            lab.Columns[8].HeaderText = Language.GetValue("Query", "开机间隔");
+                            lab.Columns[9].HeaderText = Language.GetValue("Query", "烟感状态");
                             lab.Columns[10].HeaderText = "isL";
                             lab.Columns[11].HeaderText = "isH";
                             lab.Columns[12].HeaderText = "isDS";

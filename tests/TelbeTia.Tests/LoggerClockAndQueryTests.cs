@@ -164,6 +164,21 @@ namespace TelbeTia.Tests
             Assert.True(trend.rbPlotCO.Checked);   // CO is the first column with a plot
             Assert.Equal(new[] { 17, 17, 17, 0 }, new[] { trend.plot_co, trend.plot_T, trend.plot_H, trend.plot_co2 }
                 .Select(p => (int)typeof(Solvonex.Classes.PlotChannelTrace).GetProperty("Count", Any).GetValue(p.Channels.Trace[0])));
+
+            // A query that fails (the temperature alarm's ST and T are no columns of this table) says why and keeps the
+            // rows; a device without a table has no data. Neither leaves its connection open.
+            Func<long> links = () => long.Parse((string)Sql("SELECT VARIABLE_VALUE FROM information_schema.GLOBAL_STATUS WHERE VARIABLE_NAME = 'THREADS_CONNECTED'"));
+            long open = links();
+            StartTests.Field<CheckBox>(form, "chkTempWarning").Checked = true;
+            shown.Clear();
+            Click(form, "btQueryMySQL_Click");
+            Click(form, "btQueryMySQL_Click");
+            Assert.Equal(2, shown.Count(m => m.StartsWith("|Unknown column")));
+            Assert.Equal(17, lab.Rows.Count);
+            StartTests.Field<ListBox>(form, "lbSelectDevice").SelectedIndex = 1;
+            for (int i = 0; i < 3; i++) Click(form, "btQueryMySQL_Click");
+            Assert.Equal(3, shown.Count(m => m == "未选择设备|该设备无数据"));
+            Assert.True(links() <= open + 1, "connections left open: " + (links() - open));
         }
 
         [Fact]
