@@ -174,11 +174,11 @@ namespace TelbeTia
                 // Stale bytes are drained and dropped so they are not taken as part of the reply.
                 if (comPort.BytesToRead > 0) { string q = comPort.ReadExisting(); }
                 result = false;
-                t1 = GetTickCount();
                 comPort.WriteLine(buffer + "\r\n");
                 // The wait grows by 17 ms per log entry before the one-second read window, so 100
                 // entries wait 1.7 s first.
                 Thread.Sleep(lognum * 17);
+                t1 = GetTickCount();
                 while (!result)
                 {
                     if (comPort.BytesToRead > 0)

@@ -123,14 +123,13 @@ namespace TelbeTia
                     string veb = comPortReadLog.ReadExisting();
                 }
                 bEnding = false;
-                t1 = GetTickCount();
                 // The += appends a carriage return to buffer before WriteLine, so the port sends
                 // the command, the CR, and then the port's NewLine.
                 comPortReadLog.WriteLine(buffer += ((char)(13)));
                 // The wait before polling grows with lognum, 17 ms per log; for example, 60 logs
-                // wait 1020 ms. t1 is taken before this sleep, so a long sleep uses up the 1000 ms
-                // window.
+                // wait 1020 ms. t1 is taken after this sleep, so the 1000 ms window follows it.
                 Thread.Sleep(lognum * 17);
+                t1 = GetTickCount();
                 // Reading goes on until 1000 ms have passed since t1, whatever arrives; the reply
                 // is never checked for an end marker, so every call takes at least a second.
                 while (!bEnding)

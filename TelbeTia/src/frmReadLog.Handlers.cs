@@ -34,7 +34,6 @@ namespace TelbeTia
                 }
 
                 bEND = false;
-                t1 = GetTickCount();
                 // WriteLine already adds the port's NewLine, so the explicit CR LF in front of it
                 // is sent ahead of that terminator.
                 comPort.WriteLine(buffer + Function.HexToAscii(13) + Function.HexToAscii(10));
@@ -43,6 +42,7 @@ namespace TelbeTia
                 // records wait 1.7 s before the first read. The device has that long to send the
                 // whole log before the one-second idle window below starts.
                 Thread.Sleep(lognum * 17);
+                t1 = GetTickCount();
 
                 while (!bEND)
                 {                    
@@ -51,8 +51,8 @@ namespace TelbeTia
                         returnstring += comPort.ReadExisting();
                     }
                     t2 = GetTickCount();
-                    // This loop spins without sleeping and ends 1000 ms after the command was
-                    // sent, no matter how much data has come in. A reply that is still arriving
+                    // This loop spins without sleeping and ends 1000 ms after the wait above,
+                    // no matter how much data has come in. A reply that is still arriving
                     // after that is cut off, and the caller gets only what came before.
                     if (t2 - t1 > 1000)
                     {
