@@ -147,7 +147,7 @@ namespace TelbeTia
                     Scale_UpDownSapn = ((ScaleRange)plot_Illuminance.YAxes[0].ScaleRange).Span / 8;
                     Scale_Min_y = ((ScaleRange)plot_Illuminance.YAxes[0].ScaleRange).Min;
                     Scale_Max_y = ((ScaleRange)plot_Illuminance.YAxes[0].ScaleRange).Max;
-                    ((ScaleRange)plot_Illuminance.YAxes[0].ScaleRange).SetMinMax(Scale_Min_y+ Scale_UpDownSapn, Scale_Max_y + Scale_UpDownSapn);
+                    ((ScaleRange)plot_Illuminance.YAxes[0].ScaleRange).SetMinMax(Scale_Min_y, Scale_Max_y - Scale_UpDownSapn);
                     break;
 
 
