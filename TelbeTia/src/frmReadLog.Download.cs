@@ -3147,7 +3147,7 @@ namespace TelbeTia
                                                     // The local pass uses the plain AddData with the log
                                                     // writer, and the MySQL pass uses AddData_DL302.
                                                     if ((yearIndex == 0) && (Update_MDB))
-                                                        db.AddData(mac1, last, strHumi, strTemp, strTempSur, strTdew, fm.log);
+                                                        db.AddData(mac1, last, strTempSur, strHumi, strTemp, strTdew, fm.log);
                                                     if ((yearIndex == 1) && (Update_MySQL))
                                                     {
                                                         query_time = last.ToString("yyyy-MM-dd HH:mm:ss");
