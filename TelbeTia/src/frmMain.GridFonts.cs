@@ -13,6 +13,10 @@ namespace TelbeTia
         private Font groupNormalFont;
         private Font groupAlarmFont;
 
+        // The bold 12-point font of the alarm cells, built on first use and shared by the group and
+        // warning grids.
+        private Font GroupAlarmFont => this.groupAlarmFont ?? (this.groupAlarmFont = new Font(StringResources.Decoder.GetString(928), 12F, FontStyle.Bold));
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateGroupGridViewCellsNormalFont(int RowsIndex, string CellName)
         {
@@ -36,20 +40,20 @@ namespace TelbeTia
                 return;
             }
 
-            this.dgvDeviceInGroup.Rows[RowsIndex].Cells[CellName].Style.Font = this.groupAlarmFont ?? (this.groupAlarmFont = new Font(StringResources.Decoder.GetString(928), 12F, FontStyle.Bold));
+            this.dgvDeviceInGroup.Rows[RowsIndex].Cells[CellName].Style.Font = this.GroupAlarmFont;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateWarningGridViewCellsAlarmFont()
         {
             // This touches only the first warning row and does not marshal to the UI thread.
-            this.dgvWarning.Rows[0].Cells[StringResources.Decoder.GetString(69256)].Style.Font = this.groupAlarmFont ?? (this.groupAlarmFont = new Font(StringResources.Decoder.GetString(928), 12F, FontStyle.Bold));
+            this.dgvWarning.Rows[0].Cells[StringResources.Decoder.GetString(69256)].Style.Font = this.GroupAlarmFont;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateWarningGridViewCellsAlarmValueFont()
         {
-            this.dgvWarning.Rows[0].Cells[StringResources.Decoder.GetString(69290)].Style.Font = this.groupAlarmFont ?? (this.groupAlarmFont = new Font(StringResources.Decoder.GetString(928), 12F, FontStyle.Bold));
+            this.dgvWarning.Rows[0].Cells[StringResources.Decoder.GetString(69290)].Style.Font = this.GroupAlarmFont;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
