@@ -178,7 +178,8 @@ namespace TelbeTia.Tests
             StartTests.Field<ListBox>(form, "lbSelectDevice").SelectedIndex = 1;
             for (int i = 0; i < 3; i++) Click(form, "btQueryMySQL_Click");
             Assert.Equal(3, shown.Count(m => m == "未选择设备|该设备无数据"));
-            Assert.True(links() <= open + 1, "connections left open: " + (links() - open));
+            long left = links() - open;
+            Assert.True(left <= 1, "connections left open: " + left);
         }
 
         [Fact]
